@@ -2,6 +2,15 @@ using System;
 using Android.Runtime;
 
 namespace IO.Lorvovo.Sdk.UI.View.Mrz {
+	[Register ("io/lorvovo/sdk/ui/view/mrz/IMRZCameraView", "", "IO.Lorvovo.Sdk.UI.View.Mrz.IMRZCameraViewInvoker")]
+	public partial interface IMRZCameraView : global::IO.Lorvovo.Sdk.UI.Utils.IStatelessView, global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable {
+		[Register ("setCameraOrientationMode", "(Lio/lorvovo/sdk/ui/view/base/configuration/CameraOrientationMode;)V", "GetSetCameraOrientationMode_Lio_lorvovo_sdk_ui_view_base_configuration_CameraOrientationMode_Handler:IO.Lorvovo.Sdk.UI.View.Mrz.IMRZCameraViewInvoker, Lorvovo.MRZ.UI.v3")]
+		void SetCameraOrientationMode (global::IO.Lorvovo.Sdk.UI.View.Base.Configuration.CameraOrientationMode cameraOrientationMode);
+
+		[Register ("setListener", "(Lio/lorvovo/sdk/ui/view/mrz/IMRZCameraView$Listener;)V", "GetSetListener_Lio_lorvovo_sdk_ui_view_mrz_IMRZCameraView_Listener_Handler:IO.Lorvovo.Sdk.UI.View.Mrz.IMRZCameraViewInvoker, Lorvovo.MRZ.UI.v3")]
+		void SetListener (global::IO.Lorvovo.Sdk.UI.View.Mrz.IMRZCameraViewListener listener);
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.mrz']/interface[@name='IMRZCameraView']"
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/mrz/IMRZCameraView", DoNotGenerateAcw=true)]
 	internal class IMRZCameraViewInvoker : global::Java.Lang.Object, IMRZCameraView {

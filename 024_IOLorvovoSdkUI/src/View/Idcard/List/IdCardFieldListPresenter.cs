@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using IO.Lorvovo.Sdk.Idcardscanner.IdScanResult;
+using static IO.Lorvovo.Sdk.Idcardscanner.IdScanResult;
 using IO.Lorvovo.Sdk.UI.Utils;
 using IO.Lorvovo.Sdk.UI.Utils.Navigator;
 using IO.Lorvovo.Sdk.UI.View.Idcard.Entity;
