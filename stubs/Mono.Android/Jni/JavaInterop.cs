@@ -182,12 +182,12 @@ namespace Java.Interop
 	{
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups) { }
 
-		public static Type LookupTypeMapping (string [] mappings, string javaType)
+		public static string LookupTypeMapping (string [] mappings, string javaType)
 		{
-			// The mapping array alternates Java name, managed type name.
-			for (int i = 0; i + 1 < mappings.Length; i += 2)
-				if (mappings [i] == javaType)
-					return Type.GetType (mappings [i + 1], false);
+			// Each mapping entry reads "java/name:Managed.Name"; the managed name of the match, or null.
+			foreach (var mapping in mappings)
+				if (mapping.Length > javaType.Length && mapping [javaType.Length] == ':' && mapping.StartsWith (javaType, StringComparison.Ordinal))
+					return mapping.Substring (javaType.Length + 1);
 			return null;
 		}
 	}

@@ -1,0 +1,12 @@
+// Stand-in for Java.IO.File (Java platform): the file type the binding parts pass and return.
+using System;
+using Android.Runtime;
+
+namespace Java.IO
+{
+	[Register ("java/io/File", DoNotGenerateAcw = true)]
+	public partial class File : Java.Lang.Object
+	{
+		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
