@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.UI.View.Nfc.Interactor {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.nfc.interactor']/class[@name='CheckNfcStateUseCase']"
