@@ -25,7 +25,7 @@ namespace com.evvonex.spendcatcher {
 			}
 		}
 		
-		public class Font {
+		public partial class Font {
 			
 			/// <summary>
 			///  @font/ibg_font_icons

@@ -23,7 +23,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		///  Class for accessing integer resources.<para />
 		/// </summary>
-		public class Integer {
+		public partial class Integer {
 			
 			static Integer() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -151,7 +151,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		///  Class for accessing interpolator resources.<para />
 		/// </summary>		
-		public class Interpolator {
+		public partial class Interpolator {
 			
 			static Interpolator() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -229,7 +229,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		///  Class for accessing layout resources.<para />
 		/// </summary>
-		public class Layout {
+		public partial class Layout {
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1108,7 +1108,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		///  Class for accessing menu resources.<para />
 		/// </summary>
-		public class Menu {
+		public partial class Menu {
 			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1157,7 +1157,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		///  Class for accessing mipmap resources.<para />
 		/// </summary>
-		public class Mipmap {
+		public partial class Mipmap {
 			
 			static Mipmap() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1176,7 +1176,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		///  Class for accessing raw resources.<para />
 		/// </summary>
-		public class Raw {
+		public partial class Raw {
 			
 			static Raw() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1205,7 +1205,7 @@ namespace com.evvonex.spendcatcher {
 		/// <summary>
 		/// Class for accessing string plural resources.
 		/// </summary>
-		public class Plurals
+		public partial class Plurals
 		{
 			static Plurals()
 			{

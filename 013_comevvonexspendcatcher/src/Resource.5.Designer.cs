@@ -9,7 +9,7 @@ namespace com.evvonex.spendcatcher {
 	/// </summary>
 	public partial class Resource {
 		
-		public class String {
+		public partial class String {
 			
 			// aapt resource value: 0x7F12000A
 			public const int abc_action_bar_home_description = 2131886090;

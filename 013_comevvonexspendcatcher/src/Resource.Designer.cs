@@ -13,7 +13,7 @@ namespace com.evvonex.spendcatcher {
 			}
 		}
 		
-		public class Boolean {
+		public partial class Boolean {
 			/// <summary>0x7f050000</summary>
 			public const int abc_action_bar_embed_tabs = 2131034112;
 			
