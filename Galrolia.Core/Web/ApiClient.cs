@@ -1,0 +1,135 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Galrolia.Core.Business;
+using Galrolia.Core.Utils.Settings;
+using Galrolia.Core.Web.Responses;
+using Newtonsoft.Json;
+
+namespace Galrolia.Core.Web
+{
+    /// <summary>
+    /// The one HTTP+JSON client of the library. Paths are relative to
+    /// <c>{CoreSettings.ServerUrl}/api/</c>; the session token, when there is one, goes in the
+    /// Authorization header. A refused call throws <see cref="ServerException"/> with the server's
+    /// error number and message; an unreachable server throws <see cref="NetworkException"/>.
+    /// </summary>
+    public sealed class ApiClient
+    {
+        static readonly Lazy<ApiClient> instance = new Lazy<ApiClient>(() => new ApiClient());
+
+        public static ApiClient Instance => instance.Value;
+
+        public static readonly JsonSerializerSettings JsonSettings = new JsonSerializerSettings
+        {
+            NullValueHandling = NullValueHandling.Ignore,
+            DateTimeZoneHandling = DateTimeZoneHandling.Unspecified,
+        };
+
+        readonly HttpClient http;
+
+        ApiClient()
+        {
+            http = new HttpClient { Timeout = System.Threading.Timeout.InfiniteTimeSpan };
+        }
+
+        /// <summary>Session token sent with every call; null when signed out.</summary>
+        public string Token { get; set; }
+
+        public Task<T> GetAsync<T>(string path) => SendAsync<T>(HttpMethod.Get, path, null);
+
+        public Task<T> PostAsync<T>(string path, object body) => SendAsync<T>(HttpMethod.Post, path, body);
+
+        public Task PostAsync(string path, object body) => SendAsync<object>(HttpMethod.Post, path, body);
+
+        public Task<T> PutAsync<T>(string path, object body) => SendAsync<T>(HttpMethod.Put, path, body);
+
+        public Task DeleteAsync(string path) => SendAsync<object>(HttpMethod.Delete, path, null);
+
+        /// <summary>Absolute URL of a server path; an absolute URL is returned unchanged.</summary>
+        public static string UrlOf(string path)
+        {
+            if (Uri.TryCreate(path, UriKind.Absolute, out Uri absolute) && (absolute.Scheme == "http" || absolute.Scheme == "https"))
+            {
+                return path;
+            }
+            return CoreSettings.ServerUrl + "/api/" + path.TrimStart('/');
+        }
+
+        /// <summary>Downloads raw bytes (files, receipts) from a server path or absolute URL.</summary>
+        public async Task<byte[]> GetBytesAsync(string pathOrUrl)
+        {
+            using (HttpResponseMessage response = await SendRawAsync(HttpMethod.Get, pathOrUrl, null).ConfigureAwait(false))
+            {
+                return await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+            }
+        }
+
+        public async Task<T> SendAsync<T>(HttpMethod method, string path, object body)
+        {
+            using (HttpResponseMessage response = await SendRawAsync(method, path, body).ConfigureAwait(false))
+            {
+                string json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                if (string.IsNullOrWhiteSpace(json))
+                {
+                    return default(T);
+                }
+                return JsonConvert.DeserializeObject<T>(json, JsonSettings);
+            }
+        }
+
+        async Task<HttpResponseMessage> SendRawAsync(HttpMethod method, string path, object body)
+        {
+            var request = new HttpRequestMessage(method, UrlOf(path));
+            if (!string.IsNullOrEmpty(Token))
+            {
+                request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", Token);
+            }
+            if (body != null)
+            {
+                request.Content = new StringContent(JsonConvert.SerializeObject(body, JsonSettings), Encoding.UTF8, "application/json");
+            }
+
+            HttpResponseMessage response;
+            using (var timeout = new CancellationTokenSource(CoreSettings.Timeout))
+            {
+                try
+                {
+                    response = await http.SendAsync(request, timeout.Token).ConfigureAwait(false);
+                }
+                catch (HttpRequestException e)
+                {
+                    throw new NetworkException(e);
+                }
+                catch (OperationCanceledException e)
+                {
+                    throw new NetworkException(e);
+                }
+                finally
+                {
+                    request.Dispose();
+                }
+            }
+
+            if (!response.IsSuccessStatusCode)
+            {
+                string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                int status = (int)response.StatusCode;
+                response.Dispose();
+                ErrorResponse error = null;
+                try
+                {
+                    error = JsonConvert.DeserializeObject<ErrorResponse>(text, JsonSettings);
+                }
+                catch (JsonException)
+                {
+                }
+                throw new ServerException(error?.ErrorNumber ?? -status, error?.ErrorMessage ?? ("The server answered " + status + "."), status);
+            }
+            return response;
+        }
+    }
+}
