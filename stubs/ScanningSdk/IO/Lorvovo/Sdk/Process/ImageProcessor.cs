@@ -8,5 +8,11 @@ namespace IO.Lorvovo.Sdk.Process
 	public partial class ImageProcessor : Java.Lang.Object
 	{
 		protected ImageProcessor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("io/lorvovo/sdk/process/ImageProcessor$Type", DoNotGenerateAcw = true)]
+		public sealed partial class Type : Java.Lang.Enum
+		{
+			internal Type (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
 	}
 }
