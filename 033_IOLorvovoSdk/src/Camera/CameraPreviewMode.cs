@@ -81,7 +81,7 @@ namespace IO.Lorvovo.Sdk.Camera
 
         // Metadata.xml XPath method reference: path="/bind/class[@jni-name='io/lorvovo/sdk/camera/CameraPreviewMode']/method[@name='values' and count(parameter)=0]"
         [Register ("values", "()[Lio/lorvovo/sdk/camera/CameraPreviewMode;", "")]
-        public static global::IO.Lorvovo.Sdk.Camera.CameraPreviewMode[] Values ()
+        public static unsafe global::IO.Lorvovo.Sdk.Camera.CameraPreviewMode[] Values ()
         {
             const string __id = "values.()[Lio/lorvovo/sdk/camera/CameraPreviewMode;";
             var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
