@@ -99,9 +99,9 @@ namespace Galrolia.Core.Business
 
         public string VEmail => profile?.Email ?? Username;
 
-        public string ForgotPasswordUrl => profile?.ForgotPasswordUrl ?? CoreSettings.ServerUrl + "/web/forgot-password";
+        public string ForgotPasswordUrl => profile?.ForgotPasswordUrl ?? CoreSettings.ServerUrl + "/web/forgot-password.html";
 
-        public string BrowserLink => profile?.BrowserLink ?? CoreSettings.ServerUrl + "/web";
+        public string BrowserLink => profile?.BrowserLink ?? CoreSettings.ServerUrl + "/web/home.html";
 
         #endregion
 

@@ -10,7 +10,7 @@ namespace Galrolia.Core.Business
 
         /// <summary>The privacy policy document: the company's link, or the server's.</summary>
         public static string PrivacyPolicyUrl => string.IsNullOrEmpty(Preferences.Instance.MOBPrivacyPolicyLink)
-            ? CoreSettings.ServerUrl + "/web/privacy-policy.pdf"
+            ? CoreSettings.ServerUrl + "/web/privacy-policy.html"
             : Preferences.Instance.MOBPrivacyPolicyLink;
     }
 }

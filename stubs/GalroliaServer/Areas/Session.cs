@@ -167,7 +167,7 @@ namespace GalroliaServer
                     return Api.Json(new
                     {
                         ResponseType = "SSORedirectRequiredResponse",
-                        Redirection = store.Company.SsoUrl + "?login=" + Uri.EscapeDataString(employee.Login),
+                        Redirection = WebArea.Absolute(context, store.Company.SsoUrl) + "?login=" + Uri.EscapeDataString(employee.Login),
                     });
                 }
                 return Api.Json(new
@@ -227,7 +227,11 @@ namespace GalroliaServer
                 preferences["EmployeeLogin"] = acting.Login;
                 preferences["EmployeeLanguageID"] = acting.LanguageId;
                 preferences["FldCustomerName"] = store.Company.Name;
-                preferences["LogoURL"] = store.Company.LogoUrl;
+                preferences["LogoURL"] = WebArea.Absolute(context, store.Company.LogoUrl);
+                foreach (string link in new[] { "MOBMobileUserHelp", "MOBPrivacyPolicyLink" })
+                {
+                    preferences[link] = WebArea.Absolute(context, (string)preferences[link]);
+                }
                 return Api.Json(new
                 {
                     EmployeeID = acting.Id,
@@ -237,8 +241,8 @@ namespace GalroliaServer
                     LanguageID = acting.LanguageId,
                     CountryID = acting.CountryId,
                     CurrencyID = acting.CurrencyId,
-                    store.Company.BrowserLink,
-                    store.Company.ForgotPasswordUrl,
+                    BrowserLink = WebArea.Absolute(context, store.Company.BrowserLink),
+                    ForgotPasswordUrl = WebArea.Absolute(context, store.Company.ForgotPasswordUrl),
                     RealUser = session.ActingId == session.EmployeeId ? null : new { EmployeeID = real.Id, EmployeeName = real.Name, EmployeeLogin = real.Login },
                     Preferences = preferences,
                 });

@@ -67,7 +67,7 @@ namespace SpendCatcher.Tests.Core
             await User.UnifiedLoginAsync();
 
             Assert.Equal(UnifiedLogin.ResponseTypeEnum.SSORedirectRequiredResponse, User.UnifiedInstance.ResponseType);
-            Assert.StartsWith(server.Store.Company.SsoUrl, User.UnifiedInstance.Redirection);
+            Assert.StartsWith(server.Url + server.Store.Company.SsoUrl, User.UnifiedInstance.Redirection);
         }
 
         [Fact]
