@@ -148,6 +148,47 @@ namespace Galrolia.Core.Business
             await RefreshCacheAsync(false, false).ConfigureAwait(false);
         }
 
+        /// <summary>
+        /// Opens a new session with the remembered credentials when the server no longer knows
+        /// the current one (it restarted, or the session expired). Only with AutoLogin; the
+        /// deputy the session acted for is taken up again. Returns whether it worked.
+        /// </summary>
+        async Task<bool> RenewSessionAsync()
+        {
+            if (!AutoLogin || !session.IsSessionActive || string.IsNullOrEmpty(Username) || string.IsNullOrEmpty(Password))
+            {
+                return false;
+            }
+            UnifiedLogin answer;
+            try
+            {
+                answer = await ApiClient.Instance.PostAsync<UnifiedLogin>("session/verify", new LoginRequest
+                {
+                    Login = Username,
+                    Password = Password,
+                    DeviceUid = DeviceUtility.Instance.DeviceUid,
+                }).ConfigureAwait(false);
+            }
+            catch (ServerException)
+            {
+                return false;
+            }
+            Token = answer.MobileToken;
+            int principal = RealUser != null ? EmployeeID : 0;
+            if (principal != 0)
+            {
+                try
+                {
+                    await ApiClient.Instance.PostAsync("session/deputy", new { PrincipalUserID = principal }).ConfigureAwait(false);
+                }
+                catch (ServerException)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
         /// <summary>The scanning SDK licence key the server hands out; null when it has none.</summary>
         public async Task<string> GetScanBotLicense()
         {

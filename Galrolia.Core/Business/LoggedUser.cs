@@ -40,6 +40,7 @@ namespace Galrolia.Core.Business
         LoggedUser()
         {
             RestoreSession();
+            ApiClient.Instance.Reauthenticate = RenewSessionAsync;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -203,6 +204,7 @@ namespace Galrolia.Core.Business
                 reload || !Languages.Loaded ? Languages.FetchAsync() : Task.CompletedTask,
                 reload || !Countries.Loaded ? Countries.FetchAsync() : Task.CompletedTask,
                 reload || !Currencies.Loaded ? Currencies.FetchAsync() : Task.CompletedTask,
+                reload || !Deputies.Loaded ? Deputies.FetchAsync() : Task.CompletedTask,
             };
             Func<LoggedUser, CacheRefresh, Task>[] loaders;
             lock (cacheLoaders)
@@ -219,7 +221,7 @@ namespace Galrolia.Core.Business
         void ApplyProfile(ProfileResponse fetched)
         {
             profile = fetched;
-            Preferences.Instance.Apply(fetched?.Preferences);
+            Preferences.Load(fetched?.Preferences);
             NotifyPropertyChanged(nameof(RealUser));
         }
 
@@ -243,7 +245,7 @@ namespace Galrolia.Core.Business
             Languages.Restore();
             Countries.Restore();
             Currencies.Restore();
-            Deputies.Reset();
+            Deputies.Restore();
             ResetCollections();
         }
 

@@ -39,11 +39,18 @@ namespace Galrolia.Core.Business
             Instance = new Preferences { AutoSnapSensitivity = sensitivity };
         }
 
-        /// <summary>Takes the settings the server sent; those it did not send keep their defaults.</summary>
-        internal void Apply(JObject settings)
+        /// <summary>
+        /// Replaces the settings by those the server sent (those it did not send take their
+        /// defaults); the device's own settings stay.
+        /// </summary>
+        internal static void Load(JObject settings)
         {
-            if (settings == null) return;
-            JsonConvert.PopulateObject(settings.ToString(), this, new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace });
+            var loaded = new Preferences { AutoSnapSensitivity = Instance.AutoSnapSensitivity };
+            if (settings != null)
+            {
+                JsonConvert.PopulateObject(settings.ToString(), loaded, new JsonSerializerSettings { ObjectCreationHandling = ObjectCreationHandling.Replace });
+            }
+            Instance = loaded;
         }
 
         #region Employee and company

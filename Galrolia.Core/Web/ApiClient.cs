@@ -29,6 +29,12 @@ namespace Galrolia.Core.Web
             DateTimeZoneHandling = DateTimeZoneHandling.Unspecified,
         };
 
+        /// <summary>The calls that sign in or out themselves: a 401 to them is final.</summary>
+        static readonly System.Collections.Generic.HashSet<string> SignInPaths = new System.Collections.Generic.HashSet<string>
+        {
+            "session/unified", "session/verify", "session/logout", "session/forgot-password",
+        };
+
         readonly HttpClient http;
 
         ApiClient()
@@ -38,6 +44,12 @@ namespace Galrolia.Core.Web
 
         /// <summary>Session token sent with every call; null when signed out.</summary>
         public string Token { get; set; }
+
+        /// <summary>
+        /// Called once when the server answers 401 to a call other than the sign-in ones: renews the
+        /// session (LoggedUser does, with remembered credentials) and says whether to retry.
+        /// </summary>
+        public Func<Task<bool>> Reauthenticate { get; set; }
 
         public Task<T> GetAsync<T>(string path) => SendAsync<T>(HttpMethod.Get, path, null);
 
@@ -82,6 +94,22 @@ namespace Galrolia.Core.Web
         }
 
         async Task<HttpResponseMessage> SendRawAsync(HttpMethod method, string path, object body)
+        {
+            try
+            {
+                return await SendOnceAsync(method, path, body).ConfigureAwait(false);
+            }
+            catch (ServerException e) when (e.StatusCode == 401 && !SignInPaths.Contains(path) && Reauthenticate != null)
+            {
+                if (!await Reauthenticate().ConfigureAwait(false))
+                {
+                    throw;
+                }
+            }
+            return await SendOnceAsync(method, path, body).ConfigureAwait(false);
+        }
+
+        async Task<HttpResponseMessage> SendOnceAsync(HttpMethod method, string path, object body)
         {
             var request = new HttpRequestMessage(method, UrlOf(path));
             if (!string.IsNullOrEmpty(Token))

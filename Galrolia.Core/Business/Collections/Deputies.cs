@@ -7,6 +7,8 @@ namespace Galrolia.Core.Business.Collections
     {
         protected override string FetchPath => "session/deputies";
 
+        protected override string CacheName => "deputies";
+
         public new Deputies SearchWith(string text) => Search<Deputies>(text);
 
         protected override bool Matches(Deputy item, string lowerText)

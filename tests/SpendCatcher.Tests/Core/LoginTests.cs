@@ -132,5 +132,18 @@ namespace SpendCatcher.Tests.Core
             Assert.False(User.IsSessionActive);
             Assert.Null(User.Username);
         }
+
+        [Fact]
+        public async Task RememberedCredentialsRenewASessionTheServerForgot()
+        {
+            User.AutoLogin = true;
+            await SignInAsync("anna.berg", "Spring-2026");
+            server.Store.Sessions.Clear();
+
+            await User.RefreshCacheAsync();
+
+            Assert.Single(server.Store.Sessions);
+            Assert.Equal("anna.berg", Preferences.Instance.EmployeeLogin);
+        }
     }
 }
