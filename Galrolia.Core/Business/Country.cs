@@ -30,6 +30,7 @@ namespace Galrolia.Core.Business
         public string VResourceName => ResourceName;
 
         /// <summary>The country's own currency.</summary>
+        [JsonIgnore]
         public Currency Currency => LoggedUser.Instance.Currencies.FirstOrDefault(c => c.Id == CurrencyId);
 
         [JsonIgnore]

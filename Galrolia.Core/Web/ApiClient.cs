@@ -111,8 +111,9 @@ namespace Galrolia.Core.Web
 
         async Task<HttpResponseMessage> SendOnceAsync(HttpMethod method, string path, object body)
         {
-            var request = new HttpRequestMessage(method, UrlOf(path));
-            if (!string.IsNullOrEmpty(Token))
+            string url = UrlOf(path);
+            var request = new HttpRequestMessage(method, url);
+            if (!string.IsNullOrEmpty(Token) && url.StartsWith(CoreSettings.ServerUrl + "/", StringComparison.OrdinalIgnoreCase))
             {
                 request.Headers.Authorization = new AuthenticationHeaderValue("Bearer", Token);
             }

@@ -42,6 +42,20 @@ namespace SpendCatcher.Tests
             Galrolia.Core.Business.LoggedUser.Instance.ResetData();
         }
 
+        /// <summary>Signs in through Galrolia.Core's two steps (login, then password) and loads the profile when it worked.</summary>
+        public async System.Threading.Tasks.Task SignInAsync(string login, string password)
+        {
+            var user = Galrolia.Core.Business.LoggedUser.Instance;
+            user.Username = login;
+            await user.UnifiedLoginAsync();
+            user.Password = password;
+            await user.UnifiedLoginVerifyAsync();
+            if (user.IsSessionActive)
+            {
+                await user.RefreshCacheAsync();
+            }
+        }
+
         static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);

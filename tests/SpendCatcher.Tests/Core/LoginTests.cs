@@ -19,19 +19,12 @@ namespace SpendCatcher.Tests.Core
 
         static LoggedUser User => LoggedUser.Instance;
 
-        static async Task SignInAsync(string login, string password)
-        {
-            User.Username = login;
-            await User.UnifiedLoginAsync();
-            User.Password = password;
-            await User.UnifiedLoginVerifyAsync();
-        }
+        Task SignInAsync(string login, string password) => server.SignInAsync(login, password);
 
         [Fact]
         public async Task RightPasswordOpensTheSessionAndLoadsTheProfile()
         {
             await SignInAsync("anna.berg", "Spring-2026");
-            await User.RefreshCacheAsync();
 
             Assert.Equal(UnifiedLogin.ResponseTypeEnum.OkResponse, User.UnifiedInstance.ResponseType);
             Assert.True(User.IsSessionActive);
@@ -86,7 +79,6 @@ namespace SpendCatcher.Tests.Core
         public async Task DeputyActsForThePrincipalAndBack()
         {
             await SignInAsync("jonas.keller", "Harbour-77");
-            await User.RefreshCacheAsync();
             await SystemService.Instance.FetchDeputyAsync();
             var anna = User.Deputies.SearchWith("berg")[0];
 
@@ -104,7 +96,6 @@ namespace SpendCatcher.Tests.Core
         public async Task LanguageChangeReloadsTheLabels()
         {
             await SignInAsync("anna.berg", "Spring-2026");
-            await User.RefreshCacheAsync();
             string before = Labels.GetLoggedUserLabel(Labels.LabelEnum.Settings);
 
             await SystemService.Instance.UpdateEmployeeLanguageByEmployeeID(User.Languages.SearchWith("Deutsch")[0]);
@@ -120,7 +111,6 @@ namespace SpendCatcher.Tests.Core
         {
             User.AutoLogin = true;
             await SignInAsync("anna.berg", "Spring-2026");
-            await User.RefreshCacheAsync();
 
             User.RestoreSession();
             Assert.True(User.IsSessionActive);

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using Newtonsoft.Json;
 
 namespace Galrolia.Core.Business.Models.User
 {
@@ -21,6 +22,7 @@ namespace Galrolia.Core.Business.Models.User
         public List<string> Permissions { get; set; } = new List<string>();
 
         /// <summary>True while the session acts for this principal.</summary>
+        [JsonIgnore]
         public bool IsLoggedIn => LoggedUser.Instance.RealUser != null && LoggedUser.Instance.EmployeeID == PrincipalUserID;
 
         public bool HasAnyPermission => Permissions != null && Permissions.Count > 0;
