@@ -6,6 +6,9 @@ using Galrolia.Core.Utils.Settings;
 using GalroliaServer;
 using Xunit;
 
+// Galrolia.Core keeps one session per process (LoggedUser.Instance): tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SpendCatcher.Tests
 {
     /// <summary>
