@@ -463,7 +463,7 @@ namespace Com.Android.Mms.Exif {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.android.mms.exif']/class[@name='ExifParser']/method[@name='next' and count(parameter)=0]"
 		[Register ("next", "()I", "GetNextHandler")]
-		protected virtual int Next ()
+		protected virtual unsafe int Next ()
 		{
 			// Same rule: this id must match the Register signature above or the lookup fails at
 			// run time.
@@ -673,7 +673,7 @@ namespace Com.Android.Mms.Exif {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.android.mms.exif']/class[@name='ExifParser']/method[@name='readLong' and count(parameter)=0]"
 		[Register ("readLong", "()I", "GetReadLongHandler")]
-		protected virtual int ReadLong ()
+		protected virtual unsafe int ReadLong ()
 		{
 			const string __id = "readLong.()I";
 			try {
@@ -810,7 +810,7 @@ namespace Com.Android.Mms.Exif {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.android.mms.exif']/class[@name='ExifParser']/method[@name='readUnsignedLong' and count(parameter)=0]"
 		[Register ("readUnsignedLong", "()J", "GetReadUnsignedLongHandler")]
-		protected virtual long ReadUnsignedLong ()
+		protected virtual unsafe long ReadUnsignedLong ()
 		{
 			const string __id = "readUnsignedLong.()J";
 			try {
@@ -870,7 +870,7 @@ namespace Com.Android.Mms.Exif {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.android.mms.exif']/class[@name='ExifParser']/method[@name='readUnsignedShort' and count(parameter)=0]"
 		[Register ("readUnsignedShort", "()I", "GetReadUnsignedShortHandler")]
-		protected virtual int ReadUnsignedShort ()
+		protected virtual unsafe int ReadUnsignedShort ()
 		{
 			const string __id = "readUnsignedShort.()I";
 			try {

@@ -46,7 +46,7 @@ namespace Com.Rensatro.Cwac.Camera {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rensatro.cwac.camera']/class[@name='DeviceProfile']"
 		[Register (".ctor", "()V", "")]
-		public DeviceProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DeviceProfile () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When Java constructs a managed subclass, this constructor is reached with the handle
 			// already set. Creating a second Java object here would leave the first one without

@@ -10,7 +10,7 @@ namespace Com.Rensatro.Cwac.Camera
     /// subclass still gets one, and that wrapper is how Java reaches its overrides.
     /// </summary>
     [Register("com/rensatro/cwac/camera/SimpleCameraHost", DoNotGenerateAcw = true)]
-    public class SimpleCameraHost : Java.Lang.Object, ICameraHost, Android.Hardware.Camera.IAutoFocusCallback
+    public class SimpleCameraHost : Java.Lang.Object, ICameraHost, global::Android.Hardware.Camera.IAutoFocusCallback
     {
         /// <summary>
         /// This JNI class name must match the Java class exactly, with slashes between packages.
@@ -1229,7 +1229,7 @@ namespace Com.Rensatro.Cwac.Camera
             /// through the SimpleCameraHost activation constructor.
             /// </summary>
             [Register("build", "()Lcom/rensatro/cwac/camera/SimpleCameraHost;", "GetBuildHandler")]
-            public virtual global::Com.Rensatro.Cwac.Camera.SimpleCameraHost Build()
+            public virtual unsafe global::Com.Rensatro.Cwac.Camera.SimpleCameraHost Build()
             {
                 const string __id = "build.()Lcom/rensatro/cwac/camera/SimpleCameraHost;";
                 try

@@ -9,7 +9,7 @@ namespace Com.Rensatro.Cwac.Camera
 	public class SimpleDeviceProfile : global::Com.Rensatro.Cwac.Camera.DeviceProfile
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/class[@name='SimpleDeviceProfile']/method[@name='getDefaultOrientation' and count(parameter)=0]"
-		public override int DefaultOrientation {
+		public override unsafe int DefaultOrientation {
 			// The third argument names the static handler below, which is looked up by that
 			// string. Renaming either side stops a managed subclass's override from being reached
 			// from Java.
@@ -27,7 +27,7 @@ namespace Com.Rensatro.Cwac.Camera
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/class[@name='SimpleDeviceProfile']/method[@name='getDefaultRecordingHint' and count(parameter)=0]"
-		public override global::Com.Rensatro.Cwac.Camera.CameraHostRecordingHint DefaultRecordingHint {
+		public override unsafe global::Com.Rensatro.Cwac.Camera.CameraHostRecordingHint DefaultRecordingHint {
 			[Register ("getDefaultRecordingHint", "()Lcom/rensatro/cwac/camera/CameraHost$RecordingHint;", "GetGetDefaultRecordingHintHandler")]
 			get {
 				const string __id = "getDefaultRecordingHint.()Lcom/rensatro/cwac/camera/CameraHost$RecordingHint;";
@@ -38,7 +38,7 @@ namespace Com.Rensatro.Cwac.Camera
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/class[@name='SimpleDeviceProfile']/method[@name='getMaxPictureHeight' and count(parameter)=0]"
-		public override int MaxPictureHeight {
+		public override unsafe int MaxPictureHeight {
 			[Register ("getMaxPictureHeight", "()I", "GetGetMaxPictureHeightHandler")]
 			get {
 				const string __id = "getMaxPictureHeight.()I";
@@ -47,7 +47,7 @@ namespace Com.Rensatro.Cwac.Camera
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/class[@name='SimpleDeviceProfile']/method[@name='getMinPictureHeight' and count(parameter)=0]"
-		public override int MinPictureHeight {
+		public override unsafe int MinPictureHeight {
 			[Register ("getMinPictureHeight", "()I", "GetGetMinPictureHeightHandler")]
 			get {
 				const string __id = "getMinPictureHeight.()I";
@@ -56,7 +56,7 @@ namespace Com.Rensatro.Cwac.Camera
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/class[@name='SimpleDeviceProfile']/method[@name='getPictureDelay' and count(parameter)=0]"
-		public override int PictureDelay {
+		public override unsafe int PictureDelay {
 			[Register ("getPictureDelay", "()I", "GetGetPictureDelayHandler")]
 			get {
 				const string __id = "getPictureDelay.()I";

@@ -35,7 +35,7 @@ namespace Com.Rensatro.Cwac.Camera
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/interface[@name='ZoomTransaction']/method[@name='cancel' and count(parameter)=0]"
 		[Register ("cancel", "()V", "")]
-		public void Cancel ()
+		public unsafe void Cancel ()
 		{
 			const string __id = "cancel.()V";
 			// The Java type is an interface, so the call always dispatches on the Java object's
@@ -45,7 +45,7 @@ namespace Com.Rensatro.Cwac.Camera
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rensatro.cwac.camera']/interface[@name='ZoomTransaction']/method[@name='go' and count(parameter)=0]"
 		[Register ("go", "()V", "")]
-		public void Go ()
+		public unsafe void Go ()
 		{
 			const string __id = "go.()V";
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
