@@ -239,7 +239,7 @@ namespace IO.Lorvovo.Dcscanner.Model
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='io.lorvovo.dcscanner.model']/class[@name='DateRecord.Creator']/constructor[@name='DateRecord.Creator' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public Creator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Creator () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != global::System.IntPtr.Zero)
 					return;

@@ -62,7 +62,7 @@ namespace IO.Lorvovo.Sdk.Core.DC
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.lorvovo.sdk.core.dc']/class[@name='BuildConfig']/constructor[@name='BuildConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass may already have created the Java object, so a second instance is never
 			// created.

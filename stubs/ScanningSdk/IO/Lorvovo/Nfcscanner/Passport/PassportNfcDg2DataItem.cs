@@ -1,0 +1,12 @@
+// Stand-in for the scanning SDK's io.lorvovo.nfcscanner.passport.PassportNfcDg2DataItem (no part holds it): one field of a passport chip's data group 2, as PassportNfcData carries them; a plain shell.
+using System;
+using Android.Runtime;
+
+namespace IO.Lorvovo.Nfcscanner.Passport
+{
+	[Register ("io/lorvovo/nfcscanner/passport/PassportNfcDg2DataItem", DoNotGenerateAcw = true)]
+	public partial class PassportNfcDg2DataItem : Java.Lang.Object
+	{
+		protected PassportNfcDg2DataItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
