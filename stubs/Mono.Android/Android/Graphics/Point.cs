@@ -8,5 +8,10 @@ namespace Android.Graphics
 	public partial class Point : Java.Lang.Object
 	{
 		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Point () { }
+		public Point (int x, int y) { X = x; Y = y; }
+		public int X { get; set; }
+		public int Y { get; set; }
+		public void Set (int x, int y) { X = x; Y = y; }
 	}
 }

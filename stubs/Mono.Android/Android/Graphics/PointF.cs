@@ -8,5 +8,10 @@ namespace Android.Graphics
 	public partial class PointF : Java.Lang.Object
 	{
 		protected PointF (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public PointF () { }
+		public PointF (float x, float y) { X = x; Y = y; }
+		public float X { get; set; }
+		public float Y { get; set; }
+		public void Set (float x, float y) { X = x; Y = y; }
 	}
 }

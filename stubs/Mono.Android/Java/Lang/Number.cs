@@ -8,5 +8,11 @@ namespace Java.Lang
 	public abstract partial class Number : Java.Lang.Object
 	{
 		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		protected Number () { }
+
+		public virtual int IntValue () => (int) LongValue ();
+		public virtual long LongValue () => 0;
+		public virtual double DoubleValue () => LongValue ();
+		public virtual float FloatValue () => (float) DoubleValue ();
 	}
 }

@@ -1,0 +1,16 @@
+// Stand-in for Android.Content.PM.ScreenOrientation (Android platform).
+namespace Android.Content.PM
+{
+	public enum ScreenOrientation
+	{
+		Unspecified = -1,
+		Landscape = 0,
+		Portrait = 1,
+		User = 2,
+		Behind = 3,
+		Sensor = 4,
+		Nosensor = 5,
+		FullSensor = 10,
+		Locked = 14,
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for Android.Content.Res.Orientation (Android platform).
+namespace Android.Content.Res
+{
+	public enum Orientation
+	{
+		Undefined = 0,
+		Portrait = 1,
+		Landscape = 2,
+	}
+}

@@ -1,0 +1,27 @@
+// Stand-in for Android.Util.TypedValue (Android platform): unit conversion.
+using System;
+using Android.Runtime;
+
+namespace Android.Util
+{
+	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
+	public partial class TypedValue : Java.Lang.Object
+	{
+		public TypedValue () { }
+
+		public int Data { get; set; }
+		public int ResourceId { get; set; }
+
+		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics)
+		{
+			switch (unit) {
+			case ComplexUnitType.Dip: return value * metrics.Density;
+			case ComplexUnitType.Sp: return value * metrics.ScaledDensity;
+			case ComplexUnitType.Pt: return value * metrics.Xdpi / 72f;
+			case ComplexUnitType.In: return value * metrics.Xdpi;
+			case ComplexUnitType.Mm: return value * metrics.Xdpi / 25.4f;
+			default: return value;
+			}
+		}
+	}
+}

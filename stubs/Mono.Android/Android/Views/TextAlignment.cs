@@ -1,0 +1,14 @@
+// Stand-in for Android.Views.TextAlignment (Android platform).
+namespace Android.Views
+{
+	public enum TextAlignment
+	{
+		Inherit = 0,
+		Gravity = 1,
+		TextStart = 2,
+		TextEnd = 3,
+		Center = 4,
+		ViewStart = 5,
+		ViewEnd = 6,
+	}
+}

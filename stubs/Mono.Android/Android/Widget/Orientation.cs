@@ -1,0 +1,9 @@
+// Stand-in for Android.Widget.Orientation (Android platform).
+namespace Android.Widget
+{
+	public enum Orientation
+	{
+		Horizontal = 0,
+		Vertical = 1,
+	}
+}

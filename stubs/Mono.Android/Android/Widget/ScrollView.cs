@@ -1,0 +1,23 @@
+// Stand-in for Android.Widget.ScrollView (Android platform): a frame that keeps its scroll position.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
+	public partial class ScrollView : FrameLayout
+	{
+		public ScrollView (Context context) : base (context) { }
+		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public ScrollView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public void ScrollTo (int x, int y) { ScrollX = x; ScrollY = y; }
+		public void SmoothScrollTo (int x, int y) => ScrollTo (x, y);
+		public bool FullScroll (FocusSearchDirection direction) => true;
+		public bool FillViewport { get; set; }
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in for AndroidX.AppCompat.Widget.AppCompatImageView (AndroidX).
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace AndroidX.AppCompat.Widget
+{
+	[Register ("androidx/appcompat/widget/AppCompatImageView", DoNotGenerateAcw = true)]
+	public partial class AppCompatImageView : Android.Widget.ImageView
+	{
+		public AppCompatImageView (Context context) : base (context) { }
+		public AppCompatImageView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public AppCompatImageView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		protected AppCompatImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
