@@ -35,15 +35,15 @@ namespace Java.Text
 					while (i + n < pattern.Length && pattern [i + n] == c) n++;
 					switch (c) {
 					case 'y': sb.Append (n == 2 ? "yy" : "yyyy"); break;
-					case 'M': sb.Append (new string ('M', Math.Min (n, 4))); break;
-					case 'L': sb.Append (new string ('M', Math.Min (n, 4))); break;
+					case 'M': sb.Append (new string ('M', System.Math.Min (n, 4))); break;
+					case 'L': sb.Append (new string ('M', System.Math.Min (n, 4))); break;
 					case 'd': sb.Append (n >= 2 ? "dd" : "%d"); break;
 					case 'E': sb.Append (n >= 4 ? "dddd" : "ddd"); break;
 					case 'H': sb.Append (n >= 2 ? "HH" : "%H"); break;
 					case 'h': sb.Append (n >= 2 ? "hh" : "%h"); break;
 					case 'm': sb.Append (n >= 2 ? "mm" : "%m"); break;
 					case 's': sb.Append (n >= 2 ? "ss" : "%s"); break;
-					case 'S': sb.Append (new string ('f', Math.Min (n, 7))); break;
+					case 'S': sb.Append (new string ('f', System.Math.Min (n, 7))); break;
 					case 'a': sb.Append ("tt"); break;
 					case 'Z': sb.Append ("zzz"); break;
 					case 'X': sb.Append ("zzz"); break;
