@@ -36,9 +36,8 @@ namespace Galrolia.Core.Business
         /// <summary>Expenses can be created and listed (the user does not only approve).</summary>
         public static bool IsExpenseTabEnabled => !Preferences.Instance.ApprovalOnly;
 
-        /// <summary>The items; one for a plain expense, several for a split one.</summary>
-        [JsonIgnore]
-        public SGCollection<ExpenseItem> ExpenseItems { get; private set; }
+        /// <summary>The items; one for a plain expense, several for a split one (filled in place from the server's JSON).</summary>
+        public SGCollection<ExpenseItem> ExpenseItems { get; }
 
         /// <summary>The item the list shows for the expense.</summary>
         ExpenseItem MainItem => ExpenseItems.FirstOrDefault();
@@ -111,7 +110,7 @@ namespace Galrolia.Core.Business
             {
                 Partial = Partial,
                 IsTransactionByCard = IsTransactionByCard,
-                ExpenseItems = ExpenseItems.ToList(),
+                ExpenseItems = ExpenseItems.Select(ExpenseItem.ItemData.From).ToList(),
                 Receipts = Receipts.Select(r => new Receipts.ReceiptUpload
                 {
                     base64 = r.IsEmailedReceipt ? null : r.base64,
@@ -145,7 +144,7 @@ namespace Galrolia.Core.Business
                     field.TryValidate();
                 }
             }
-            Expense stored = await ApiClient.Instance.PutAsync<Expense>("expenses/" + Id, new ExpenseRequest { ExpenseItems = ExpenseItems.ToList() }).ConfigureAwait(false);
+            Expense stored = await ApiClient.Instance.PutAsync<Expense>("expenses/" + Id, new ExpenseRequest { ExpenseItems = ExpenseItems.Select(ExpenseItem.ItemData.From).ToList() }).ConfigureAwait(false);
             CopyFrom(stored);
         }
 
@@ -214,22 +213,16 @@ namespace Galrolia.Core.Business
             foreach (ExpenseItem item in ExpenseItems)
             {
                 item.Parent = ExpenseItems;
+                item.AcceptChanges();
             }
             IsNew = Id == 0;
             AcceptChanges();
         }
 
-        [JsonProperty("ExpenseItems")]
-        List<ExpenseItem> ExpenseItemsJson
-        {
-            get { return ExpenseItems.ToList(); }
-            set { ExpenseItems = new SGCollection<ExpenseItem>(this); ExpenseItems.ReplaceAll(value ?? new List<ExpenseItem>()); }
-        }
-
         /// <summary>Called when receipts were added or removed.</summary>
-        internal void OnReceiptsChanged()
+        internal void OnReceiptsChanged(int added)
         {
-            NumberReceipts = Receipts.Count;
+            NumberReceipts = Receipts.Loaded ? Receipts.Count : Math.Max(0, NumberReceipts + added);
             NotifyPropertyChanged(nameof(NumberReceipts));
             NotifyPropertyChanged(nameof(Receipts));
         }
@@ -385,7 +378,7 @@ namespace Galrolia.Core.Business
         {
             public bool Partial { get; set; }
             public bool IsTransactionByCard { get; set; }
-            public List<ExpenseItem> ExpenseItems { get; set; }
+            public List<ExpenseItem.ItemData> ExpenseItems { get; set; }
             public List<Receipts.ReceiptUpload> Receipts { get; set; }
         }
     }

@@ -463,5 +463,41 @@ namespace Galrolia.Core.Business
         }
 
         public override string ToString() => VTitle;
+
+        /// <summary>The item's values as they are sent to the server.</summary>
+        public class ItemData
+        {
+            public int? Id { get; set; }
+            public DateTime? Date { get; set; }
+            public int ProductId { get; set; }
+            public int CountryId { get; set; }
+            public int CurrencyId { get; set; }
+            public double AmountLC { get; set; }
+            public int Quantity { get; set; }
+            public int VatId { get; set; }
+            public string MerchantName { get; set; }
+            public string Comment { get; set; }
+            public int CardId { get; set; }
+            public Dictionary<string, object> Values { get; set; }
+
+            public static ItemData From(ExpenseItem item)
+            {
+                return new ItemData
+                {
+                    Id = item.Id,
+                    Date = item.Date,
+                    ProductId = item.ProductId,
+                    CountryId = item.CountryId,
+                    CurrencyId = item.CurrencyId,
+                    AmountLC = item.AmountLC,
+                    Quantity = item.Quantity,
+                    VatId = item.VatId,
+                    MerchantName = item.MerchantName,
+                    Comment = item.Comment,
+                    CardId = item.CardId,
+                    Values = item.Values,
+                };
+            }
+        }
     }
 }

@@ -88,7 +88,21 @@ namespace Galrolia.Core.Business
             return this.FirstOrDefault(e => e.ExpenseItems.Any(i => i.Id == expenseItemId));
         }
 
-        public new Expenses SearchWith(string text) => Search<Expenses>(text);
+        /// <summary>Runs <paramref name="action"/> on every expense (on a copy of the list, so it may change the list).</summary>
+        public void ForEach(System.Action<Expense> action)
+        {
+            foreach (Expense expense in this.ToList())
+            {
+                action(expense);
+            }
+        }
+
+        public new Expenses SearchWith(string text)
+        {
+            Expenses found = Search<Expenses>(text);
+            found.ExpensesType = ExpensesType;
+            return found;
+        }
 
         protected override bool Matches(Expense item, string lowerText)
         {

@@ -37,6 +37,12 @@ namespace Galrolia.Core.Business
             return await ApiClient.Instance.GetAsync<List<Receipt>>(ReceiptsPath).ConfigureAwait(false) ?? new List<Receipt>();
         }
 
+        public override async Task FetchAsync()
+        {
+            await base.FetchAsync().ConfigureAwait(false);
+            (Owner as Expense)?.OnReceiptsChanged(0);
+        }
+
         /// <summary>
         /// Uploads a receipt to the stored owner: a file (<paramref name="base64"/>, of the kind
         /// ReceiptService.ReceiptAttachmentType says), or, with <paramref name="emailAttachmentId"/>,
@@ -65,7 +71,7 @@ namespace Galrolia.Core.Business
             }
             if (notifyOwner && Owner is Expense expense)
             {
-                expense.OnReceiptsChanged();
+                expense.OnReceiptsChanged(1);
             }
         }
 
@@ -78,7 +84,7 @@ namespace Galrolia.Core.Business
                 await ApiClient.Instance.DeleteAsync(ReceiptsPath + "/" + receipt.AttachmentId).ConfigureAwait(false);
             }
             Remove(receipt);
-            (Owner as Expense)?.OnReceiptsChanged();
+            (Owner as Expense)?.OnReceiptsChanged(-1);
         }
 
         /// <summary>What is sent for a receipt: its file, or the inbox receipt to move.</summary>
