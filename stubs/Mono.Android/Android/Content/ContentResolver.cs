@@ -31,6 +31,9 @@ namespace Android.Content
 			return Android.Net.Uri.Parse (uri);
 		}
 
+		/// <summary>The file behind a file:// or handed-out content:// URI (null for others).</summary>
+		public static string FilePathOf (Android.Net.Uri uri) => FilePath (uri);
+
 		internal static string FilePath (Android.Net.Uri uri)
 		{
 			if (uri == null)
