@@ -77,6 +77,8 @@ namespace Galrolia.Core.Business
         readonly ReportHistory history;
         readonly TemplateAllocationDimensions templateAllocationDimentions;
         ReportApproval approval;
+        /// <summary>The expenses on the report as the server last had them.</summary>
+        List<Expense> storedExpenses = new List<Expense>();
         readonly Dictionary<string, Field> fields = new Dictionary<string, Field>();
 
         public Report()
@@ -363,7 +365,7 @@ namespace Galrolia.Core.Business
             if (IsNew) return;
             Report stored = await ApiClient.Instance.GetAsync<Report>("reports/" + Id).ConfigureAwait(false);
             CopyFrom(stored);
-            await Expenses.FetchAsync().ConfigureAwait(false);
+            await FetchExpensesAsync().ConfigureAwait(false);
             approval = null;
             if (TemplatePresent && HasTemplate)
             {
@@ -402,7 +404,7 @@ namespace Galrolia.Core.Business
             {
                 // Expenses added to a report whose list was never loaded join those it has.
                 List<Expense> added = Expenses.ToList();
-                await Expenses.FetchAsync().ConfigureAwait(false);
+                await FetchExpensesAsync().ConfigureAwait(false);
                 foreach (Expense expense in added.Where(a => !Expenses.Any(e => e.Id == a.Id)))
                 {
                     Expenses.Add(expense);
@@ -425,10 +427,7 @@ namespace Galrolia.Core.Business
                 CopyFrom(await ApiClient.Instance.PostAsync<Report>("reports/" + Id + "/submit", new object()).ConfigureAwait(false));
             }
 
-            foreach (Expense expense in Expenses)
-            {
-                expense.ReportId = Id ?? 0;
-            }
+            MoveExpensesBetweenLists();
             Reports mine = LoggedUser.Instance.Reports;
             if (!mine.Contains(this))
             {
@@ -437,6 +436,59 @@ namespace Galrolia.Core.Business
             }
             ReportType = Reports.ReportTypeEnum.OPEN;
             History.Reset();
+        }
+
+        /// <summary>Loads the expenses the server holds on the report.</summary>
+        async Task FetchExpensesAsync()
+        {
+            await Expenses.FetchAsync().ConfigureAwait(false);
+            storedExpenses = Expenses.ToList();
+        }
+
+        /// <summary>
+        /// After a save: the expenses now on the report leave the user's business expenses (they
+        /// list expenses on no report), and those taken off go back to them.
+        /// </summary>
+        void MoveExpensesBetweenLists()
+        {
+            Expenses business = LoggedUser.Instance.BusinessExpenses;
+            foreach (Expense expense in Expenses)
+            {
+                expense.ReportId = Id ?? 0;
+                business.Remove(business.FirstOrDefault(e => e.Id == expense.Id));
+            }
+            foreach (Expense expense in storedExpenses.Where(s => !Expenses.Any(e => e.Id == s.Id)))
+            {
+                ReturnToBusinessExpenses(expense);
+            }
+            storedExpenses = Expenses.ToList();
+        }
+
+        void ReturnToBusinessExpenses(Expense expense)
+        {
+            expense.ReportId = 0;
+            Expenses business = LoggedUser.Instance.BusinessExpenses;
+            if (!business.Any(e => e.Id == expense.Id))
+            {
+                business.Insert(0, expense);
+            }
+        }
+
+        /// <summary>Takes an expense off the stored report at once; it goes back to the user's business expenses.</summary>
+        internal async Task RemoveExpenseAsync(Expense expense)
+        {
+            if (expense == null) return;
+            if (!IsNew)
+            {
+                CopyFrom(await ApiClient.Instance.SendAsync<Report>(System.Net.Http.HttpMethod.Delete, "reports/" + Id + "/expenses/" + expense.Id, null).ConfigureAwait(false));
+            }
+            Expenses.Remove(expense);
+            storedExpenses.RemoveAll(e => e.Id == expense.Id);
+            if (!IsNew)
+            {
+                ReturnToBusinessExpenses(expense);
+            }
+            NotifyPropertyChanged(nameof(NumberOfExpenses));
         }
 
         /// <summary>Takes the server's copy of the report.</summary>
