@@ -245,6 +245,8 @@ namespace Galrolia.Core.Business
             Languages.Restore();
             Countries.Restore();
             Currencies.Restore();
+            Products.Restore();
+            EmployeeCards.Restore();
             Deputies.Restore();
             ResetCollections();
         }
