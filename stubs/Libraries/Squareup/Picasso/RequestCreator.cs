@@ -15,6 +15,7 @@ namespace Squareup.Picasso
 		readonly string source;
 		readonly int resourceId;
 		int placeholder, error;
+		Drawable placeholderDrawable, errorDrawable;
 		int width, height;
 		ITransformation transformation;
 		Java.Lang.Object tag;
@@ -24,6 +25,8 @@ namespace Squareup.Picasso
 
 		public RequestCreator Placeholder (int placeholderResId) { placeholder = placeholderResId; return this; }
 		public RequestCreator Error (int errorResId) { error = errorResId; return this; }
+		public RequestCreator Placeholder (Drawable drawable) { placeholderDrawable = drawable; return this; }
+		public RequestCreator Error (Drawable drawable) { errorDrawable = drawable; return this; }
 		public RequestCreator Resize (int targetWidth, int targetHeight) { width = targetWidth; height = targetHeight; return this; }
 		public RequestCreator CenterCrop () => this;
 		public RequestCreator CenterInside () => this;
@@ -39,6 +42,8 @@ namespace Squareup.Picasso
 		{
 			if (placeholder != 0)
 				target.SetImageResource (placeholder);
+			else if (placeholderDrawable != null)
+				target.SetImageDrawable (placeholderDrawable);
 			lock (picasso.pending)
 				picasso.pending [target] = (this, tag);
 			AndroidStandIn.MainThread.Post (() => {
@@ -57,6 +62,8 @@ namespace Squareup.Picasso
 				if (result == null) {
 					if (error != 0)
 						target.SetImageResource (error);
+					else if (errorDrawable != null)
+						target.SetImageDrawable (errorDrawable);
 					picasso.listener?.OnImageLoadFailed (picasso, source == null ? null : Android.Net.Uri.Parse (source), new Java.Lang.Exception (failure?.Message ?? "Failed to load " + source));
 					callback?.OnError ();
 					return;

@@ -29,6 +29,7 @@ namespace Android.Util
 		public static int Warn (string tag, string msg, Java.Lang.Throwable tr) => Write ("W", tag, msg, tr);
 		public static int Error (string tag, string msg) => Write ("E", tag, msg);
 		public static int Error (string tag, string msg, Java.Lang.Throwable tr) => Write ("E", tag, msg, tr);
+		public static int Error (string tag, Java.Lang.Throwable tr, string msg) => Write ("E", tag, msg, tr);
 		public static int Error (string tag, string format, params object [] args) => Write ("E", tag, string.Format (format, args));
 		public static int Wtf (string tag, string msg) => Write ("A", tag, msg);
 	}

@@ -6,5 +6,7 @@ namespace Android.Views
 	[Register ("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
 	public partial interface IViewParent : IJavaObject
 	{
+		IViewParent Parent { get; }
+		void RequestLayout ();
 	}
 }

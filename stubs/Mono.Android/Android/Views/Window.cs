@@ -28,6 +28,7 @@ namespace Android.Views
 		protected Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Context Context { get; }
+		public IWindowManager WindowManager => (IWindowManager) AndroidStandIn.Services.Get (Context, Context.WindowService);
 		public View DecorView => decor;
 		internal FrameLayout ContentFrame => content;
 		public View CurrentFocus => decor.FindFocus ();

@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Java.Util
 {
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]
-	public partial class ArrayList : Java.Lang.Object, IEnumerable
+	public partial class ArrayList : Java.Lang.Object, IEnumerable, Java.Lang.IIterable
 	{
 		readonly List<Java.Lang.Object> items = new List<Java.Lang.Object> ();
 

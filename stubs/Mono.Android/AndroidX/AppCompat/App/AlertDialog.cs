@@ -62,6 +62,9 @@ namespace AndroidX.AppCompat.App
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) => Button (0, text, handler);
 			public Builder SetPositiveButton (int textId, EventHandler<DialogClickEventArgs> handler) => Button (0, context.GetString (textId), handler);
 			public Builder SetPositiveButton (string text, IDialogInterfaceOnClickListener listener) => Button (0, text, Wrap (listener));
+			public Builder SetPositiveButton (Java.Lang.ICharSequence text, EventHandler<DialogClickEventArgs> handler) => Button (0, text?.ToString (), handler);
+			public Builder SetNegativeButton (Java.Lang.ICharSequence text, EventHandler<DialogClickEventArgs> handler) => Button (1, text?.ToString (), handler);
+			public Builder SetNeutralButton (Java.Lang.ICharSequence text, EventHandler<DialogClickEventArgs> handler) => Button (2, text?.ToString (), handler);
 			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) => Button (1, text, handler);
 			public Builder SetNegativeButton (int textId, EventHandler<DialogClickEventArgs> handler) => Button (1, context.GetString (textId), handler);
 			public Builder SetNegativeButton (string text, IDialogInterfaceOnClickListener listener) => Button (1, text, Wrap (listener));

@@ -29,6 +29,7 @@ namespace AndroidX.AppCompat.Widget
 		public void SetTitleTextColor (Color color) => TitleTextColor = color;
 		public void SetTitleTextColor (Android.Content.Res.ColorStateList color) => TitleTextColor = new Color (color.DefaultColor);
 		public void SetSubtitleTextColor (Color color) { }
+		public void SetTitleTextColor (int color) => TitleTextColor = new Color (color);
 		public Drawable NavigationIcon { get; set; }
 		public void SetNavigationIcon (int resId) => NavigationIcon = resId == 0 ? null : Resources.GetDrawable (resId, null);
 		public Drawable OverflowIcon { get; set; }
