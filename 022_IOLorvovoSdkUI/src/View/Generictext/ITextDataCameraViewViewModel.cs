@@ -83,7 +83,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Generictext
   }
 
   [global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/generictext/ITextDataCameraView$ViewModel", DoNotGenerateAcw=true)]
-  internal partial class ITextDataCameraViewViewModelInvoker : global::Java.Lang.Object, ITextDataCameraViewViewModel 
+  internal unsafe partial class ITextDataCameraViewViewModelInvoker : global::Java.Lang.Object, ITextDataCameraViewViewModel 
   {
     /// <summary>
     /// The invoker wraps any Java object that implements ITextDataCameraView$ViewModel. Its JNI

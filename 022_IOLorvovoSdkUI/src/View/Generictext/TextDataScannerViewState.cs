@@ -15,7 +15,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Generictext {
 		/// constructor has already bound a Java handle.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public TextDataScannerViewState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TextDataScannerViewState () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the Java object already exists, and creating it again would
 			// leak the first instance.

@@ -135,7 +135,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Generictext.Entity
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.generictext.entity']/class[@name='TextDataScannerStep']/method[@name='getAllowedSymbols' and count(parameter)=0]"
-        public global::System.Collections.Generic.ICollection<global::Java.Lang.Character> AllowedSymbols {
+        public unsafe global::System.Collections.Generic.ICollection<global::Java.Lang.Character> AllowedSymbols {
             [Register ("getAllowedSymbols", "()Ljava/util/Set;", "")]
             get {
                 // The returned Java Set is wrapped as an ICollection of Character.
@@ -275,7 +275,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Generictext.Entity
 
         // Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.generictext.entity']/class[@name='TextDataScannerStep']/method[@name='component11' and count(parameter)=0]"
         [Register ("component11", "()Ljava/util/Set;", "")]
-        public global::System.Collections.Generic.ICollection<global::Java.Lang.Character> Component11 ()
+        public unsafe global::System.Collections.Generic.ICollection<global::Java.Lang.Character> Component11 ()
         {
             // Position 11 is the Set of Character values, the same type that AllowedSymbols
             // returns.
