@@ -75,6 +75,11 @@ namespace GalroliaServer
         public bool IsCaptured { get; set; }
         public string Sender { get; set; }
         public DateTime? ReceivedDate { get; set; }
+        /// <summary>
+        /// Secret part of the file's address: viewers that do not sign in (image loaders, the
+        /// online document viewer) open the file with it.
+        /// </summary>
+        public string FileKey { get; set; } = Guid.NewGuid().ToString("N");
     }
 
     public partial class DataStore
@@ -86,7 +91,7 @@ namespace GalroliaServer
         /// <summary>The receipt as the client sees it (with the address to download it from).</summary>
         public static object ReceiptView(HttpContext context, StoredReceipt receipt)
         {
-            string path = WebArea.Absolute(context, "/api/files/receipts/" + receipt.AttachmentId);
+            string path = WebArea.Absolute(context, "/api/files/receipts/" + receipt.AttachmentId + "/" + receipt.FileKey + "/" + Uri.EscapeDataString(receipt.AttachmentOriginalName ?? "receipt"));
             return new
             {
                 receipt.AttachmentId,
@@ -356,20 +361,20 @@ namespace GalroliaServer
                 return Results.NoContent();
             })));
 
-            app.MapGet("/api/files/receipts/{attachmentId:int}", (HttpContext context, int attachmentId) => store.WithUser(context, user =>
+            // The file itself: its address carries the file's key, so no session is needed.
+            app.MapGet("/api/files/receipts/{attachmentId:int}/{key}/{name}", (int attachmentId, string key) =>
             {
                 lock (store.Sync)
                 {
-                    StoredReceipt receipt = store.Expenses.Where(e => e.EmployeeId == user.Id).SelectMany(e => e.Receipts)
-                        .Concat(store.EmailInbox.Where(r => r.EmployeeId == user.Id))
-                        .FirstOrDefault(r => r.AttachmentId == attachmentId);
+                    StoredReceipt receipt = store.Expenses.SelectMany(e => e.Receipts).Concat(store.EmailInbox)
+                        .FirstOrDefault(r => r.AttachmentId == attachmentId && r.FileKey == key);
                     if (receipt == null)
                     {
                         return Api.Error(StatusCodes.Status404NotFound, UnknownReceipt, "This receipt is not known.");
                     }
                     return Results.File(Convert.FromBase64String(receipt.Base64 ?? string.Empty), receipt.AttachmentType, receipt.AttachmentOriginalName);
                 }
-            }));
+            });
         }
 
         static StoredReceipt NewReceipt(DataStore store, Employee user, Expense expense, ReceiptUpload upload)
