@@ -35,6 +35,22 @@ namespace Galrolia.Core.Business
         Attachment,
         Status,
         Attendees,
+        // Mileage, odometer, allowance and attendee forms (composite fields of those areas).
+        DateAndVehicle,
+        StartingPoint,
+        Destination,
+        TotalDistance,
+        TotalDistanceAmount,
+        DistanceAmount,
+        BusinessAndPrivate,
+        CommutingAndPassenger,
+        PassengerAndConsumption,
+        CommutingDistance,
+        CommutingOneWay,
+        StartAndEndOdometer,
+        DateTimeWithAmount,
+        AddressDetails,
+        BooleanWithIcon,
     }
 
     /// <summary>Whether a field is shown, and whether it must be filled.</summary>
