@@ -149,9 +149,25 @@ namespace AndroidStandIn
 		static IEnumerable<Type> AllTypes ()
 		{
 			var asms = new List<Assembly> ();
-			if (Device.AppAssembly != null)
+			if (Device.AppAssembly != null) {
 				asms.Add (Device.AppAssembly);
-			asms.AddRange (AppDomain.CurrentDomain.GetAssemblies ().Where (a => a != Device.AppAssembly && !a.IsDynamic));
+				// the libraries the app references may not be loaded yet
+				foreach (var name in Device.AppAssembly.GetReferencedAssemblies ()) {
+					if (name.Name.StartsWith ("System", StringComparison.Ordinal) || name.Name.StartsWith ("Microsoft", StringComparison.Ordinal) || name.Name == "netstandard" || name.Name == "mscorlib")
+						continue;
+					try { asms.Add (Assembly.Load (name)); } catch (System.IO.IOException) { } catch (BadImageFormatException) { }
+				}
+				// and the libraries shipped beside it (as in the package)
+				var dir = string.IsNullOrEmpty (Device.AppAssembly.Location) ? null : System.IO.Path.GetDirectoryName (Device.AppAssembly.Location);
+				if (dir != null)
+					foreach (var file in System.IO.Directory.GetFiles (dir, "*.dll")) {
+						var n = System.IO.Path.GetFileNameWithoutExtension (file);
+						if (n.StartsWith ("System", StringComparison.Ordinal) || n.StartsWith ("Microsoft", StringComparison.Ordinal) || asms.Any (a => a.GetName ().Name == n))
+							continue;
+						try { asms.Add (Assembly.Load (AssemblyName.GetAssemblyName (file))); } catch (System.IO.IOException) { } catch (BadImageFormatException) { }
+					}
+			}
+			asms.AddRange (AppDomain.CurrentDomain.GetAssemblies ().Where (a => !asms.Contains (a) && !a.IsDynamic));
 			foreach (var a in asms) {
 				Type [] types;
 				try { types = a.GetTypes (); } catch (ReflectionTypeLoadException ex) { types = ex.Types.Where (x => x != null).ToArray (); }
