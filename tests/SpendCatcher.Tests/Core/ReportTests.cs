@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Galrolia.Core.Business;
+using Galrolia.Core.Services;
 using Xunit;
 
 namespace SpendCatcher.Tests.Core
@@ -77,6 +78,24 @@ namespace SpendCatcher.Tests.Core
 
             await server.SignInAsync("anna.berg", "Spring-2026");
             Assert.Contains(User.ReportApprovals, r => r.Id == draft.Id && r.IsApprovable);
+        }
+
+        [Fact]
+        public async Task AReportADeputySubmitsIsPresubmitted()
+        {
+            await server.SignInAsync("jonas.keller", "Harbour-77");
+            await SystemService.Instance.FetchDeputyAsync();
+            await User.LoginAsDeputy(User.Deputies.SearchWith("berg")[0]);
+            await User.BusinessExpenses.FetchAsync();
+
+            Report report = Report.NewInstance();
+            report.Name = "Hamburg taxis";
+            report.Values["Purpose"] = "Customer visit";
+            report.Expenses.Add(User.BusinessExpenses.Single(e => e.Id == 5001));
+            await report.SaveAsync(true);
+
+            Assert.True(report.IsPresubmitted);
+            Assert.Equal(1004, server.Store.GetReport(report.Id.Value).ApproverId);
         }
 
         [Fact]
