@@ -22,7 +22,7 @@ namespace Galrolia.Core.Business
         public Expense()
         {
             receipts = new Receipts(this);
-            ExpenseItems = new SGCollection<ExpenseItem>(this);
+            ExpenseItems = new ExpenseItems(this);
         }
 
         /// <summary>A new expense of the user with one empty item, dated today, in the user's country and currency.</summary>
@@ -37,7 +37,7 @@ namespace Galrolia.Core.Business
         public static bool IsExpenseTabEnabled => !Preferences.Instance.ApprovalOnly;
 
         /// <summary>The items; one for a plain expense, several for a split one (filled in place from the server's JSON).</summary>
-        public SGCollection<ExpenseItem> ExpenseItems { get; }
+        public ExpenseItems ExpenseItems { get; }
 
         /// <summary>The item the list shows for the expense.</summary>
         ExpenseItem MainItem => ExpenseItems.FirstOrDefault();
@@ -327,7 +327,7 @@ namespace Galrolia.Core.Business
         /// <summary>The expense may be taken off its selection (it is not on a submitted report).</summary>
         public bool IsDeselectable => IsEditable;
 
-        public bool IsOdometerMileage { get; set; }
+        public virtual bool IsOdometerMileage { get; set; }
 
         /// <summary>The expense may be taken off its report.</summary>
         public bool CanRemove => IsEditable && IsFromReport;

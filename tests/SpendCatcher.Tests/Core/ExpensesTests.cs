@@ -88,6 +88,24 @@ namespace SpendCatcher.Tests.Core
         }
 
         [Fact]
+        public async Task SplitItemKeepsTheFirstItemsValuesAndIsStored()
+        {
+            await server.SignInAsync("anna.berg", "Spring-2026");
+            await User.BusinessExpenses.FetchAsync();
+            Expense taxi = User.BusinessExpenses.Single(e => e.Id == 5001);
+
+            ExpenseItem split = taxi.ExpenseItems.AddNewItem();
+            taxi.ExpenseItems[0].AmountLC = 14.50;
+            split.AmountLC = 10.00;
+            await taxi.SaveAsync();
+
+            Assert.True(taxi.IsSplit);
+            Assert.Equal("Taxi", split.VCategoryName);
+            Assert.NotNull(split.Id);
+            Assert.Equal(new[] { 14.50m, 10.00m }, server.Store.Expenses.Single(e => e.Id == 5001).ExpenseItems.Select(i => i.AmountLC));
+        }
+
+        [Fact]
         public async Task UploadedReceiptIsListedAndDownloadsTheSameBytes()
         {
             await server.SignInAsync("anna.berg", "Spring-2026");
