@@ -375,6 +375,31 @@ namespace AndroidStandIn
 			return Tap (button);
 		}
 
+		/// <summary>Presses the keyboard's action key (Done, Go, Search, Next) in a text field.</summary>
+		public static void EditorAction (Android.Widget.TextView view, Android.Views.InputMethods.ImeAction action)
+		{
+			view.OnEditorAction (action);
+			MainThread.Pump ();
+		}
+
+		/// <summary>Taps the link (ClickableSpan) of a text view whose text is given.</summary>
+		public static bool TapLink (Android.Widget.TextView view, string linkText)
+		{
+			if (!(view.TextFormatted is Android.Text.SpannedText spanned))
+				return false;
+			var text = spanned.ToString ();
+			foreach (var s in spanned.Spans)
+				if (s.what is Android.Text.Style.ClickableSpan link && string.Equals (text.Substring (s.start, s.end - s.start), linkText, StringComparison.OrdinalIgnoreCase)) {
+					link.OnClick (view);
+					MainThread.Pump ();
+					return true;
+				}
+			return false;
+		}
+
+		/// <summary>The screen as text (see AndroidStandIn.Screen).</summary>
+		public static string ScreenText () => Screen.Describe ();
+
 		/// <summary>Runs the main queue until nothing more is due now.</summary>
 		public static void Pump () => MainThread.Pump ();
 

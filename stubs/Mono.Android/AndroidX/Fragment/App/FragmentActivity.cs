@@ -30,6 +30,13 @@ namespace AndroidX.Fragment.App
 				fragments.DispatchCreateOptionsMenu (OptionsMenu, MenuInflater);
 		}
 
+		public override void OnBackPressed ()
+		{
+			if (fragments != null && fragments.PopBackStackImmediate ())
+				return;
+			base.OnBackPressed ();
+		}
+
 		public virtual void SupportInvalidateOptionsMenu () => InvalidateOptionsMenu ();
 		public virtual void OnAttachFragment (Fragment fragment) { }
 	}
