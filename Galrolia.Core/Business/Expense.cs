@@ -56,7 +56,7 @@ namespace Galrolia.Core.Business
         /// <summary>The expense is private (not claimed).</summary>
         public bool IsPrivate { get; set; }
 
-        /// <summary>Where the expense comes from: 0 entered, 1 from an e-mailed receipt, 2 from a card transaction.</summary>
+        /// <summary>1 once the expense holds every mandatory value; 0 while it waits to be completed.</summary>
         public int SpendCatcherStatus { get; set; }
 
         #region OCR and card

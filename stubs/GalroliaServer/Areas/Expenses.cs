@@ -19,8 +19,8 @@ namespace GalroliaServer
         public int ReportId { get; set; }
         public bool IsPrivate { get; set; }
         public bool IsEditable { get; set; } = true;
-        /// <summary>0 entered, 1 from an e-mailed receipt, 2 from a card transaction.</summary>
-        public int SpendCatcherStatus { get; set; }
+        /// <summary>1 once the expense holds every mandatory value; 0 while it waits to be completed (saved partial).</summary>
+        public int SpendCatcherStatus { get; set; } = 1;
         public bool OCRRound1 { get; set; }
         public bool IsOCRRound2 { get; set; }
         public bool IsTempTransaction { get; set; }
@@ -251,7 +251,7 @@ namespace GalroliaServer
                             EmployeeId = user.Id,
                             IsTransactionByCard = request.IsTransactionByCard,
                             Created = DateTime.Now,
-                            SpendCatcherStatus = moved.Count > 0 ? 1 : request.IsTransactionByCard ? 2 : 0,
+                            SpendCatcherStatus = request.Partial && request.ExpenseItems.Any(i => Missing(store, i) != null) ? 0 : 1,
                         };
                         foreach (ExpenseItem item in request.ExpenseItems)
                         {
@@ -298,6 +298,7 @@ namespace GalroliaServer
                         Compute(store, user, item);
                     }
                     expense.ExpenseItems = request.ExpenseItems;
+                    expense.SpendCatcherStatus = 1;
                     return Api.Json(expense);
                 }));
             });

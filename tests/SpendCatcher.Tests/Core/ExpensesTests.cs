@@ -42,6 +42,7 @@ namespace SpendCatcher.Tests.Core
             expense.Partial = true;
             await expense.CreateAsync();
             Assert.False(expense.IsNew);
+            Assert.Equal(0, expense.SpendCatcherStatus);
             Assert.Contains(expense, User.BusinessExpenses);
         }
 
