@@ -44,7 +44,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BaseHealthInsuranceCardCameraFragment ()
+		public unsafe BaseHealthInsuranceCardCameraFragment ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A derived constructor may already have bound a Java object. The Java instance is

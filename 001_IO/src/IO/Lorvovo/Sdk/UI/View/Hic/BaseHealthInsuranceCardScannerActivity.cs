@@ -74,7 +74,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Hic {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BaseHealthInsuranceCardScannerActivity ()
+		public unsafe BaseHealthInsuranceCardScannerActivity ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a derived constructor already bound a Java object, no second Java instance is
