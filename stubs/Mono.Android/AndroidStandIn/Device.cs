@@ -63,7 +63,7 @@ namespace AndroidStandIn
 			MainThread.Attach ();
 			ResourceTable.Load ();
 			var appType = AppTypes ().FirstOrDefault (t => typeof (Application).IsAssignableFrom (t) && t.GetCustomAttribute<ApplicationAttribute> () != null);
-			Application = appType != null ? (Application) Activator.CreateInstance (appType, true) : new Application ();
+			Application = appType != null ? (Application) Create (appType) : new Application ();
 			Application.SetCurrent (Application);
 			Application.OnCreate ();
 			MainThread.Pump ();
@@ -77,6 +77,23 @@ namespace AndroidStandIn
 			StartActivity (Application, intent, -1, null);
 			MainThread.Pump ();
 			return TopActivity;
+		}
+
+		/// <summary>Makes an Android component as the runtime does: the default constructor, else the (IntPtr, JniHandleOwnership) one.</summary>
+		internal static object Create (Type type)
+		{
+			try {
+				var ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+				if (ctor != null)
+					return ctor.Invoke (null);
+				ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) }, null);
+				if (ctor == null)
+					throw new MissingMethodException (type.FullName + " has neither a default nor an (IntPtr, JniHandleOwnership) constructor");
+				return ctor.Invoke (new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer });
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+				throw;
+			}
 		}
 
 		static IEnumerable<Type> AppTypes ()
@@ -135,7 +152,7 @@ namespace AndroidStandIn
 					foreach (var a in BackStack.Skip (BackStack.IndexOf (existing)).ToArray ())
 						a.MarkFinishing ();
 			}
-			var activity = (Activity) Activator.CreateInstance (type, true);
+			var activity = (Activity) Create (type);
 			activity.AttachBase (Application.Context);
 			activity.Intent = intent;
 			activity.caller = from;
@@ -157,6 +174,8 @@ namespace AndroidStandIn
 			}
 			activity.PerformStart ();
 			activity.PerformResume ();
+			if (activity.IsFinishing)
+				return;
 			activity.BuildOptionsMenu ();
 			// the ones left under it stop; those marked by ClearTop/ClearTask go
 			foreach (var a in BackStack.Where (x => x != activity).ToArray ()) {
