@@ -83,7 +83,7 @@ namespace AndroidStandIn
 		internal static object Create (Type type)
 		{
 			try {
-				var ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+				var ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, System.Type.EmptyTypes, null);
 				if (ctor != null)
 					return ctor.Invoke (null);
 				ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) }, null);
