@@ -122,9 +122,30 @@ namespace AndroidStandIn
 				if (intent.Data != null && intent.Action == Intent.ActionView)
 					lock (OpenedUrls)
 						OpenedUrls.Add (intent.Data.ToString ());
+				if (requestCode >= 0)
+					pendingExternal = (from as Activity, requestCode, fragment);
 				return;
 			}
 			MainThread.Run (() => Launch (from as Activity, intent, type, requestCode, fragment));
+		}
+
+		static (Activity caller, int requestCode, AndroidX.Fragment.App.Fragment fragment)? pendingExternal;
+
+		/// <summary>Answers the last intent another app was started for with a result (a picked file, a photo taken...).</summary>
+		public static bool AnswerExternal (Result resultCode, Intent data)
+		{
+			if (pendingExternal == null)
+				return false;
+			var (caller, requestCode, fragment) = pendingExternal.Value;
+			pendingExternal = null;
+			MainThread.Run (() => {
+				if (fragment != null)
+					fragment.DeliverActivityResult (requestCode, resultCode, data);
+				else
+					caller?.DispatchActivityResult (requestCode, resultCode, data);
+			});
+			MainThread.Pump ();
+			return true;
 		}
 
 		static void Launch (Activity from, Intent intent, Type type, int requestCode, AndroidX.Fragment.App.Fragment fragment)
@@ -438,6 +459,7 @@ namespace AndroidStandIn
 			OpenedUrls.Clear ();
 			Log.Clear ();
 			LifecycleCallbacks.Clear ();
+			pendingExternal = null;
 			MainThread.RemoveCallbacks (null);
 			SharedPreferencesFile.Forget ();
 		}

@@ -78,8 +78,9 @@ namespace Android.Content
 		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
 		public Intent AddCategory (string category) { categories.Add (category); return this; }
 
-		/// <summary>The system finds no other app for it (the host records such intents instead).</summary>
-		public ComponentName ResolveActivity (Android.Content.PM.PackageManager pm) => Component;
+		/// <summary>An intent for another app resolves to the host, which records it (AndroidStandIn.Device.ExternalIntents).</summary>
+		public ComponentName ResolveActivity (Android.Content.PM.PackageManager pm)
+			=> Component ?? (Action != null ? new ComponentName ("android", "AndroidStandIn.ExternalApp") : null);
 
 		public static Intent CreateChooser (Intent target, string title)
 		{
