@@ -119,9 +119,10 @@ namespace AndroidStandIn
 				// an intent for another app: the system would show a chooser or that app
 				lock (ExternalIntents)
 					ExternalIntents.Add (intent);
-				if (intent.Data != null && intent.Action == Intent.ActionView)
+				var shown = intent.Action == Intent.ActionChooser ? intent.GetParcelableExtra (Intent.ExtraIntent) as Intent ?? intent : intent;
+				if (shown.Data != null && shown.Action == Intent.ActionView)
 					lock (OpenedUrls)
-						OpenedUrls.Add (intent.Data.ToString ());
+						OpenedUrls.Add (shown.Data.ToString ());
 				if (requestCode >= 0)
 					pendingExternal = (from as Activity, requestCode, fragment);
 				return;
