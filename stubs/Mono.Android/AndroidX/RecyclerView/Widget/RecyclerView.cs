@@ -13,5 +13,12 @@ namespace AndroidX.RecyclerView.Widget
 		public RecyclerView (Context context) : base (context) { }
 		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		// The base of the SDK's list row holders (024 IdCardItemViewHolder).
+		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
+		public abstract partial class ViewHolder : Java.Lang.Object
+		{
+			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
 	}
 }
