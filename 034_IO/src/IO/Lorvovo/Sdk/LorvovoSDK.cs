@@ -48,7 +48,7 @@ namespace IO.Lorvovo.Sdk
         /// </summary>
         /// <param name="activity">Android Activity.</param>
         [Register(".ctor", "(Landroid/app/Activity;)V", "")]
-        public LorvovoSDK(Activity activity) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public LorvovoSDK(global::Android.App.Activity activity) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // The base call leaves Handle at zero, and CreatePeer then builds the Java object.
             // Each signature string must match its Register attribute, or the wrong Java

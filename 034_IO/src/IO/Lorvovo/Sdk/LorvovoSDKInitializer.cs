@@ -47,7 +47,7 @@ namespace IO.Lorvovo.Sdk {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public LorvovoSDKInitializer ()
+		public unsafe LorvovoSDKInitializer ()
 			: base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -69,7 +69,7 @@ namespace IO.Lorvovo.Sdk {
 			}
 		}
 
-		public static bool IsInitialized {
+		public static unsafe bool IsInitialized {
 			[Register ("isInitialized", "()Z", "")]
 			get {
 				// This is a static Java call, so it needs no initializer instance and can be
@@ -490,7 +490,7 @@ namespace IO.Lorvovo.Sdk {
 			/// Unlike the outer static IsInitialized, this calls an instance method and needs a
 			/// live Companion handle.
 			/// </summary>
-			public bool IsInitialized {
+			public unsafe bool IsInitialized {
 				[Register ("isInitialized", "()Z", "")]
 				get {
 					const string __id = "isInitialized.()Z";
