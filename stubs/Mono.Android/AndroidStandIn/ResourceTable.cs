@@ -87,6 +87,19 @@ namespace AndroidStandIn
 				foreach (var dir in Directory.GetDirectories (folder).Where (d => Path.GetFileName (d) == "values"))
 					foreach (var file in Directory.GetFiles (dir, "*.xml"))
 						LoadValues (file);
+				// files the Resource class does not name get an id, as aapt gives them
+				foreach (var dir in Directory.GetDirectories (folder)) {
+					var kind = Path.GetFileName (dir).Split ('-') [0];
+					if (kind == "values")
+						continue;
+					foreach (var file in Directory.GetFiles (dir)) {
+						var name = Path.GetFileNameWithoutExtension (file);
+						if (name.EndsWith (".9", StringComparison.Ordinal))
+							name = name.Substring (0, name.Length - 2);
+						if (Id (kind, name) == 0)
+							Add (kind, name, nextId++);
+					}
+				}
 			}
 		}
 
