@@ -454,6 +454,7 @@ namespace Galrolia.Core.Business
             comment = stored.Comment;
             cardId = stored.CardId;
             values = stored.Values;
+            Attendees = stored.Attendees;
             MainStatus = stored.MainStatus;
             ReceiptStatus = stored.ReceiptStatus;
             PolicyRule = stored.PolicyRule;
@@ -479,6 +480,7 @@ namespace Galrolia.Core.Business
             public string Comment { get; set; }
             public int CardId { get; set; }
             public Dictionary<string, object> Values { get; set; }
+            public List<Attendee> Attendees { get; set; }
 
             public static ItemData From(ExpenseItem item)
             {
@@ -496,6 +498,7 @@ namespace Galrolia.Core.Business
                     Comment = item.Comment,
                     CardId = item.CardId,
                     Values = item.Values,
+                    Attendees = item.Attendees.ToList(),
                 };
             }
         }

@@ -53,6 +53,8 @@ namespace GalroliaServer
         public int CardId { get; set; }
         /// <summary>Values of the category's own fields, by name.</summary>
         public JObject Values { get; set; } = new JObject();
+        /// <summary>The item's attendees, as the client sends them.</summary>
+        public JArray Attendees { get; set; } = new JArray();
         public string MainStatus { get; set; } = "Pending";
         public string ReceiptStatus { get; set; } = "Pending";
         /// <summary>COMPLIANT, WARNING or VIOLATION against the category's limits (computed).</summary>
