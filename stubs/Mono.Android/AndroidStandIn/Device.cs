@@ -346,10 +346,43 @@ namespace AndroidStandIn
 		{
 			if (view == null || !view.Enabled)
 				return false;
-			var done = view.PerformClick ();
 			MainThread.Pump ();
-			return done;
+			// a finger down and up on the view, through the window's dispatch (the activity's or dialog's DispatchTouchEvent)
+			var dialog = Dialogs.LastOrDefault (d => Walk (d.Window.DecorView).Contains (view));
+			int [] at = new int [2];
+			view.GetLocationOnScreen (at);
+			bool handled;
+			TouchTarget = view;
+			try {
+				var down = MotionEvent.Obtain (0, 0, MotionEventActions.Down, at [0], at [1], MetaKeyStates.None);
+				var up = MotionEvent.Obtain (0, 0, MotionEventActions.Up, at [0], at [1], MetaKeyStates.None);
+				if (dialog != null) {
+					dialog.DispatchTouchEvent (down);
+					handled = dialog.DispatchTouchEvent (up);
+				} else if (TopActivity != null) {
+					TopActivity.DispatchTouchEvent (down);
+					handled = TopActivity.DispatchTouchEvent (up);
+				} else
+					handled = view.PerformClick ();
+			} finally {
+				TouchTarget = null;
+			}
+			if (!handled) {
+				// a row that does not take the click itself passes it to its list (AbsListView)
+				for (var v = view; v?.Parent is View parent; v = parent)
+					if (parent is Android.Widget.AdapterView list) {
+						var position = list.GetPositionForView (v);
+						if (position >= 0)
+							handled = list.PerformItemClick (v, position, list.GetItemIdAtPosition (position));
+						break;
+					}
+			}
+			MainThread.Pump ();
+			return handled;
 		}
+
+		/// <summary>The view a host tap is going to (windows send the touch events to it).</summary>
+		public static View TouchTarget { get; private set; }
 
 		/// <summary>Types text into a text field (replacing what is there), as the keyboard would.</summary>
 		public static void Type (Android.Widget.TextView view, string text)

@@ -150,7 +150,9 @@ namespace Android.App
 		public virtual bool DispatchTouchEvent (MotionEvent ev)
 		{
 			OnUserInteraction ();
-			return window != null && window.DecorView.DispatchTouchEvent (ev) || OnTouchEvent (ev);
+			// no hit testing here: the event goes to the view the host touched
+			var target = AndroidStandIn.Device.TouchTarget ?? window?.DecorView;
+			return target != null && target.DispatchTouchEvent (ev) || OnTouchEvent (ev);
 		}
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 		public virtual bool DispatchKeyEvent (KeyEvent e) => false;

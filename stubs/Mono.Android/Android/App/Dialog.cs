@@ -48,7 +48,7 @@ namespace Android.App
 		protected virtual void OnStop () { }
 		public virtual void OnBackPressed () { if (Cancelable) Cancel (); }
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
-		public virtual bool DispatchTouchEvent (MotionEvent ev) => Window.DecorView.DispatchTouchEvent (ev);
+		public virtual bool DispatchTouchEvent (MotionEvent ev) => (AndroidStandIn.Device.TouchTarget ?? Window.DecorView).DispatchTouchEvent (ev) || OnTouchEvent (ev);
 
 		internal void EnsureCreated ()
 		{
