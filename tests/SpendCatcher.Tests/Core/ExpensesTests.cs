@@ -107,6 +107,22 @@ namespace SpendCatcher.Tests.Core
         }
 
         [Fact]
+        public async Task MarkingPrivateMovesTheExpenseAndDeletingRemovesIt()
+        {
+            await server.SignInAsync("anna.berg", "Spring-2026");
+            await Task.WhenAll(User.BusinessExpenses.FetchAsync(), User.PrivateExpenses.FetchAsync());
+            Expense taxi = User.BusinessExpenses.Single(e => e.Id == 5001);
+
+            await taxi.ChangeAccountTypeAsync();
+            Assert.Contains(taxi, User.PrivateExpenses);
+            Assert.DoesNotContain(taxi, User.BusinessExpenses);
+
+            await taxi.DeleteAsync();
+            Assert.DoesNotContain(taxi, User.PrivateExpenses);
+            Assert.DoesNotContain(server.Store.Expenses, e => e.Id == 5001);
+        }
+
+        [Fact]
         public async Task UploadedReceiptIsListedAndDownloadsTheSameBytes()
         {
             await server.SignInAsync("anna.berg", "Spring-2026");
