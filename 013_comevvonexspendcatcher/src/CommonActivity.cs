@@ -29,7 +29,7 @@ namespace com.evvonex.spendcatcher
     /// and the fragment added in OnCreate survive a turn of the screen without being rebuilt.
     /// </summary>
     [Activity(Label = "CommonActivity", ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize, WindowSoftInputMode = SoftInput.AdjustPan)]
-    public class CommonActivity : BaseActivity
+    public partial class CommonActivity : BaseActivity
     {
         public const string KEY_ACTIVITY_TYPE = "ActivityType";
         public const string KEY_IS_PAGE_CREATED = "IsPageCreated";
@@ -884,7 +884,10 @@ namespace com.evvonex.spendcatcher
             TypeCreditCard,
             TypeLanguage,
             TypeMultiSelectCombo,
-            TypeVendorFields
+            TypeVendorFields,
+            CATEGORIES_ACTIVITY = TypeCategory,
+            COUNTRY_ACTIVITY = TypeCountry,
+            CURRENCY_AMOUNT_ACTIVITY = TypeAmount
         }
 
         /// <summary>

@@ -8,6 +8,7 @@ namespace com.evvonex.spendcatcher
         Unknown=-1,
         CreatePin,
         ConfirmPin,
-        EnterPin
+        EnterPin,
+        Welcome
     }
 }

@@ -16,6 +16,8 @@ namespace com.evvonex.spendcatcher.Helpers
     /// </summary>
     public class FontIconDrawable : Drawable
     {
+        public const string FONT_ASSET_IONICONS = "IonIcons.ttf";
+
         #region Variables
 
         private int alpha = 255;
@@ -119,6 +121,12 @@ namespace com.evvonex.spendcatcher.Helpers
             return stateSet.Any(s => s == Android.Resource.Attribute.StateEnabled);
         }
         #endregion
+
+        public override int Alpha
+        {
+            get { return alpha; }
+            set { SetAlpha(value); }
+        }
 
         public override void SetAlpha(int alpha)
         {

@@ -23,6 +23,12 @@ namespace com.evvonex.spendcatcher.Helpers
     {
         public const string GalroliaIcons = "GalroliaIcons.ttf";
         public const string IonIcons = "IonIcons.ttf";
+        public const string IONICONSFONT = IonIcons;
+        public const string FA_SOLID_FONT = "fa-solid-900.ttf";
+        public const float DEFAULT_CHAR_SPACING = -0.034F;
+
+        /// <summary>Letter spacing of screen and toolbar headers.</summary>
+        public float LetterSpacingHeader => DEFAULT_CHAR_SPACING;
 
         public Colors Colors { get; set; }
         static StyleHelper _styleHelper;
@@ -227,7 +233,7 @@ namespace com.evvonex.spendcatcher.Helpers
         /// Explicit-parameter variant of the category overload. Each call loads the typeface from
         /// assets again.
         /// </summary>
-        public TextView SetVisual(TextView label, FontTypeEnum fontTypeEnum, int textSize, Android.Graphics.Color textColor, float opacity = 1, float lineHeight = 20, float characterSpacing = -0.034F)
+        public TextView SetVisual(TextView label, FontTypeEnum fontTypeEnum, int textSize, Android.Graphics.Color textColor, float opacity = 1, float lineHeight = 20, float charSpacing = -0.034F)
         {
             if (label != null)
             {
@@ -239,7 +245,7 @@ namespace com.evvonex.spendcatcher.Helpers
                 label.SetTextSize(Android.Util.ComplexUnitType.Sp, textSize);
                 label.SetTextColor(textColor);
                 label.Alpha = opacity;
-                label.LetterSpacing = characterSpacing;
+                label.LetterSpacing = charSpacing;
             }
             return label;
         }

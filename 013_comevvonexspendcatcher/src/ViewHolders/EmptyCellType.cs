@@ -10,6 +10,7 @@ namespace com.evvonex.spendcatcher.ViewHolders
         TYPE_REPORT,
         TYPE_APPROVAL_REPORT,
         TYPE_APPROVAL_TRAVEL,
-        TYPE_EMPTY_TRAVEL_REPORT
+        TYPE_EMPTY_TRAVEL_REPORT,
+        TransactionType = TYPE_BUSINESS_EXPENSE
     }
 }
