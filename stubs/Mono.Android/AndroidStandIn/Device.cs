@@ -26,6 +26,19 @@ namespace AndroidStandIn
 		public static readonly HashSet<string> DeniedPermissions = new HashSet<string> ();
 		/// <summary>No network when true.</summary>
 		public static bool Offline { get; set; }
+		/// <summary>The device's serial number (by default one per data folder).</summary>
+		public static string Serial {
+			get {
+				if (serial != null)
+					return serial;
+				uint h = 2166136261;
+				foreach (var c in DataFolderFull)
+					h = (h ^ c) * 16777619;
+				return "STANDIN" + h.ToString ("X8");
+			}
+			set => serial = value;
+		}
+		static string serial;
 		/// <summary>The device's position; null means no location.</summary>
 		public static (double Latitude, double Longitude)? Location { get; set; }
 
