@@ -24,7 +24,16 @@ namespace Galrolia.Core.Business
         public string DateLastValidMileage { get; set; }
 
         /// <summary>The rate categories the vehicle may be driven under.</summary>
+        [JsonIgnore]
         public VehicleCategories VehicleCategories { get; set; } = new VehicleCategories();
+
+        /// <summary>The categories as the server sends them.</summary>
+        [JsonProperty("VehicleCategories", ObjectCreationHandling = ObjectCreationHandling.Replace)]
+        List<VehicleCategory> CategoryList
+        {
+            get { return VehicleCategories.OfType<VehicleCategory>().ToList(); }
+            set { VehicleCategories = new VehicleCategories(value ?? new List<VehicleCategory>()); }
+        }
 
         [JsonIgnore]
         public int ComboId => Id;
@@ -75,6 +84,14 @@ namespace Galrolia.Core.Business
     /// <summary>The rate categories of a vehicle.</summary>
     public partial class VehicleCategories : SGCollection<Model>
     {
+        public VehicleCategories()
+        {
+        }
+
+        public VehicleCategories(IEnumerable<VehicleCategory> categories) : base(categories)
+        {
+        }
+
         public new VehicleCategory this[int index] => (VehicleCategory)base[index];
 
         protected override bool Matches(Model item, string lowerText)
