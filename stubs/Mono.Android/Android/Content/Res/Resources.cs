@@ -53,9 +53,12 @@ namespace Android.Content.Res
 				name = name.Substring (slash + 1);
 			}
 			var colon = defType?.IndexOf (':') ?? -1;
-			if (colon >= 0)
+			if (colon >= 0) {
+				defPackage = defType.Substring (0, colon);
 				defType = defType.Substring (colon + 1);
-			return AndroidStandIn.ResourceTable.Id (defType, name);
+			}
+			// the framework's own resources (package "android") are the ones named "android:x"
+			return AndroidStandIn.ResourceTable.Id (defType, defPackage == "android" ? "android:" + name : name);
 		}
 
 		public virtual System.IO.Stream OpenRawResource (int id)
