@@ -7,7 +7,6 @@ using Android.Views.InputMethods;
 using AndroidX.Fragment.App;
 using Galrolia.Core.Business;
 using Galrolia.Core.Helpers;
-using Galrolia.Core.Interfaces;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Utils;
 using static com.evvonex.spendcatcher.Fragments.BaseDialogFragment;

@@ -5,14 +5,11 @@ using Android.Graphics.Drawables;
 using Android.Views;
 using Android.Widget;
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.Helpers.Listeners;
 using Java.Lang;
 
 using FragmentTransaction = AndroidX.Fragment.App.FragmentTransaction;
 
 using Galrolia.Core.Business;
-using Galrolia.Core.BusinessProcess;
-using Galrolia.Core.BusinessProcess.Exceptions;
 
 using System;
 using System.Linq;

@@ -16,8 +16,6 @@ using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Java.Interop;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Expenses;
-using Galrolia.Core.Business.Reports;
 
 namespace com.evvonex.spendcatcher
 {

@@ -14,8 +14,6 @@ using Android.Widget;
 using AndroidX.AppCompat.Widget;
 
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Expenses;
-using Galrolia.Core.Business.Reports;
 
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;

@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Widget;
 
 using Galrolia.Core.Business;
-using Galrolia.Core.BusinessProcess;
 using Galrolia.Core.Utils;
 
 

@@ -9,7 +9,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Labels;
 using Galrolia.Core.Helpers;
 using Galrolia.Core.Utils;
 using com.evvonex.spendcatcher.Fragments;

@@ -4,7 +4,6 @@ using Android.Widget;
 using com.evvonex.spendcatcher.Helpers;
 
 using Galrolia.Core.Business;
-using Galrolia.Core.BusinessProcess;
 using Galrolia.Core.Utils;
 
 

@@ -17,8 +17,6 @@ using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
 using Galrolia.Core.Helpers;
 using Java.Lang;
-using Galrolia.Core.Business.Expenses;
-using Galrolia.Core.Business.Expenses.ImageProcessing;
 
 namespace com.evvonex.spendcatcher
 {

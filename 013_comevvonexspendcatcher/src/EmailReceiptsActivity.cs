@@ -6,14 +6,11 @@ using AndroidX.AppCompat.Widget;
 using Android.Views;
 
 using Galrolia.Core.Business;
-using Galrolia.Core.Enums;
 
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.UIComponents;
 using com.evvonex.spendcatcher.Utils;
 using com.evvonex.spendcatcher.Adapters;
 
-using com.evvonex.spendcatcher.Helpers.Analytics;
 
 using Android.Content;
 using Google.Android.Material.Tabs;

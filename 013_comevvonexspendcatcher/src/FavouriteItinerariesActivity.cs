@@ -7,7 +7,6 @@ using Android.Widget;
 
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.Helpers.Analytics;
 using Galrolia.Core.Business;
 using AC = AndroidX.AppCompat.Widget.Toolbar;
 

@@ -12,7 +12,6 @@ using Galrolia.Core.Services;
 using com.evvonex.spendcatcher.Helpers;
 using com.evvonex.spendcatcher.Fragments;
 using System.Threading.Tasks;
-using com.evvonex.spendcatcher.Extentions;
 using Galrolia.Core.Resources.Strings;
 using AndroidX.AppCompat.Widget;
 using Android.Graphics;

@@ -22,7 +22,6 @@ using Java.IO;
 using Android.Runtime;
 using com.evvonex.spendcatcher.Fragments.Headless;
 using System.IO;
-using GalroLia.Core.Services;
 using Android.Text.Method;
 using Plugin.Connectivity;
 

@@ -10,7 +10,6 @@ using Galrolia.Core.Business;
 using System.Linq;
 using Galrolia.Core.Services;
 using com.evvonex.spendcatcher.Adapters;
-using Galrolia.Core.Business.OCR;
 using com.evvonex.spendcatcher.Helpers;
 using static Android.Widget.AbsListView;
 using Android.Views.InputMethods;

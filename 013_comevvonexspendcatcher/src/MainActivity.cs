@@ -5,7 +5,6 @@ using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Fragments;
 using Plugin.Connectivity;
 using AndroidX.ViewPager.Widget;
-using com.evvonex.spendcatcher.Callbacks;
 using com.evvonex.spendcatcher.Utils;
 using Android.App;
 using Android.Content;

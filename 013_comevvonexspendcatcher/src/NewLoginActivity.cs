@@ -23,8 +23,6 @@ using Android.Text;
 using Android.Text.Method;
 using Android.Text.Style;
 using Android.Widget;
-using com.evvonex.spendcatcher.Business;
-using com.evvonex.spendcatcher.Business.Entity;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Fragments.Headless;
 using com.evvonex.spendcatcher.Helpers;

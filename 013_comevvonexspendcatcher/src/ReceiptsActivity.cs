@@ -18,27 +18,19 @@ using Android.Graphics;
 using Android.Util;
 using Android.Widget;
 using com.evvonex.spendcatcher.Utils;
-using com.syronix.galrolia.Fragments;
 using com.evvonex.spendcatcher.Fragments.Headless;
 using Java.IO;
 using com.evvonex.spendcatcher.Fragments;
-using Galrolia.Core.InApp;
 using Universal.Helpers;
-using Galrolia.Core.Request;
-using Galrolia.Core.Business.Expenses;
-using Galrolia.Core.Business.Reports;
 using System.Collections.Generic;
 using System.Linq;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
 using Google.Android.Material.Tabs;
 using Google.Android.Material.Snackbar;
-using com.evvonex.spendcatcher.Helpers.Misc;
-using ScanbotSDK.Xamarin.Droid;
 using Android.Net;
 using AndroidX.Core.Content;
 using AndroidX.AppCompat.Widget;
-using com.syronix.galrolia.Pagers.Slidable;
 using AndroidX.Core.App;
 
 namespace com.evvonex.spendcatcher

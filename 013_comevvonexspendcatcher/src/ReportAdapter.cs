@@ -14,7 +14,6 @@ using com.evvonex.spendcatcher.Helpers;
 using com.evvonex.spendcatcher.ViewHolders;
 using Galrolia.Core.Business;
 using Galrolia.Core.Helpers;
-using GalroliaAndroid.Model.Settings;
 using Java.Lang.Reflect;
 using static Android.Widget.CompoundButton;
 

@@ -12,7 +12,6 @@ using Android.Views;
 using Android.Widget;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Reports;
 using Newtonsoft.Json;
 using System;
 using static Galrolia.Core.Business.Labels;

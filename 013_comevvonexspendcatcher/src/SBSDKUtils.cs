@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Models;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;

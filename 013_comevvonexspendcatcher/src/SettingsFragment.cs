@@ -18,7 +18,6 @@ using com.evvonex.spendcatcher.Sources.Adapters.Settings;
 using com.evvonex.spendcatcher.Utils;
 using Java.IO;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Settings;
 using Galrolia.Core.Helpers;
 using Galrolia.Core.Services;
 using Plugin.Connectivity;

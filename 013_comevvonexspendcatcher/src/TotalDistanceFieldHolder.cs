@@ -8,7 +8,6 @@ using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Galrolia.Core.Business;
-using Galrolia.Core.Repositories;
 using Galrolia.Core.Utils;
 using com.evvonex.spendcatcher.Helpers;
 

@@ -7,7 +7,6 @@ using AndroidX.Fragment.App;
 
 using com.evvonex.spendcatcher;
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.Sources.Filters;
 using com.evvonex.spendcatcher.ViewHolders;
 using Galrolia.Core.Business;
 using Galrolia.Core.Business.Collections;

@@ -13,17 +13,12 @@ using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
 
-using com.evvonex.spendcatcher.AsynctaskClasses;
-using com.evvonex.spendcatcher.Controls;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 
 using Newtonsoft.Json;
 
 using Galrolia.Core.Business;
-using Galrolia.Core.Exceptions;
-using Galrolia.Core.Network;
-using Galrolia.Core.Utils.Json;
 using Galrolia.Core.Web.Responses;
 
 using Fragment = AndroidX.Fragment.App.Fragment;

@@ -15,8 +15,6 @@ using AndroidX.Fragment.App;
 
 using Galrolia.Core.Business;
 using Galrolia.Core.Sync;
-using Galrolia.Core.Sync.Interface;
-using Galrolia.Core.Web.Manager;
 using Galrolia.Core.Web.Requests;
 
 using com.evvonex.spendcatcher.Filters;
@@ -29,7 +27,6 @@ using static Galrolia.Core.Business.Labels;
 using TTKBCategoryList    = System.Collections.Generic.List<Java.Lang.Object>;
 using DateTime = System.DateTime;
 using Product = Galrolia.Core.Business.Product;
-using com.evvonex.spendcatcher.DialogFragments;
 using Android.Content;
 
 namespace com.evvonex.spendcatcher.Adapters

@@ -5,7 +5,6 @@ using Android.Widget;
 using Java.Lang;
 using com.evvonex.spendcatcher.Filters;
 using Galrolia.Core.Business;
-using Galrolia.Core.Exceptions;
 using Galrolia.Core.Web.Responses;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Utils.Settings;

@@ -14,13 +14,10 @@ using com.evvonex.spendcatcher.Helpers;
 using Plugin.Connectivity;
 using Android.Graphics.Drawables;
 using Android.OS;
-using com.evvonex.spendcatcher.Objects;
 
 using Bitmap = Android.Graphics.Bitmap;
 using ReceiptParseException = Galrolia.Core.Web.Exceptions.WebBadRequestException;
 using Galrolia.Core.Sync;
-using Galrolia.Core.Web.Manager;
-using Galrolia.Core.Sync.Interface;
 using Galrolia.Core.Web.Requests;
 
 namespace com.evvonex.spendcatcher.Adapters

@@ -14,8 +14,6 @@ using Android.Util;
 
 using Java.Lang;
 using Galrolia.Core.Sync;
-using Galrolia.Core.Sync.Interface;
-using Galrolia.Core.Web.Manager;
 using static Galrolia.Core.Business.Labels;
 using StringBuilder = System.Text.StringBuilder;
 using Android.Views.Animations;

@@ -5,10 +5,8 @@ using AndroidX.ViewPager.Widget;
 using com.evvonex.spendcatcher.Fragments;
 using Java.Lang;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Expenses;
 using System.Collections.Generic;
 using System.Linq;
-using Galrolia.Core.Business.Reports;
 
 namespace com.evvonex.spendcatcher.Adapters
 {

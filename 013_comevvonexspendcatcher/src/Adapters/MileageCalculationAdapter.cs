@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
-using com.evvonex.spendcatcher.Backup;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
 

@@ -9,7 +9,6 @@ using Android.Widget;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
-using Galrolia.Utils;
 
 using PE = com.evvonex.spendcatcher.Activities.PreferenceActivity;
 

@@ -15,7 +15,6 @@ using Android.Widget;
 using AndroidX.Fragment.App;
 using com.evvonex.spendcatcher.Activities;
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.Services;
 using Galrolia.Core.Business;
 using Galrolia.Core.Utils;
 using Android.Text.Method;

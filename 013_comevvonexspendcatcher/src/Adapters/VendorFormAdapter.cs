@@ -14,8 +14,6 @@ using Android.Util;
 
 using Java.Lang;
 using Galrolia.Core.Sync;
-using Galrolia.Core.Sync.Interface;
-using Galrolia.Core.Web.Manager;
 using StringBuilder = System.Text.StringBuilder;
 using Android.Views.Animations;
 using Plugin.Connectivity;
@@ -24,7 +22,6 @@ using System.Linq.Expressions;
 
 using static Galrolia.Core.Business.Labels;
 using Field = Galrolia.Core.Business.SAFTField;
-using com.evvonex.spendcatcher.DialogFragments;
 
 namespace com.evvonex.spendcatcher.Adapters
 {

@@ -4,7 +4,6 @@ using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;
 using Java.Lang;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Models.Expenses.Amounts;
 using Galrolia.Core.Services;
 
 namespace com.evvonex.spendcatcher.Filters

@@ -14,11 +14,9 @@ using Android.Views.InputMethods;
 using Android.Widget;
 using Galrolia.Core.Business;
 using static Galrolia.Core.Business.Labels;
-using com.evvonex.spendcatcher.Utilites;
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Utils;
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.Resources;
 using Android.Media;
 
 namespace com.evvonex.spendcatcher.Fragments

@@ -21,7 +21,6 @@ using com.evvonex.spendcatcher.Fragments.Headless;
 using com.evvonex.spendcatcher.Helpers;
 using com.evvonex.spendcatcher.Utils;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Interfaces;
 using Galrolia.Core.Helpers;
 using Galrolia.Core.Services;
 using Plugin.Connectivity;

@@ -10,7 +10,6 @@ using AndroidX.Fragment.App;
 using Galrolia.Core.Business;
 using System;
 using System.Collections.Generic;
-using com.evvonex.spendcatcher.Activities.Layout;
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;
 

@@ -1,6 +1,5 @@
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;
-using com.evvonex.spendcatcher.Utilites;
 using com.evvonex.spendcatcher.Utils;
 using Android.App;
 using Android.Graphics.Drawables;

@@ -8,9 +8,7 @@ using Android.Views;
 using Android.Widget;
 using com.evvonex.spendcatcher.Helpers;
 using com.evvonex.spendcatcher.Sources.Adapters.Dialogs;
-using com.evvonex.spendcatcher.Utilites;
 using Galrolia.Core.Business;
-using Galrolia.Core.Business.Report;
 using System;
 using System.Collections.Generic;
 

@@ -15,7 +15,6 @@ using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Helpers;
 using Google.Android.Material.Chip;
-using com.evvonex.spendcatcher.Adapters.ParameterizedAdapters;
 using static Android.Widget.CheckBox;
 using Android.Views.InputMethods;
 using Android.Telephony;

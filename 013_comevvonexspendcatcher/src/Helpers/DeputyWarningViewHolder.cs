@@ -7,8 +7,6 @@ using Android.Text.Style;
 using Android.Views;
 using Android.Widget;
 using Galrolia.Core.Business;
-using Galrolia.Core.UtilitiesLibrary;
-using Galrolia.Core.Views;
 using Resource = com.evvonex.spendcatcher.Resource;
 
 namespace com.evvonex.spendcatcher.Helpers

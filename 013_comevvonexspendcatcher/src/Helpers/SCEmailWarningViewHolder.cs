@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using AsyncTask = System.Threading.Tasks.Task;
 using Galrolia.Core.Business;
-using Galrolia.Core.UtilitiesLibrary;
 using com.evvonex.spendcatcher;
 
 namespace com.evvonex.spendcatcher.Helpers

@@ -1,5 +1,4 @@
 using AndroidX.AppCompat.Widget;
-using Galrolia.Core.Account;
 
 namespace com.evvonex.spendcatcher.Helpers
 {

@@ -7,7 +7,6 @@ using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
 using Android.Content;
 using Android.Views;
-using Galrolia.Core.Business.Labels;
 
 namespace com.evvonex.spendcatcher.ViewHolders
 {

@@ -1,7 +1,6 @@
 using Android.Widget;
 using Java.Lang;
 using Galrolia.Core.Business;
-using Galrolia.Core.Infrastructure.Business;
 using Galrolia.Core.Services;
 using static Android.App.AlertDialog;
 using static Android.Widget.Filter;
