@@ -167,10 +167,9 @@ namespace Galrolia.Core.Business
             {
                 field.TryValidate();
             }
-            AllowanceSegment before = AllowanceSegments.Where(s => !ReferenceEquals(s, segment) && !s.IsNew).OrderBy(s => s.DateTo).LastOrDefault();
-            if (segment.IsNew && before != null && segment.DateFrom < before.DateFrom)
+            if (segment.IsNew && DateFrom.HasValue && segment.DateFrom < DateFrom)
             {
-                throw new ValidationException(Labels.GetLoggedUserLabel(Labels.LabelEnum.tody_header_begin_label_text), "A new segment cannot start before the segments already entered.");
+                throw new ValidationException(Labels.GetLoggedUserLabel(Labels.LabelEnum.tody_header_begin_label_text), "A segment cannot start before the allowance.");
             }
         }
 
