@@ -175,8 +175,10 @@ namespace AndroidStandIn
 				if (existing != null && (launchMode == LaunchMode.SingleTask || launchMode == LaunchMode.SingleTop || flags.HasFlag (ActivityFlags.SingleTop) || launchMode == LaunchMode.SingleTop && existing == previous)) {
 					foreach (var a in BackStack.Skip (BackStack.IndexOf (existing) + 1).Reverse ().ToArray ())
 						Destroy (a, true);
+					if (existing.IsResumed)
+						existing.PerformPause ();
 					existing.PerformNewIntent (intent);
-					if (existing != previous) {
+					if (!existing.Started) {
 						existing.PerformRestart ();
 						existing.PerformStart ();
 					}
@@ -193,18 +195,20 @@ namespace AndroidStandIn
 			activity.caller = from;
 			activity.requestCodeFromCaller = requestCode;
 			activity.fragmentCaller = fragment;
-			if (previous != null && !previous.IsFinishing)
+			if (previous != null && !previous.IsFinishing && previous.IsResumed)
 				previous.PerformPause ();
 			BackStack.Add (activity);
 			activity.PerformCreate (null);
 			foreach (var cb in LifecycleCallbacks.ToArray ())
 				cb.OnActivityCreated (activity, null);
 			if (activity.IsFinishing) {
-				// finished inside OnCreate: never shown
-				BackStack.Remove (activity);
-				activity.PerformDestroy ();
-				DeliverResult (activity);
-				previous?.PerformResume ();
+				// finished inside OnCreate: never shown (it may have started another one first)
+				if (BackStack.Remove (activity)) {
+					activity.PerformDestroy ();
+					DeliverResult (activity);
+				}
+				if (previous != null && previous == TopActivity && !previous.IsResumed)
+					previous.PerformResume ();
 				return;
 			}
 			activity.PerformStart ();
@@ -216,7 +220,7 @@ namespace AndroidStandIn
 			foreach (var a in BackStack.Where (x => x != activity).ToArray ()) {
 				if (a.IsFinishing)
 					Destroy (a, a == previous);
-				else if (a == previous)
+				else if (a == previous && a.Started)
 					a.PerformStop ();
 			}
 		}
@@ -225,9 +229,10 @@ namespace AndroidStandIn
 		{
 			BackStack.Remove (a);
 			a.MarkFinishing ();
-			if (wasVisible && a == TopActivity)
+			if (a.IsResumed)
 				a.PerformPause ();
-			a.PerformStop ();
+			if (a.Started)
+				a.PerformStop ();
 			a.PerformDestroy ();
 			foreach (var d in Dialogs.Where (d => d.OwnerActivity == a).ToArray ())
 				Dialogs.Remove (d);
@@ -251,16 +256,21 @@ namespace AndroidStandIn
 				// finishing while it is still being created: Launch completes the rest
 				if (!activity.Started)
 					return;
-				activity.PerformPause ();
+				if (activity.IsResumed)
+					activity.PerformPause ();
 				BackStack.Remove (activity);
 				var next = TopActivity;
 				if (next != null) {
 					DeliverResult (activity);
-					next.PerformRestart ();
-					next.PerformStart ();
-					next.PerformResume ();
+					if (!next.Started) {
+						next.PerformRestart ();
+						next.PerformStart ();
+					}
+					if (!next.IsResumed)
+						next.PerformResume ();
 				}
-				activity.PerformStop ();
+				if (activity.Started)
+					activity.PerformStop ();
 				activity.PerformDestroy ();
 				foreach (var d in Dialogs.Where (d => d.OwnerActivity == activity).ToArray ())
 					Dialogs.Remove (d);
