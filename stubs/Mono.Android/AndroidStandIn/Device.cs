@@ -336,7 +336,11 @@ namespace AndroidStandIn
 		public static string IdName (int id) => ResourceTable.Name (id);
 
 		/// <summary>The id a name stands for in the app's Resource.Id (0 if none).</summary>
-		public static int IdOf (string idName) => ResourceTable.Id ("id", idName);
+		public static int IdOf (string idName)
+		{
+			var id = ResourceTable.Id ("id", idName);
+			return id != 0 ? id : ResourceTable.Id ("id", "android:" + idName);
+		}
 
 		/// <summary>Finds a visible view on screen by id name, or else by its shown text.</summary>
 		public static View Find (string idNameOrText)
