@@ -17,8 +17,11 @@ namespace Galrolia.Core.Business
         {
         }
 
+        /// <summary>The look-up kind of a field whose entries are not a server look-up (the screen then titles it with the field's title).</summary>
+        public const int NotAServerLookup = -1;
+
         /// <summary>The look-up kind the screen is opened with (a LookupService.ApiEnum value for server look-ups).</summary>
-        public int LookupKey { get; set; }
+        public int LookupKey { get; set; } = NotAServerLookup;
 
         /// <summary>The entries matching the last search.</summary>
         public SGCollection<Model> Results { get; protected set; } = new SGCollection<Model>();
@@ -67,6 +70,7 @@ namespace Galrolia.Core.Business
         public VehicleLookupField(Mileage mileage, string title)
             : base(mileage, "Vehicle", title, FieldPermissionEnum.Mandatory, () => mileage.Vehicle, value => mileage.Vehicle = value as Vehicle)
         {
+            LookupKey = NotAServerLookup;
         }
 
         public new Mileage Model => (Mileage)base.Model;
@@ -102,6 +106,7 @@ namespace Galrolia.Core.Business
         public VehicleCategoryLookUpField(Mileage mileage, string title)
             : base(mileage, "VehicleCategory", title, FieldPermissionEnum.Mandatory, () => mileage.VehicleCategory, value => mileage.VehicleCategory = value as VehicleCategory)
         {
+            LookupKey = NotAServerLookup;
         }
 
         public new VehicleCategory Value
