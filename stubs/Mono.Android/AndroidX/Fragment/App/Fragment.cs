@@ -84,6 +84,9 @@ namespace AndroidX.Fragment.App
 		public void RequestPermissions (string [] permissions, int requestCode) => AndroidStandIn.Device.RequestPermissions (RequireActivity (), permissions, requestCode, this);
 		public bool ShouldShowRequestPermissionRationale (string permission) => false;
 
+		/// <summary>Run by the manager once OnCreateView has given the view.</summary>
+		internal virtual void ViewMade () { }
+
 		internal void DeliverActivityResult (int requestCode, Android.App.Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
 
 		public override string ToString () => GetType ().Name + "{" + (tag ?? "") + "}";

@@ -98,6 +98,7 @@ namespace AndroidX.Fragment.App
 			var inflater = Android.Views.LayoutInflater.From (activity);
 			var view = f.OnCreateView (inflater, container, null);
 			f.view = view;
+			f.ViewMade ();
 			if (view != null) {
 				if (container != null && view.Parent == null)
 					container.AddView (view);

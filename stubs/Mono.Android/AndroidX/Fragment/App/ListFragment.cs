@@ -48,6 +48,12 @@ namespace AndroidX.Fragment.App
 		}
 
 		public void SetListAdapter (IListAdapter value) => ListAdapter = value;
+
+		internal override void ViewMade ()
+		{
+			list = null;
+			_ = ListView;
+		}
 		public void SetSelection (int position) => ListView?.SetSelection (position);
 		public void SetListShown (bool shown) { }
 		public virtual void OnListItemClick (ListView l, View v, int position, long id) { }
