@@ -32,13 +32,15 @@ namespace AndroidStandIn
 			("id", "home", 0x0102002c), ("id", "content", 0x01020002), ("id", "message", 0x0102000b), ("id", "text1", 0x01020014),
 			("id", "button1", 0x01020019), ("id", "button2", 0x0102001a), ("id", "button3", 0x0102001b), ("id", "title", 0x01020016),
 			("id", "list", 0x0102000a), ("id", "empty", 0x01020004),
-			("color", "transparent", 0x01060000), ("color", "white", 0x0106000b), ("color", "black", 0x0106000c),
-			("color", "holo_blue_bright", 0x0106001b), ("color", "holo_green_light", 0x0106001d),
+			("color", "darker_gray", 0x01060000), ("color", "transparent", 0x0106000d), ("color", "white", 0x0106000b), ("color", "black", 0x0106000c),
+			("color", "holo_blue_bright", 0x0106001b), ("color", "holo_green_light", 0x01060014),
 			("color", "holo_orange_light", 0x01060018), ("color", "holo_red_light", 0x01060016),
 			("attr", "state_enabled", 0x0101009e), ("attr", "state_pressed", 0x010100a7), ("attr", "state_selected", 0x010100a1),
 			("attr", "state_checked", 0x010100a0), ("attr", "state_focused", 0x0101009c),
 			("layout", "simple_list_item_1", 0x01090003), ("layout", "simple_spinner_item", 0x01090008),
 			("layout", "simple_spinner_dropdown_item", 0x01090009), ("layout", "select_dialog_item", 0x01090011),
+			("anim", "fade_in", 0x010a0000), ("anim", "fade_out", 0x010a0001), ("anim", "slide_in_left", 0x010a0002), ("anim", "slide_out_right", 0x010a0003),
+			("drawable", "ic_dialog_alert", 0x01080027), ("drawable", "ic_dialog_info", 0x0108009b),
 		};
 		static readonly Dictionary<string, int> frameworkColors = new Dictionary<string, int> {
 			["transparent"] = 0, ["white"] = unchecked((int) 0xffffffff), ["black"] = unchecked((int) 0xff000000),
