@@ -47,18 +47,6 @@ namespace Android
 			public const int SlideOutRight = 17432579;
 		}
 
-		public sealed partial class Layout
-		{
-			public const int SimpleListItem1 = 17367043;
-			public const int SimpleSpinnerItem = 17367048;
-			public const int SimpleSpinnerDropDownItem = 17367049;
-			public const int SelectDialogItem = 17367057;
-		}
 
-		public sealed partial class Drawable
-		{
-			public const int IcDialogAlert = 17301543;
-			public const int IcDialogInfo = 17301659;
-		}
 	}
 }
