@@ -46,7 +46,5 @@ namespace Android
 			public const int SlideInLeft = 17432578;
 			public const int SlideOutRight = 17432579;
 		}
-
-
 	}
 }
