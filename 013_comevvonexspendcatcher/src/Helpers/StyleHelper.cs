@@ -250,6 +250,16 @@ namespace com.evvonex.spendcatcher.Helpers
             return label;
         }
         /// <summary>
+        /// The same styling with the parameter names the dialog fragments use (lineSpacingAsPlus is
+        /// the line height, lineSpacingAsMultiplier the letter spacing).
+        /// </summary>
+        public T SetVisual<T>(T target, FontTypeEnum fontType, int fontSize, Android.Graphics.Color textColor, float alphaPercentage, float lineSpacingAsPlus, float lineSpacingAsMultiplier) where T : TextView
+        {
+            SetVisual((TextView)target, fontType, fontSize, textColor, alphaPercentage, lineSpacingAsPlus, lineSpacingAsMultiplier);
+            return target;
+        }
+
+        /// <summary>
         /// Same styling for a checkbox. Its default letter spacing is tighter than a plain label's.
         /// </summary>
         public CheckBox SetVisual(CheckBox checkbox, FontTypeEnum fontTypeEnum, int textSize, Android.Graphics.Color textColor, float opacity = 1, float lineHeight = 20, float characterSpacing = -0.053F)
