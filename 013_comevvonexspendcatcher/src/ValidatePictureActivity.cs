@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
+using Android.Runtime;
 using Android.Graphics;
 using Android.Net;
 using Android.Text;

@@ -3,6 +3,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using Galrolia.Core.Business;
+using com.evvonex.spendcatcher.Helpers;
 
 namespace com.evvonex.spendcatcher.Adapters
 {
