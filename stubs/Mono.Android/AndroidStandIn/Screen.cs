@@ -29,6 +29,8 @@ namespace AndroidStandIn
 				Tree (sb, dialog.Window.DecorView, 1);
 			}
 			lock (Device.Toasts) {
+				if (toastsSeen > Device.Toasts.Count)
+					toastsSeen = 0; // the device was reset
 				for (int i = toastsSeen; i < Device.Toasts.Count; i++)
 					sb.Append ("-- toast: ").Append (Device.Toasts [i].ShownText).Append ('\n');
 				toastsSeen = Device.Toasts.Count;
