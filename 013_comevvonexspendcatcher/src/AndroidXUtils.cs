@@ -9,7 +9,6 @@ using Android.Webkit;
 using Android.App;
 using AndroidX.Fragment.App;
 using AndroidX.Preference;
-using Com.Dravavex.Library.G.E.O;
 using Environment = Android.OS.Environment;
 using File = Java.IO.File;
 using ImageDecoder = Android.Graphics.ImageDecoder;

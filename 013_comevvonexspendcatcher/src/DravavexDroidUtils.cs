@@ -6,7 +6,6 @@ using Galrolia.Core.Business;
 using Galrolia.Core.Utils;
 using System.Threading.Tasks;
 using Com.Dravavex.Survey;
-using Com.Dravavex.Library.Diagnostics.Uitrace.Model;
 using Java.Math;
 
 namespace com.evvonex.spendcatcher

@@ -16,7 +16,6 @@ using Android.Graphics.Drawables;
 using Android.OS;
 
 using Bitmap = Android.Graphics.Bitmap;
-using ReceiptParseException = Galrolia.Core.Web.Exceptions.WebBadRequestException;
 using Galrolia.Core.Sync;
 using Galrolia.Core.Web.Requests;
 

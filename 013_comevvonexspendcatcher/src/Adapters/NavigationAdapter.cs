@@ -10,7 +10,6 @@ using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
 
-using PE = com.evvonex.spendcatcher.Activities.PreferenceActivity;
 
 namespace com.evvonex.spendcatcher.Adapters
 {
