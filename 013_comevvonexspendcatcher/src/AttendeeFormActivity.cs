@@ -16,6 +16,8 @@ using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Java.Interop;
 using Galrolia.Core.Business;
+using static Galrolia.Core.Business.Expenses;
+using static Galrolia.Core.Business.Reports;
 
 namespace com.evvonex.spendcatcher
 {

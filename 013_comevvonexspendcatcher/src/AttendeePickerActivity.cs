@@ -14,6 +14,8 @@ using Android.Widget;
 using AndroidX.AppCompat.Widget;
 
 using Galrolia.Core.Business;
+using static Galrolia.Core.Business.Expenses;
+using static Galrolia.Core.Business.Reports;
 
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;

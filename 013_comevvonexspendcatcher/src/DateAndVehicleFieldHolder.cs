@@ -13,6 +13,7 @@ using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Adapters;
 using Galrolia.Core.Business;
 using static Galrolia.Core.Business.ComboField;
+using static Galrolia.Core.Business.Expenses;
 using static Galrolia.Core.Business.Labels;
 using Galrolia.Core.Helpers;
 using Java.Lang;

@@ -14,7 +14,6 @@ using Java.Lang;
 using Newtonsoft.Json.Linq;
 using static Galrolia.Core.Business.Labels;
 using Activity = Android.App.Activity;
-using Annotation = Galrolia.Core.Business.Annotation;
 using AppCompatImageView = AndroidX.AppCompat.Widget.AppCompatImageView;
 using ListView = Android.Widget.ListView;
 
