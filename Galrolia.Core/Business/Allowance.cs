@@ -212,8 +212,9 @@ namespace Galrolia.Core.Business
         /// <summary>
         /// Stores the new allowance: the server splits the span into segments per day, computes
         /// each segment's per diem in the country, and the total; they replace the local values.
+        /// The screens put the allowance in the business expenses themselves (<paramref name="addToList"/> is not used).
         /// </summary>
-        public new async Task CreateAsync()
+        public override async Task CreateAsync(bool addToList = true)
         {
             if (!DateFrom.HasValue || !DateTo.HasValue || DateTo <= DateFrom)
             {
@@ -226,6 +227,9 @@ namespace Galrolia.Core.Business
             Allowance stored = await ApiClient.Instance.PostAsync<Allowance>("allowances", AllowanceData.From(this, AllowanceSegments)).ConfigureAwait(false);
             CopyFromStored(stored);
         }
+
+        /// <summary>Stores the changes of a stored allowance (its segments and item); the server recalculates it.</summary>
+        public override Task SaveAsync() => RecalculateAsync();
 
         /// <summary>Reloads the allowance and its segments from the server (a stored one, when <paramref name="reload"/> is true).</summary>
         public async Task FetchAsync(bool reload)
@@ -246,7 +250,7 @@ namespace Galrolia.Core.Business
             TryValidateAllowanceSegmentFields(segment);
             if (IsNew)
             {
-                await CreateAsync().ConfigureAwait(false);
+                await CreateAsync(false).ConfigureAwait(false);
                 return;
             }
             Allowance stored = await ApiClient.Instance.PostAsync<Allowance>("allowances/" + Id + "/segments", AllowanceData.SegmentData.From(segment)).ConfigureAwait(false);

@@ -93,7 +93,7 @@ namespace Galrolia.Core.Business
         /// the local values, and it joins the user's business expenses when
         /// <paramref name="addToList"/> is true.
         /// </summary>
-        public async Task CreateAsync(bool addToList = true)
+        public virtual async Task CreateAsync(bool addToList = true)
         {
             if (!IgnoreValidation && !Partial)
             {
@@ -135,7 +135,7 @@ namespace Galrolia.Core.Business
         }
 
         /// <summary>Saves the changed items (and split items) of a stored expense.</summary>
-        public async Task SaveAsync()
+        public virtual async Task SaveAsync()
         {
             foreach (ExpenseItem item in ExpenseItems)
             {

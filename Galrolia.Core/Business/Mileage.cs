@@ -300,8 +300,13 @@ namespace Galrolia.Core.Business
         /// Stores a new mileage on the server (at least two stops, a vehicle category, and a
         /// distance); the server calculates it again and the stored mileage replaces the local values.
         /// </summary>
-        public new async Task CreateAsync(bool addToList = true)
+        public override async Task CreateAsync(bool addToList = true)
         {
+            if (IsOdometerMileage)
+            {
+                await RecordOdometerAsync(addToList).ConfigureAwait(false);
+                return;
+            }
             if (MileageSegments.Count(s => s.HasLocation) < 2)
             {
                 throw new ValidationException(Labels.GetLoggedUserLabel(Labels.LabelEnum.Mileage), "A mileage needs a start point and a destination.");
@@ -312,6 +317,19 @@ namespace Galrolia.Core.Business
             {
                 LoggedUser.Instance.BusinessExpenses.Insert(0, this);
             }
+        }
+
+        /// <summary>Stores the changes of a stored mileage (the server calculates it again); an odometer records its reading.</summary>
+        public override async Task SaveAsync()
+        {
+            if (IsOdometerMileage)
+            {
+                await RecordOdometerAsync(false).ConfigureAwait(false);
+                return;
+            }
+            Mileage stored = await ApiClient.Instance.PutAsync<Mileage>("mileage/" + Id, MileageData.From(this)).ConfigureAwait(false);
+            CopyFromStored(stored);
+            IsEdited = false;
         }
 
         /// <summary>Takes the server's copy of the mileage (ids, distances, amount, statuses).</summary>

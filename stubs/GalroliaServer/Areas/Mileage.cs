@@ -226,30 +226,37 @@ namespace GalroliaServer
                         {
                             return Api.Error(StatusCodes.Status400BadRequest, MissingValue, error);
                         }
-                        var mileage = new MileageExpense
-                        {
-                            Id = store.NewId(),
-                            EmployeeId = user.Id,
-                            Created = DateTime.Now,
-                            VehicleId = request.VehicleId,
-                            VehicleCategoryId = request.VehicleCategoryId,
-                            Segments = request.Segments,
-                            CalculatedDistance = calculation.CalculatedDistance,
-                            TotalDistance = calculation.Distance,
-                            PrivateDistance = request.PrivateDistance,
-                            Passengers = request.Passengers,
-                            Consumption = request.Consumption,
-                            IsSwitchOn = request.IsCommuting,
-                            CommutingOneWay = request.CommutingOneWay,
-                        };
-                        for (int i = 0; i < mileage.Segments.Count; i++)
-                        {
-                            mileage.Segments[i].Id = store.NewId();
-                            mileage.Segments[i].Distance = calculation.Distances[i];
-                        }
-                        mileage.ExpenseItems.Add(Item(store, user, request, calculation.Amount, mileage.Segments.First().LocationAliasName + " - " + mileage.Segments.Last().LocationAliasName));
+                        var mileage = new MileageExpense { Id = store.NewId(), EmployeeId = user.Id, Created = DateTime.Now };
+                        Store(store, user, mileage, request, calculation);
                         store.Expenses.Add(mileage);
                         return Api.Json(mileage, StatusCodes.Status201Created);
+                    }
+                });
+            });
+
+            app.MapPut("/api/mileage/{id:int}", async (HttpContext context, int id) =>
+            {
+                var request = await Api.ReadAsync<MileageRequest>(context.Request);
+                return store.WithUser(context, user =>
+                {
+                    lock (store.Sync)
+                    {
+                        MileageExpense mileage = store.Expenses.OfType<MileageExpense>().FirstOrDefault(m => m.Id == id && m.EmployeeId == user.Id && !m.IsOdometerMileage);
+                        if (mileage == null)
+                        {
+                            return Api.Error(StatusCodes.Status404NotFound, UnknownMileage, "This mileage is not known.");
+                        }
+                        if (!mileage.IsEditable || mileage.ReportId != 0)
+                        {
+                            return Api.Error(StatusCodes.Status409Conflict, ExpensesArea.NotEditable, "This mileage is on a report and cannot be changed.");
+                        }
+                        Calculation calculation = Calculate(store, user, request, out string error);
+                        if (error != null)
+                        {
+                            return Api.Error(StatusCodes.Status400BadRequest, MissingValue, error);
+                        }
+                        Store(store, user, mileage, request, calculation);
+                        return Api.Json(mileage);
                     }
                 });
             });
@@ -305,6 +312,32 @@ namespace GalroliaServer
                 store.Expenses.Remove(reading);
                 return Results.NoContent();
             })));
+        }
+
+        /// <summary>Takes a calculated request's values into a mileage (stops with their distances, totals, the item).</summary>
+        static void Store(DataStore store, Employee user, MileageExpense mileage, MileageRequest request, Calculation calculation)
+        {
+            mileage.VehicleId = request.VehicleId;
+            mileage.VehicleCategoryId = request.VehicleCategoryId;
+            mileage.Segments = request.Segments;
+            mileage.CalculatedDistance = calculation.CalculatedDistance;
+            mileage.TotalDistance = calculation.Distance;
+            mileage.PrivateDistance = request.PrivateDistance;
+            mileage.Passengers = request.Passengers;
+            mileage.Consumption = request.Consumption;
+            mileage.IsSwitchOn = request.IsCommuting;
+            mileage.CommutingOneWay = request.CommutingOneWay;
+            for (int i = 0; i < mileage.Segments.Count; i++)
+            {
+                if (mileage.Segments[i].Id == 0) mileage.Segments[i].Id = store.NewId();
+                mileage.Segments[i].Distance = calculation.Distances[i];
+            }
+            ExpenseItem item = Item(store, user, request, calculation.Amount, mileage.Segments.First().LocationAliasName + " - " + mileage.Segments.Last().LocationAliasName);
+            if (mileage.ExpenseItems.Count > 0)
+            {
+                item.Id = mileage.ExpenseItems[0].Id;
+            }
+            mileage.ExpenseItems = new List<ExpenseItem> { item };
         }
 
         static object VehicleView(DataStore store, Vehicle vehicle)

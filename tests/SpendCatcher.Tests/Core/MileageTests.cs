@@ -71,6 +71,23 @@ namespace SpendCatcher.Tests.Core
         }
 
         [Fact]
+        public async Task StoredMileageSavedAsAnExpenseIsCalculatedAgain()
+        {
+            Mileage mileage = await NewMileageAsync();
+            mileage.SetJourney(User.FavouriteJourneys.Single(j => j.Name == "Hamburg - Hannover - Berlin"));
+            Expense expense = mileage;
+            await expense.CreateAsync();
+            double before = mileage.Amount;
+
+            mileage.PrivateDistance = 100;
+            await expense.SaveAsync();
+
+            Assert.Equal(Math.Round(before - 100 * 0.30, 2), mileage.Amount, 2);
+            await User.BusinessExpenses.FetchAsync();
+            Assert.Equal(100d, User.BusinessExpenses.OfType<Mileage>().Single(m => m.Id == mileage.Id).PrivateDistance);
+        }
+
+        [Fact]
         public async Task MileageNeedsAStartAndADestination()
         {
             Mileage mileage = await NewMileageAsync();
