@@ -9,6 +9,12 @@ namespace IO.Lorvovo.Sdk.Process
 	{
 		protected ImageProcessor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		// Members the app calls (ScanbotSDK.ImageProcessor()). The SDK's licence is never valid, so nothing is processed.
+		internal ImageProcessor () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { }
+
+		/// <summary>Null: the licence is not valid.</summary>
+		public global::Android.Graphics.Bitmap ProcessBitmap (global::Android.Graphics.Bitmap bitmap, Operation operation, bool recycleSource) => null;
+
 		[Register ("io/lorvovo/sdk/process/ImageProcessor$Type", DoNotGenerateAcw = true)]
 		public sealed partial class Type : Java.Lang.Enum
 		{

@@ -1,0 +1,12 @@
+// Stand-in for the scanning SDK's io.lorvovo.sdk.ui.view.interactor.SaveTakenPictureUseCase (no part holds it): a use case the DI modules hand to the presenters; a plain shell.
+using System;
+using Android.Runtime;
+
+namespace IO.Lorvovo.Sdk.UI.View.Interactor
+{
+	[Register ("io/lorvovo/sdk/ui/view/interactor/SaveTakenPictureUseCase", DoNotGenerateAcw = true)]
+	public partial class SaveTakenPictureUseCase : Java.Lang.Object
+	{
+		protected SaveTakenPictureUseCase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
