@@ -45,6 +45,17 @@ namespace Galrolia.Core.Services
             return ApiClient.Instance.GetAsync<Directions>("map/directions?from=" + Uri.EscapeDataString(fromPlaceId ?? string.Empty) + "&to=" + Uri.EscapeDataString(toPlaceId ?? string.Empty));
         }
 
+        /// <summary>The route between two stops of a mileage (by their coordinates).</summary>
+        public Task<Directions> GetDirectionsAsync(MileageSegment from, MileageSegment to)
+        {
+            return GetDirectionsAsync(Point(from), Point(to));
+        }
+
+        static string Point(MileageSegment stop)
+        {
+            return stop.Latitude.ToString(CultureInfo.InvariantCulture) + "," + stop.Longitude.ToString(CultureInfo.InvariantCulture);
+        }
+
         class CountryAnswer
         {
             public string IsoName { get; set; }

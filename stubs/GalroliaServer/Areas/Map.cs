@@ -121,8 +121,8 @@ namespace GalroliaServer
 
             app.MapGet("/api/map/directions", (HttpContext context, string from, string to) => store.WithUser(context, user =>
             {
-                Place start = store.GetPlace(from);
-                Place end = store.GetPlace(to);
+                Place start = PlaceOrPoint(store, from);
+                Place end = PlaceOrPoint(store, to);
                 if (start == null || end == null)
                 {
                     return Api.Error(StatusCodes.Status404NotFound, UnknownPlace, "This place is not known.");
@@ -136,6 +136,22 @@ namespace GalroliaServer
                 }
                 return Api.Json(new { Path = path, Distance = store.Distance(start.Lat, start.Lng, end.Lat, end.Lng) });
             }));
+        }
+
+        /// <summary>A gazetteer place by id, or a point given as "lat,lng".</summary>
+        static Place PlaceOrPoint(DataStore store, string idOrPoint)
+        {
+            Place place = store.GetPlace(idOrPoint);
+            if (place != null || string.IsNullOrEmpty(idOrPoint)) return place;
+            string[] parts = idOrPoint.Split(',');
+            if (parts.Length == 2
+                && double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out double lat)
+                && double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out double lng)
+                && Math.Abs(lat) <= 90 && Math.Abs(lng) <= 180)
+            {
+                return new Place { Id = idOrPoint, Name = idOrPoint, Lat = lat, Lng = lng };
+            }
+            return null;
         }
 
         /// <summary>The point at <paramref name="fraction"/> of the great circle from the first coordinate to the second.</summary>

@@ -81,6 +81,8 @@ namespace SpendCatcher.Tests.Core
             Assert.Equal(13.4050, route.Path.Last().lng, 4);
             Assert.Equal(server.Store.Distance(53.5511, 9.9937, 52.5200, 13.4050), route.Distance);
             Assert.InRange(route.Distance, 250, 260);
+            Directions between = await MapService.Instance.GetDirectionsAsync(new MileageSegment { Latitude = 53.5511, Longitude = 9.9937 }, new MileageSegment { Latitude = 52.5200, Longitude = 13.4050 });
+            Assert.Equal(route.Distance, between.Distance);
         }
 
         [Fact]
