@@ -130,7 +130,7 @@ namespace com.evvonex.spendcatcher.Fragments
                 }
                 if (ExpenseID >= 0)
                 {
-                    var expense = mExpenses.FirstOrDefault(e => e.Id == ExpenseID);
+                    var expense = mExpenses.FirstOrDefault(e => (int)e.Id == ExpenseID);
                     if (expense != null && !mReport.Expenses.Contains(expense))
                     {
                         mReport.Expenses.Add(expense);
@@ -290,7 +290,7 @@ namespace com.evvonex.spendcatcher.Fragments
             if (mReport.IsNew)
             {
                 // A new report is named next; the ticked expenses travel as their ids.
-                List<int> expensesId = mReport.Expenses.Where(x => x.Id != null).Select(x => x.Id.Value).ToList();
+                List<int> expensesId = mReport.Expenses.Where(x => !x.IsNew).Select(x => (int)x.Id).ToList();
                 var intent = new Intent(Activity, typeof(NameYourReportActivity));
                 intent.PutExtra(NameYourReportActivity.EXTRA_EXPENSES_ID, JsonConvert.SerializeObject(expensesId));
                 StartActivity(intent);
