@@ -11,8 +11,8 @@ namespace com.evvonex.spendcatcher
     public static class FieldHolderFactory
     {
         /// <summary>
-        /// The holder for a field of the given type. Types without a holder of their own (text,
-        /// dates, lists) are shown read-only as a full-text row.
+        /// The holder for a field of the given type. Types without a holder of their own (look-up
+        /// lists, folders, signature, currency, attendees) are shown read-only as a full-text row.
         /// </summary>
         public static AbstractFieldHolder GetFieldHolder(BaseAdapter<WrappedObject> parentAdapter, Activity activity, FieldTypeEnum fieldType)
         {
@@ -89,6 +89,21 @@ namespace com.evvonex.spendcatcher
                     break;
                 case FieldTypeEnum.BooleanWithIcon:
                     holder = new BooleanWithIconFieldHolder(parentAdapter, activity);
+                    break;
+                case FieldTypeEnum.String:
+                case FieldTypeEnum.FieldText:
+                case FieldTypeEnum.FieldLongText:
+                case FieldTypeEnum.Telephone:
+                    holder = new StringFieldHolder(parentAdapter, activity);
+                    break;
+                case FieldTypeEnum.DateTime:
+                case FieldTypeEnum.FieldDateTime:
+                    holder = new DateFieldHolder(parentAdapter, activity);
+                    break;
+                case FieldTypeEnum.Dropdown:
+                case FieldTypeEnum.ComboList:
+                case FieldTypeEnum.SingleSearchableDropdown:
+                    holder = new ComboFieldHolder(parentAdapter, activity);
                     break;
                 default:
                     holder = new FullTextFieldHolder(parentAdapter, activity);
