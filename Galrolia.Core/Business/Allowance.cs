@@ -224,8 +224,10 @@ namespace Galrolia.Core.Business
             {
                 throw new ValidationException(Labels.GetLoggedUserLabel(Labels.LabelEnum.CHOOSE_COUNTRY), "The allowance needs a country.");
             }
+            List<Receipt> added = NewReceipts();
             Allowance stored = await ApiClient.Instance.PostAsync<Allowance>("allowances", AllowanceData.From(this, AllowanceSegments)).ConfigureAwait(false);
             CopyFromStored(stored);
+            await UploadNewReceiptsAsync(added).ConfigureAwait(false);
         }
 
         /// <summary>Stores the changes of a stored allowance (its segments and item); the server recalculates it.</summary>

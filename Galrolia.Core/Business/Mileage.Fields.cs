@@ -79,10 +79,20 @@ namespace Galrolia.Core.Business
             return new Collection<Field>(new List<Field> { new TotalDistanceC(this), new TotalDistanceAmount(this) });
         }
 
-        /// <summary>The odometer's document fields (template V5): the comment.</summary>
+        /// <summary>The odometer's document fields (template V5): its receipts (a picture of the odometer) and the comment.</summary>
         public Collection<Field> GetAdditionaDocumentFields_V5()
         {
-            return new Collection<Field>(Item == null ? new List<Field>() : new List<Field> { Item.CommentField });
+            var fields = new List<Field>();
+            if (CanShowReceipts)
+            {
+                fields.Add(new Field(this, "Receipts", Labels.GetLoggedUserLabel(Labels.LabelEnum.LABEL_500094_ODOMETER_PICTURE), FieldTypeEnum.Attachment,
+                    Preferences.Instance.ITEEnableItemAttachment == VisibilityEnum.Mandatory ? FieldPermissionEnum.Mandatory : FieldPermissionEnum.Optional, () => NumberReceipts, null));
+            }
+            if (Item != null)
+            {
+                fields.Add(Item.CommentField);
+            }
+            return new Collection<Field>(fields);
         }
     }
 }

@@ -53,10 +53,12 @@ namespace Galrolia.Core.Business
         {
             TryValidateOdometer();
             MileageData data = MileageData.From(this);
+            System.Collections.Generic.List<Receipt> added = NewReceipts();
             Mileage stored = IsNew
                 ? await ApiClient.Instance.PostAsync<Mileage>("mileage/odometers", data).ConfigureAwait(false)
                 : await ApiClient.Instance.PutAsync<Mileage>("mileage/odometers/" + Id, data).ConfigureAwait(false);
             CopyFromStored(stored);
+            await UploadNewReceiptsAsync(added).ConfigureAwait(false);
             Vehicle vehicle = Vehicle;
             if (vehicle != null && OdometerDistance >= vehicle.LastMileage)
             {

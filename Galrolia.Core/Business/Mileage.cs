@@ -311,8 +311,10 @@ namespace Galrolia.Core.Business
             {
                 throw new ValidationException(Labels.GetLoggedUserLabel(Labels.LabelEnum.Mileage), "A mileage needs a start point and a destination.");
             }
+            List<Receipt> added = NewReceipts();
             Mileage stored = await ApiClient.Instance.PostAsync<Mileage>("mileage", MileageData.From(this)).ConfigureAwait(false);
             CopyFromStored(stored);
+            await UploadNewReceiptsAsync(added).ConfigureAwait(false);
             if (addToList && !LoggedUser.Instance.BusinessExpenses.Contains(this))
             {
                 LoggedUser.Instance.BusinessExpenses.Insert(0, this);

@@ -112,6 +112,7 @@ namespace SpendCatcher.Tests.Core
             Assert.Throws<ValidationException>(() => odometer.TryValidateOdometer());
 
             odometer.OdometerDistance = 42470;
+            odometer.Receipts.Add(new Receipt(Convert.ToBase64String(new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 })) { AttachmentOriginalName = "odometer.jpg" });
             User.BusinessExpenses.AddItem(odometer);
             await odometer.RecordOdometerAsync(true);
 
@@ -121,6 +122,8 @@ namespace SpendCatcher.Tests.Core
             Assert.Equal("20/11/2026", odometer.OdometerDate);
             Assert.Equal(42470f, odometer.Vehicle.LastMileage);
             Assert.Single(User.BusinessExpenses, e => e == odometer);
+            Assert.Equal(1, odometer.NumberReceipts);
+            Assert.NotEqual(0, odometer.Receipts.Single().AttachmentId);
         }
 
         [Fact]
