@@ -231,27 +231,12 @@ namespace com.evvonex.spendcatcher
         }
 
         /// <summary>
-        /// Checks every field, then saves the expense (creates it when it is new) and returns
-        /// Result.Ok.
+        /// Saves the expense (creates it when it is new; Galrolia.Core checks the fields first and
+        /// an error is shown in a dialog) and returns Result.Ok.
         /// </summary>
         private void SaveButton_Click(object sender, EventArgs e)
         {
             Expense expense = ExpenseItem.ParentExpense;
-            try
-            {
-                foreach (ExpenseItem item in expense.ExpenseItems)
-                {
-                    foreach (Field field in item.GetAllFields())
-                    {
-                        field.TryValidate();
-                    }
-                }
-            }
-            catch (ValidationException exception)
-            {
-                this.ShowErrorDialog(exception);
-                return;
-            }
 
             TaskConfigurator.Create(this)
                 .SetWithProgress(true)
