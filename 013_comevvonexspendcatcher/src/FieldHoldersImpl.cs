@@ -4,7 +4,6 @@ using Android.Media;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
-using Com.Google.Android.Material.Chip;
 using Galrolia.Core;
 using Galrolia.Core.Business;
 using com.evvonex.spendcatcher.Adapters;

@@ -21,7 +21,6 @@ using com.evvonex.spendcatcher.Utils;
 using com.evvonex.spendcatcher.Fragments.Headless;
 using Java.IO;
 using com.evvonex.spendcatcher.Fragments;
-using Universal.Helpers;
 using System.Collections.Generic;
 using System.Linq;
 using AndroidX.Fragment.App;

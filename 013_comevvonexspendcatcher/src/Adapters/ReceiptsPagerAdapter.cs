@@ -8,7 +8,6 @@ using ImageViews.Photo;
 using Java.Lang;
 using Galrolia.Core.Business;
 using Galrolia.Core.Helpers;
-using UMO.HTTP;
 using com.evvonex.spendcatcher.Helpers;
 using EventArgs = System.EventArgs;
 using Object = Java.Lang.Object;
