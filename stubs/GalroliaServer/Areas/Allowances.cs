@@ -85,6 +85,7 @@ namespace GalroliaServer
         {
             if (seed == null) return;
             store.AddCompanyPreferences(seed["preferences"]);
+            store.AddLabelTexts(seed["labels"]);
             store.AllowanceRates = seed["rates"]?.ToObject<List<AllowanceRate>>() ?? new List<AllowanceRate>();
             store.BreakfastDeduction = seed["breakfastDeduction"]?.Value<decimal>() ?? store.BreakfastDeduction;
             store.MealDeduction = seed["mealDeduction"]?.Value<decimal>() ?? store.MealDeduction;

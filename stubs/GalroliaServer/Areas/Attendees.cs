@@ -67,6 +67,7 @@ namespace GalroliaServer
         {
             if (seed == null) return;
             store.AddCompanyPreferences(seed["preferences"]);
+            store.AddLabelTexts(seed["labels"]);
             store.AttendeeRegister = seed["register"]?.ToObject<List<Attendee>>() ?? new List<Attendee>();
             foreach (JObject entry in seed["recent"]?.Children<JObject>() ?? Enumerable.Empty<JObject>())
             {

@@ -31,6 +31,26 @@ namespace GalroliaServer
 
         public Place GetPlace(string id) => Gazetteer.FirstOrDefault(p => p.Id == id);
 
+        /// <summary>Adds an area's label texts (its seed's "labels": language name to texts) where the languages seed has none.</summary>
+        public void AddLabelTexts(JToken labels)
+        {
+            if (!(labels is JObject byLanguage)) return;
+            foreach (JProperty language in byLanguage.Properties())
+            {
+                if (!LabelTexts.TryGetValue(language.Name, out Dictionary<string, string> texts))
+                {
+                    LabelTexts[language.Name] = texts = new Dictionary<string, string>();
+                }
+                foreach (JProperty text in ((JObject)language.Value).Properties())
+                {
+                    if (!texts.ContainsKey(text.Name))
+                    {
+                        texts[text.Name] = (string)text.Value;
+                    }
+                }
+            }
+        }
+
         /// <summary>Adds an area's company settings (its seed's "preferences") to the company's.</summary>
         public void AddCompanyPreferences(JToken preferences)
         {

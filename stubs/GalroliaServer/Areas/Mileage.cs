@@ -108,6 +108,7 @@ namespace GalroliaServer
         {
             if (seed == null) return;
             store.AddCompanyPreferences(seed["preferences"]);
+            store.AddLabelTexts(seed["labels"]);
             store.Vehicles = seed["vehicles"]?.ToObject<List<Vehicle>>() ?? new List<Vehicle>();
             store.VehicleCategories = seed["categories"]?.ToObject<List<VehicleCategory>>() ?? new List<VehicleCategory>();
             store.Journeys = seed["journeys"]?.ToObject<List<SavedJourney>>() ?? new List<SavedJourney>();
