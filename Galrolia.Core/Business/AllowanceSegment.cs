@@ -104,10 +104,20 @@ namespace Galrolia.Core.Business
 
         #region Fields
 
-        /// <summary>Start and end of the span.</summary>
+        /// <summary>
+        /// The span: a header row (its start and amount, or "new segment" for a new one), then the
+        /// start (a new segment only; a stored one starts where the one before ends) and the end.
+        /// </summary>
         public Collection<Field> GetAllowanceMainFields()
         {
-            return new Collection<Field> { new AFDateFrom(this), new AFDateTo(this) };
+            var header = new Field(this, "AFHeader", Labels.GetLoggedUserLabel(Labels.LabelEnum.AddNewSegmentLabel), FieldTypeEnum.DateTimeWithAmount, FieldPermissionEnum.ReadOnly, () => DateFrom, null);
+            var fields = new Collection<Field> { header };
+            if (IsNew)
+            {
+                fields.Add(new AFDateFrom(this));
+            }
+            fields.Add(new AFDateTo(this));
+            return fields;
         }
 
         /// <summary>Country and location of the span.</summary>
