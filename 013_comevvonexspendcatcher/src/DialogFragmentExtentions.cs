@@ -13,7 +13,7 @@ namespace com.evvonex.spendcatcher
         /// <param name="dialog"></param>
         /// <param name="fragmentManager">Fragment manager.</param>
         /// <param name="tag">Tag.</param>
-        public static void ShowAllowingStateLoss(this DialogFragment dialog, FragmentManager fragmentManager, string tag)
+        public static void ShowAllowingStateLoss(this DialogFragment dialog, FragmentManager fragmentManager, string tag = null)
         {
             // Commits with CommitAllowingStateLoss, so it does not throw after state is saved, but
             // the dialog can be lost when the activity is restored.
