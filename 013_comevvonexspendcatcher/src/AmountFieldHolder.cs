@@ -21,7 +21,7 @@ namespace com.evvonex.spendcatcher
             // before launch.
             CommonActivity.CurrentExpenseItem = Field.GetModel<ExpenseItem>();
             Intent intent = new Intent(mActivity, typeof(CommonActivity));
-            intent.PutExtra("ActivityType", (int)ActivityType.CURRENCY_AMOUNT_ACTIVITY);
+            intent.PutExtra("ActivityType", (int)CommonActivity.ActivityType.CURRENCY_AMOUNT_ACTIVITY);
             intent.PutExtra("IsPageCreated", false);
             // Request code 1 marks this result as the amount picker's.
             mActivity.StartActivityForResult(intent, 1);

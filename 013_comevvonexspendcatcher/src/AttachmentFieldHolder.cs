@@ -10,6 +10,7 @@ using Java.Lang;
 using FragmentTransaction = AndroidX.Fragment.App.FragmentTransaction;
 
 using Galrolia.Core.Business;
+using static Galrolia.Core.Business.Expenses;
 
 using System;
 using System.Linq;

@@ -20,7 +20,7 @@ namespace com.evvonex.spendcatcher
             // Read-only fields ignore taps, so no picker opens.
             if (!Field.IsEditable) return;
             Intent intent = new Intent(mActivity, typeof(CommonActivity));
-            intent.PutExtra("ActivityType", (int)ActivityType.CATEGORIES_ACTIVITY);
+            intent.PutExtra("ActivityType", (int)CommonActivity.ActivityType.CATEGORIES_ACTIVITY);
             intent.PutExtra("IsPageCreated", false);
             // Request code 3 is handed back to the activity's result callback and marks this
             // result as the category picker's.

@@ -25,7 +25,7 @@ namespace com.evvonex.spendcatcher
             // Only ExpenseItem and Expense carry the card flag; for any other model false is sent.
             var isTransactionByCard = Field.Model is ExpenseItem ? (Field.Model as ExpenseItem).IsTransactionByCard : (Field.Model is Expense && (Field.Model as Expense).IsTransactionByCard);
             Intent intent = new Intent(mActivity, typeof(CommonActivity));
-            intent.PutExtra("ActivityType", (int)ActivityType.COUNTRY_ACTIVITY);
+            intent.PutExtra("ActivityType", (int)CommonActivity.ActivityType.COUNTRY_ACTIVITY);
             intent.PutExtra("IsPageCreated", false);
             intent.PutExtra("IsTransactionByCard", isTransactionByCard);
             // Request code 200 marks this result as the country picker's.

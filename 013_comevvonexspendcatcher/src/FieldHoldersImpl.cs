@@ -12,6 +12,7 @@ using com.evvonex.spendcatcher.Helpers;
 using Java.Lang;
 using Newtonsoft.Json.Linq;
 using static Galrolia.Core.Business.Labels;
+using static com.evvonex.spendcatcher.Fragments.BaseDialogFragment;
 using Activity = Android.App.Activity;
 using AppCompatImageView = AndroidX.AppCompat.Widget.AppCompatImageView;
 using ListView = Android.Widget.ListView;

@@ -52,7 +52,7 @@ namespace com.evvonex.spendcatcher
                         // type would throw here. With the key absent, the previous text stays.
                         startingPointAlpha.Text = ((char)startPoint.extraInfo["CharASCII"]).ToString();
                     }
-                    Helpers.StyleHelper.Instance.SetVisual(startingPointAlpha, Helpers.FontTypeEnum.Light, 14, Helpers.StyleHelper.Instance.Colors.Primary, fontmsize: 1, headroom: 20, offsetX: -0.034f);
+                    Helpers.StyleHelper.Instance.SetVisual(startingPointAlpha, Helpers.FontTypeEnum.Light, 14, Helpers.StyleHelper.Instance.Colors.Primary, 1, 20, -0.034f);
                 }
                 else
                 {
