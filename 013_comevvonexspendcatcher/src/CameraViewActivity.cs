@@ -44,6 +44,8 @@ using IO.Lorvovo.Sdk.Core.Contourdetector;
 using IO.Lorvovo.Sdk.UI;
 using IO.Lorvovo.Sdk.UI.Camera;
 using static Galrolia.Core.Business.Labels;
+using static Galrolia.Core.Business.Expenses;
+using static Galrolia.Core.Business.Reports;
 
 namespace com.evvonex.spendcatcher
 {

@@ -20,6 +20,7 @@ using System.Threading.Tasks;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.Core.App;
+using static Galrolia.Core.Business.Labels;
 
 namespace com.evvonex.spendcatcher
 {

@@ -31,6 +31,8 @@ using Android.Net;
 using AndroidX.Core.Content;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Core.App;
+using static Galrolia.Core.Business.Expenses;
+using static Galrolia.Core.Business.Reports;
 
 namespace com.evvonex.spendcatcher
 {

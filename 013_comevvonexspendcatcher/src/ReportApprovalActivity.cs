@@ -15,6 +15,7 @@ using Galrolia.Core.Business;
 using Newtonsoft.Json;
 using System;
 using static Galrolia.Core.Business.Labels;
+using static Galrolia.Core.Business.Reports;
 
 namespace com.evvonex.spendcatcher
 {

@@ -23,6 +23,7 @@ using Android.Runtime;
 using Galrolia.Core.Utils;
 using Android.Graphics;
 using Google.Android.Material.BottomSheet;
+using static com.evvonex.spendcatcher.CommonActivity;
 
 namespace com.evvonex.spendcatcher
 {

@@ -23,6 +23,7 @@ using Galrolia.Core.Services;
 using Plugin.Connectivity;
 using AndroidX.Core.App;
 using static Galrolia.Core.Business.Labels;
+using static Galrolia.Core.Business.Settings;
 
 namespace com.evvonex.spendcatcher {
     /// <summary>

@@ -7,6 +7,7 @@ using Java.Lang;
 using Galrolia.Core.Business;
 using System.Collections.Generic;
 using System.Linq;
+using static Galrolia.Core.Business.Expenses;
 
 namespace com.evvonex.spendcatcher.Adapters
 {

@@ -9,6 +9,7 @@ using Android.Widget;
 using AndroidX.Fragment.App;
 using System;
 using com.evvonex.spendcatcher.Helpers;
+using Galrolia.Core.Business;
 
 namespace com.evvonex.spendcatcher.Fragments
 {

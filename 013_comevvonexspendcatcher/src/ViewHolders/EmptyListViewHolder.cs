@@ -7,6 +7,7 @@ using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
 using Android.Content;
 using Android.Views;
+using static Galrolia.Core.Business.Labels;
 
 namespace com.evvonex.spendcatcher.ViewHolders
 {
