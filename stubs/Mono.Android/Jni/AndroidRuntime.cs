@@ -166,14 +166,22 @@ namespace Android.Runtime
 		public void RemoveAt (int index) => items.RemoveAt (index);
 	}
 
-	public partial class JavaList<T> : List<T>, IJavaObject
+	/// <summary>As in Xamarin, the typed list is a JavaList (so a Java.Lang.Object result can be cast to it).</summary>
+	public partial class JavaList<T> : JavaList, IList<T>
 	{
 		public JavaList () { }
 		public JavaList (IEnumerable<T> items) : base (items) { }
-		public IntPtr Handle => IntPtr.Zero;
-		public void Dispose () { }
-		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T> ();
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T> ();
 		public static IntPtr ToLocalJniHandle (IList<T> list) => IntPtr.Zero;
+		public new T this [int index] { get => (T) base [index]; set => base [index] = value; }
+		public void Add (T item) => base.Add (item);
+		public bool Contains (T item) => base.Contains (item);
+		public void CopyTo (T [] array, int arrayIndex) => base.CopyTo (array, arrayIndex);
+		public int IndexOf (T item) => base.IndexOf (item);
+		public void Insert (int index, T item) => base.Insert (index, item);
+		public bool Remove (T item) { int i = base.IndexOf (item); if (i < 0) return false; base.RemoveAt (i); return true; }
+		public new IEnumerator<T> GetEnumerator () { for (int i = 0; i < Count; i++) yield return this [i]; }
 	}
 
 	public partial class JavaCollection<T> : List<T>, IJavaObject

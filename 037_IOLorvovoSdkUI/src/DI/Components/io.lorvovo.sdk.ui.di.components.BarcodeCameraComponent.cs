@@ -6,6 +6,8 @@ namespace IO.Lorvovo.Sdk.UI.DI.Components {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.ui.di.components']/interface[@name='BarcodeCameraComponent']"
 	[Register ("io/lorvovo/sdk/ui/di/components/BarcodeCameraComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IBarcodeCameraComponentInvoker")]
 	public partial interface IBarcodeCameraComponent : IJavaObject {
+		[Register ("inject", "(Lio/lorvovo/sdk/ui/view/barcode/BarcodeScannerActivity;)V", "GetInject_Lio_lorvovo_sdk_ui_view_barcode_BarcodeScannerActivity_Handler:IO.Lorvovo.Sdk.UI.DI.Components.IBarcodeCameraComponentInvoker, Lorvovo.SDK.Package.UI")]
+		void Inject (global::IO.Lorvovo.Sdk.UI.View.Barcode.BarcodeScannerActivity barcodeActivity);
 	}
 
 	/// <summary>

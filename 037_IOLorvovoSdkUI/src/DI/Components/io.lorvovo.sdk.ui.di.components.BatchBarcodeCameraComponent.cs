@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace IO.Lorvovo.Sdk.UI.DI.Components {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.ui.di.components']/interface[@name='BatchBarcodeCameraComponent']"
-	[Register ("io/lorvovo/sdk/ui/di/components/BatchBarcodeCameraComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IBatchBarcodeCameraComponentInvoker")]
+	// Same Register as on the piece in IBatchBarcodeCameraComponent.cs (only one is allowed): [Register ("io/lorvovo/sdk/ui/di/components/BatchBarcodeCameraComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IBatchBarcodeCameraComponentInvoker")]
 	public partial interface IBatchBarcodeCameraComponent : IJavaObject {
 	}
 

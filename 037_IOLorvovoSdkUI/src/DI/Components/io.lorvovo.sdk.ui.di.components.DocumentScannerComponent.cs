@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace IO.Lorvovo.Sdk.UI.DI.Components {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.ui.di.components']/interface[@name='DocumentScannerComponent']"
-	[Register ("io/lorvovo/sdk/ui/di/components/DocumentScannerComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IDocumentScannerComponentInvoker")]
+	// Same Register as on the piece in IDocumentScannerComponent.cs (only one is allowed): [Register ("io/lorvovo/sdk/ui/di/components/DocumentScannerComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IDocumentScannerComponentInvoker")]
 	public partial interface IDocumentScannerComponent : IJavaObject {
 	}
 

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace IO.Lorvovo.Sdk.UI.DI.Components {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.ui.di.components']/interface[@name='EditPolygonComponent']"
-	[Register ("io/lorvovo/sdk/ui/di/components/EditPolygonComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IEditPolygonComponentInvoker")]
+	// Same Register as on the piece in IEditPolygonComponent.cs (only one is allowed): [Register ("io/lorvovo/sdk/ui/di/components/EditPolygonComponent", "", "IO.Lorvovo.Sdk.UI.DI.Components.IEditPolygonComponentInvoker")]
 	public partial interface IEditPolygonComponent : IJavaObject {
 	}
 

@@ -12,7 +12,7 @@ public sealed partial class DocumentScannerActivity : global::IO.Lorvovo.Sdk.UI.
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.camera']/class[@name='DocumentScannerActivity']/nested-class[@name='Result']"
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/camera/DocumentScannerActivity$Result", DoNotGenerateAcw=true)]
-	public sealed partial class DocumentScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Camera.ILorvovoActivityResult {
+	public sealed partial class DocumentScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.camera']/class[@name='DocumentScannerActivity']/nested-class[@name='Result']/method[@name='getResult' and count(parameter)=0]"
 		public unsafe Java.Lang.Object? Result {

@@ -558,7 +558,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera
                 }
             }
 
-            public global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> SnappedPages {
+            public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> SnappedPages {
                 // Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.camera']/class[@name='CameraPresenter.CloseSnapping']/method[@name='getSnappedPages' and count(parameter)=0]"
                 [global::Android.Runtime.Register ("getSnappedPages", "()Ljava/util/List;", "")]
                 get {
@@ -573,7 +573,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera
             /// as SnappedPages.
             /// </summary>
             [global::Android.Runtime.Register ("component1", "()Ljava/util/List;", "")]
-            public global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> Component1 ()
+            public unsafe global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> Component1 ()
             {
                 const string __id = "component1.()Ljava/util/List;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);

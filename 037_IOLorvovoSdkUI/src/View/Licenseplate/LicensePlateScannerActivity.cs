@@ -41,7 +41,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 		internal LicensePlateScannerActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LicensePlateScannerActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LicensePlateScannerActivity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime builds this peer for an object that Java
 			// created, so returning here avoids creating a second Java instance.
@@ -165,7 +165,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 			internal ResultContract (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public ResultContract () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe ResultContract () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
@@ -284,7 +284,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 
 
 			[global::Android.Runtime.Register ("isLicenseInvalid", "()Z", "")]
-			public bool IsLicenseInvalid {
+			public unsafe bool IsLicenseInvalid {
 				get {
 					const string __id = "isLicenseInvalid.()Z";
 					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
@@ -292,7 +292,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 			}
 
 			[global::Android.Runtime.Register ("getResult", "()Lio/lorvovo/sdk/ui/view/licenseplate/entity/LicensePlateScannerResult;", "")]
-			public global::Java.Lang.Object Result {
+			public unsafe global::Java.Lang.Object Result {
 				get {
 					const string __id = "getResult.()Lio/lorvovo/sdk/ui/view/licenseplate/entity/LicensePlateScannerResult;";
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
@@ -301,7 +301,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 			}
 
 			[global::Android.Runtime.Register ("getResultCode", "()I", "")]
-			public int ResultCode {
+			public unsafe int ResultCode {
 				get {
 					const string __id = "getResultCode.()I";
 					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
@@ -313,7 +313,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 			/// class.
 			/// </summary>
 			[global::Android.Runtime.Register ("getResultOk", "()Z", "")]
-			public bool ResultOk {
+			public unsafe bool ResultOk {
 				get {
 					const string __id = "getResultOk.()Z";
 					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);
@@ -321,7 +321,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Licenseplate {
 			}
 
 			[global::Android.Runtime.Register ("getSdkIsNotInitialized", "()Z", "")]
-			public bool SdkIsNotInitialized {
+			public unsafe bool SdkIsNotInitialized {
 				get {
 					const string __id = "getSdkIsNotInitialized.()Z";
 					return _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, null);

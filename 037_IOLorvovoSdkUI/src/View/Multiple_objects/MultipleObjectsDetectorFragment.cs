@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using Android.Runtime;
+using Java.Interop;
 
 namespace IO.Lorvovo.Sdk.UI.View.Multiple_objects {
 	/// <summary>

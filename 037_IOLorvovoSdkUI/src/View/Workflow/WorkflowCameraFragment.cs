@@ -47,7 +47,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Workflow
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Type is preserved via JniTypeSignature (see the associated _members.JniPeerType instance).")]
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public WorkflowCameraFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe WorkflowCameraFragment () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means the Java object already exists and this peer is being
 			// attached to it, for example when Java created the fragment itself. Creating another

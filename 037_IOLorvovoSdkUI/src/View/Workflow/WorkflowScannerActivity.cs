@@ -309,7 +309,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Workflow {
 		}
 
 		[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/view/workflow/WorkflowScannerActivity$Result", DoNotGenerateAcw=true)]
-		public sealed partial class WorkflowScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.View.Workflow.ILorvovoActivityResult {
+		public sealed partial class WorkflowScannerActivityResult : global::Java.Lang.Object, global::IO.Lorvovo.Sdk.UI.ILorvovoActivityResult {
 
 			/// <summary>
 			/// Carries the outcome of one scanner run: result code, step results, the licence and
