@@ -2,10 +2,11 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using com.evvonex.spendcatcher.Adapters;
+using com.evvonex.spendcatcher.Fragments;
 using Galrolia.Core.Business;
 using Fragment = AndroidX.Fragment.App.Fragment;
 
-namespace com.evvonex.spendcatcher.Fragments
+namespace com.evvonex.spendcatcher
 {
     /// <summary>
     /// A page of categories (the travel or the other ones). A tap hands the category to the target
