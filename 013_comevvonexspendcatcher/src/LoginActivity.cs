@@ -72,13 +72,16 @@ namespace com.evvonex.spendcatcher
             SetEditTextView(editText, StyleHelper.Instance.Colors.Secondary, Color.White, StyleHelper.Instance.Colors.Tertiary);
         }
 
-        /// <summary>The login button is enabled once a username and a password are given.</summary>
+        /// <summary>The name signed in with: the username, or the e-mail address of the e-mail page.</summary>
+        private string LoginName => !string.IsNullOrWhiteSpace(Username) ? Username : Email;
+
+        /// <summary>The login button is enabled once a login name and a password are given.</summary>
         public void setLoginButtonState()
         {
             if (mLoginButton == null)
                 return;
 
-            bool canLogin = !string.IsNullOrWhiteSpace(Username) && !string.IsNullOrEmpty(Password);
+            bool canLogin = !string.IsNullOrWhiteSpace(LoginName) && !string.IsNullOrEmpty(Password);
             mLoginButton.Enabled = canLogin;
             mLoginButton.SetBackgroundColor(canLogin ? StyleHelper.Instance.Colors.Primary : Color.LightGray);
         }
@@ -99,10 +102,10 @@ namespace com.evvonex.spendcatcher
         private void LoginButton_Click(object sender, EventArgs e)
         {
             this.HideSoftKeyboard();
-            if (string.IsNullOrWhiteSpace(Username) || string.IsNullOrEmpty(Password))
+            if (string.IsNullOrWhiteSpace(LoginName) || string.IsNullOrEmpty(Password))
                 return;
 
-            LoggedUser.Instance.Username = Username.Trim();
+            LoggedUser.Instance.Username = LoginName.Trim();
             LoggedUser.Instance.Password = Password;
             mLoginButton.Enabled = false;
 
