@@ -8,9 +8,10 @@ using com.evvonex.spendcatcher.Helpers;
 namespace com.evvonex.spendcatcher.Adapters
 {
     /// <summary>
-    /// A list made of sections, each one an adapter of its own (built once by InstantiateSection
-    /// and kept). Positions of the list run through the sections in order; GetIndexForSection maps
-    /// a list position to a section and a position inside it.
+    /// A list made of sections, each one an adapter of its own (built by InstantiateSection and
+    /// kept while the number of sections stays the same; a section's changes redraw the list).
+    /// Positions of the list run through the sections in order; GetIndexForSection maps a list
+    /// position to a section and a position inside it.
     /// </summary>
     public abstract class BaseSectionAdapter<T> : BaseAdapter<T>, IChildFragmentManager
     {
@@ -18,6 +19,11 @@ namespace com.evvonex.spendcatcher.Adapters
 
         /// <summary>The sections built so far, by section index.</summary>
         readonly Dictionary<int, BaseAdapter<T>> mSections;
+
+        /// <summary>The number of sections when they were built.</summary>
+        int mBuiltSectionCount = -1;
+
+        readonly SectionObserver mSectionObserver;
 
         protected BaseSectionAdapter(Activity activity) : this(activity, 1)
         {
@@ -28,6 +34,7 @@ namespace com.evvonex.spendcatcher.Adapters
         {
             mActivity = activity;
             mSections = new Dictionary<int, BaseAdapter<T>>(sectionsCapacity);
+            mSectionObserver = new SectionObserver(this);
         }
 
         public abstract BaseAdapter<T> InstantiateSection(int position);
@@ -37,7 +44,18 @@ namespace com.evvonex.spendcatcher.Adapters
         /// <summary>The section at this index (built on first use), or null when there is none.</summary>
         public BaseAdapter<T> GetSection(int section)
         {
-            if (section < 0 || section >= SectionCount)
+            int sectionCount = SectionCount;
+            if (sectionCount != mBuiltSectionCount)
+            {
+                // Sections come and go with the data: they are built again.
+                foreach (var built in mSections.Values)
+                {
+                    built.UnregisterDataSetObserver(mSectionObserver);
+                }
+                mSections.Clear();
+                mBuiltSectionCount = sectionCount;
+            }
+            if (section < 0 || section >= sectionCount)
             {
                 return null;
             }
@@ -47,6 +65,7 @@ namespace com.evvonex.spendcatcher.Adapters
                 if (adapter != null)
                 {
                     mSections[section] = adapter;
+                    adapter.RegisterDataSetObserver(mSectionObserver);
                 }
             }
             return adapter;
@@ -141,6 +160,35 @@ namespace com.evvonex.spendcatcher.Adapters
         public virtual FragmentManager GetChildFragmentManager()
         {
             return null;
+        }
+
+        /// <summary>Redraws the list when one of its sections reports a change.</summary>
+        class SectionObserver : Android.Database.DataSetObserver
+        {
+            readonly BaseSectionAdapter<T> mParent;
+            bool mNotifying;
+
+            public SectionObserver(BaseSectionAdapter<T> parent)
+            {
+                mParent = parent;
+            }
+
+            public override void OnChanged()
+            {
+                if (mNotifying)
+                {
+                    return;
+                }
+                mNotifying = true;
+                try
+                {
+                    mParent.NotifyDataSetChanged();
+                }
+                finally
+                {
+                    mNotifying = false;
+                }
+            }
         }
     }
 }
