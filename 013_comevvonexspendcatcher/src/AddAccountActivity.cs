@@ -90,7 +90,7 @@ namespace com.evvonex.spendcatcher
 
             filterText = FindViewById<EditText>(Resource.Id.searchAccounts);
             // Emoji are rejected in the search field before the text reaches the adapter filter.
-            filterText.SetFilters(new IInputFilter[] { new EmojiFilter(allowEmoji: false) });
+            filterText.SetFilters(new IInputFilter[] { new EmojiFilter(false) });
             filterText.SetOnEditorActionListener(new CustomEditorActionListener(this));
             StyleHelper.Instance.SetVisual(filterText, FontTypeEnum.Regular, 16, Color.Black, 1, 20, (float)-0.034);
             filterText.Hint = Labels.GetLoggedUserLabel(Labels.LabelEnum.SeekEmployee);

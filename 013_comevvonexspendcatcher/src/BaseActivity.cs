@@ -56,6 +56,12 @@ namespace com.evvonex.spendcatcher
             dialog.ShowAllowingStateLoss(SupportFragmentManager, null);
         }
 
+        /// <summary>Shows the error dialog (see ActivityExtentions.ShowErrorDialog).</summary>
+        public void ShowErrorDialog(string message, string title = null, BaseDialogFragment.DialogTypeEnum dialogType = BaseDialogFragment.DialogTypeEnum.ErrorDialog)
+        {
+            ActivityExtentions.ShowErrorDialog(this, message, title, dialogType);
+        }
+
         /// <summary>The request code of this activity's error dialogs.</summary>
         public int GetErrorDialogRequestCode()
         {

@@ -198,7 +198,7 @@ namespace com.evvonex.spendcatcher
             filterText = FindViewById<EditText>(Resource.Id.filterText);
             filterText.SetFilters(new IInputFilter[] { new EmojiFilter(false) });
             filterText.SetOnEditorActionListener(new CustomEditorActionListener(this));
-			StyleHelper.Instance.SetVisual(filterText, FontTypeEnum.Regular, 16, Color.Black, min: 1, max: 20, letterSpacing: -0.034f);
+			StyleHelper.Instance.SetVisual(filterText, FontTypeEnum.Regular, 16, Color.Black, opacity: 1, lineHeight: 20, charSpacing: -0.034f);
             var filterDrawables = filterText.GetCompoundDrawables()[0];
 			AndroidXUtils.SetColorFilter(filterDrawables, StyleHelper.Instance.Colors.Secondary, false);
             // The title extra is stored on the application-wide instance, where it can be read

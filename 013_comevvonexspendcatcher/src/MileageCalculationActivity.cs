@@ -75,7 +75,7 @@ namespace com.evvonex.spendcatcher
 
             TextView calculateButtonText = FindViewById<TextView>(Resource.Id.calculate_text);
             calculateButtonText.Text = Labels.GetLoggedUserLabel(LabelEnum.GLOBAL_CALCULATE);
-            StyleHelper.Instance.SetVisual(calculateButtonText, FontTypeEnum.Regular, 20, Android.Graphics.Color.White, lineMultiplyer: 1, lineHeight: 20, letterSpacing: -0.034f);
+            StyleHelper.Instance.SetVisual(calculateButtonText, FontTypeEnum.Regular, 20, Android.Graphics.Color.White, opacity: 1, lineHeight: 20, charSpacing: -0.034f);
 
             // Vehicles are fetched once, behind a progress dialog, before the list is built. The
             // adapter is created in Finally, so the list still appears if the fetch fails.

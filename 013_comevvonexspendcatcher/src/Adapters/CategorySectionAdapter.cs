@@ -303,7 +303,7 @@ namespace com.evvonex.spendcatcher.Adapters
 			{
 				Text.Text = header;
 				StyleHelper.Instance.SetVisual(Text, FontTypeEnum.Light, 15, StyleHelper.Instance.Colors.Tertiary.ColorWithAlpha(80),
-											   dp: 20, lineSpacingMultiplier: 1, textSpacing: -0.034f);
+											   opacity: 1, lineHeight: 20, charSpacing: -0.034f);
 			}
 
 			public void SetBackgroundColor(int position, bool parentHeader)

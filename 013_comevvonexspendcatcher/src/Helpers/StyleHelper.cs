@@ -412,6 +412,37 @@ namespace com.evvonex.spendcatcher.Helpers
         }
 
         /// <summary>
+        /// A tag of a title followed by a body drawn in an icon font (e.g. a permission and its
+        /// mark). Null title returns null.
+        /// </summary>
+        public SpannableStringBuilder GetSpannableStringTag(string title, string body, FontTypeEnum fontType, int titleFontSize, Android.Graphics.Color titleTextColor, Android.Graphics.Color bodyTextColor, int bodyFontSize, Android.Graphics.TypefaceStyle bodyStyle, string bodyIconFont)
+        {
+            if (title == null)
+            {
+                return null;
+            }
+
+            body = body ?? string.Empty;
+            SpannableString ss = new SpannableString(title + " " + body);
+            if (title.Length > 0)
+            {
+                ss.SetSpan(new Android.Text.Style.ForegroundColorSpan(titleTextColor), 0, title.Length, SpanTypes.ExclusiveExclusive);
+                ss.SetSpan(new CustomTypefaceSpan("", Typeface.CreateFromAsset(Application.Context.Assets, getFontFile(fontType))), 0, title.Length, 0);
+                ss.SetSpan(new AbsoluteSizeSpan(titleFontSize, true), 0, title.Length, 0);
+                ss.SetSpan(new CenterVerticalSpan(), 0, title.Length, 0);
+            }
+            if (body.Length > 0)
+            {
+                int start = title.Length + 1;
+                ss.SetSpan(new Android.Text.Style.ForegroundColorSpan(bodyTextColor), start, ss.Length(), SpanTypes.ExclusiveExclusive);
+                ss.SetSpan(new CustomTypefaceSpan("", Typeface.Create(Typeface.CreateFromAsset(Application.Context.Assets, "fonts/" + bodyIconFont), bodyStyle)), start, ss.Length(), 0);
+                ss.SetSpan(new AbsoluteSizeSpan(bodyFontSize, true), start, ss.Length(), 0);
+                ss.SetSpan(new CenterVerticalSpan(), start, ss.Length(), 0);
+            }
+            return new SpannableStringBuilder(ss);
+        }
+
+        /// <summary>
         /// Appends one icon per entry after the text. Null text returns null.
         /// </summary>
         public SpannableStringBuilder GetSpannableStringTag(string text, string[] icons, FontTypeEnum textFontType, int textFontSize, Android.Graphics.Color textColor, Android.Graphics.Color iconColor, int iconSize, Android.Graphics.TypefaceStyle fontStyle = Android.Graphics.TypefaceStyle.Normal, string iconFont = IonIcons)

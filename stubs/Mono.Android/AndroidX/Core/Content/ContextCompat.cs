@@ -12,7 +12,7 @@ namespace AndroidX.Core.Content
 	{
 		protected ContextCompat () { }
 
-		public static int CheckSelfPermission (Context context, string permission) => (int) context.CheckSelfPermission (permission);
+		public static Android.Content.PM.Permission CheckSelfPermission (Context context, string permission) => context.CheckSelfPermission (permission);
 		public static int GetColor (Context context, int id) => context.Resources.GetColor (id, null).ToArgb ();
 		public static Drawable GetDrawable (Context context, int id) => context.Resources.GetDrawable (id, null);
 		public static Android.Content.Res.ColorStateList GetColorStateList (Context context, int id) => context.Resources.GetColorStateList (id);
