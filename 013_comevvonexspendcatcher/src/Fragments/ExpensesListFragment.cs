@@ -42,6 +42,9 @@ namespace com.evvonex.spendcatcher.Fragments
         Expenses mExpenses;
         Report mReport;
 
+        /// <summary>The expenses ticked in this picking (so a cancel can take them off the report).</summary>
+        readonly List<Expense> mPickedExpenses = new List<Expense>();
+
         /// <summary>How the list works: plain, private, history, or picking expenses for a report.</summary>
         public Expenses.ExpensesTypeEnum ExpensesTypeEnum { get; set; }
 
@@ -119,21 +122,31 @@ namespace com.evvonex.spendcatcher.Fragments
             {
                 return;
             }
-            mReport = null;
-            if (IsSelectingForReport)
+            if (!IsSelectingForReport)
             {
-                mReport = ReportID >= 0 ? LoggedUser.Instance.Reports.FirstOrDefault(r => r.Id == ReportID) ?? LoggedUser.Instance.SettledReports.FirstOrDefault(r => r.Id == ReportID) : null;
+                mReport = null;
+            }
+            else if (mReport == null || (ReportID >= 0 ? mReport.Id != ReportID : !mReport.IsNew))
+            {
+                // A new picking: the report being edited, or a new one.
+                mReport = ReportID >= 0 ? LoggedUser.Instance.Reports.FirstOrDefault(r => r.Id == ReportID) : null;
                 if (mReport == null)
                 {
                     ReportID = -1;
                     mReport = Report.NewInstance();
                 }
+                mPickedExpenses.Clear();
+                mCountOfSelectedExpense = 0;
+            }
+            if (IsSelectingForReport)
+            {
                 if (ExpenseID >= 0)
                 {
                     var expense = mExpenses.FirstOrDefault(e => (int)e.Id == ExpenseID);
                     if (expense != null && !mReport.Expenses.Contains(expense))
                     {
                         mReport.Expenses.Add(expense);
+                        mPickedExpenses.Add(expense);
                         mCountOfSelectedExpense += expense.IsSplit ? expense.ExpenseItems.Count : 1;
                     }
                     ExpenseID = -1;
@@ -207,10 +220,12 @@ namespace com.evvonex.spendcatcher.Fragments
                 if (!mReport.Expenses.Contains(expense))
                 {
                     mReport.Expenses.Add(expense);
+                    mPickedExpenses.Add(expense);
                     mCountOfSelectedExpense += expense.IsSplit ? expense.ExpenseItems.Count : 1;
                 }
-                else
+                else if (mPickedExpenses.Remove(expense))
                 {
+                    // Only the expenses ticked here can be unticked; the report's own stay.
                     mReport.Expenses.Remove(expense);
                     mCountOfSelectedExpense -= expense.IsSplit ? expense.ExpenseItems.Count : 1;
                 }
@@ -305,6 +320,9 @@ namespace com.evvonex.spendcatcher.Fragments
                 {
                     Activity?.RunOnUiThread(() =>
                     {
+                        // The ticked expenses are the report's now.
+                        mPickedExpenses.Clear();
+                        mCountOfSelectedExpense = 0;
                         var intent = new Intent(Activity, typeof(ReportDetailsActivity));
                         intent.PutExtra(ReportDetailsActivity.EXTRA_REPORT_TYPE, (int)report.ReportType);
                         intent.PutExtra(ReportDetailsActivity.EXTRA_REPORT_ID, report.Id.Value);
@@ -318,10 +336,14 @@ namespace com.evvonex.spendcatcher.Fragments
         /// <summary>Unticks every expense picked for the report.</summary>
         public void ResetExpenses()
         {
-            if (mReport != null && mReport.IsNew)
+            if (mReport != null)
             {
-                mReport.Expenses.Clear();
+                foreach (var expense in mPickedExpenses)
+                {
+                    mReport.Expenses.Remove(expense);
+                }
             }
+            mPickedExpenses.Clear();
             mCountOfSelectedExpense = 0;
         }
 
