@@ -12,7 +12,7 @@ namespace com.evvonex.spendcatcher.Fragments
     /// <summary>
     /// The home screen's approvals page: a tab for the reports and one for the travels awaiting the
     /// user's approval (only the allowed ones). The approvals load from the server when the page
-    /// shows, and the tab titles carry their counts.
+    /// shows (unless they are loaded already), and the tab titles carry their counts.
     /// </summary>
     public class ApprovalsPagerFragment : Fragment
     {
@@ -46,14 +46,21 @@ namespace com.evvonex.spendcatcher.Fragments
         public override void OnResume()
         {
             base.OnResume();
-            RefreshApprovals();
+            var user = LoggedUser.Instance;
+            if ((user.CanShowReportApprovalTab && !user.ReportApprovals.Loaded) || (user.CanShowTravelApprovalTab && !user.TravelApprovals.Loaded))
+            {
+                RefreshApprovals();
+            }
+            else
+            {
+                mAdapter?.NotifyDataSetChanged();
+            }
         }
 
         /// <summary>Loads the approvals again and redraws the tabs and their lists.</summary>
         public void RefreshApprovals()
         {
             TaskConfigurator.Create(this)
-                .SetWithProgress(true)
                 .Finally(() => Activity?.RunOnUiThread(() =>
                 {
                     mAdapter?.NotifyDataSetChanged();
