@@ -8,7 +8,7 @@ using Galrolia.Core.Business;
 namespace com.evvonex.spendcatcher.Adapters
 {
     /// <summary>
-    /// Attendees found for the attendee picker. A tap on a row raises OnAttendeeAddClicked with its
+    /// Attendees found for the attendee picker. A tap on a row of the list showing it raises OnAttendeeAddClicked with its
     /// position; in the recently-used list each row has a check box, whose tap adds the attendee to
     /// (or takes it from) SelectedAttendees and raises OnAttendeeCheckBoxClicked. Attendees that are
     /// already on the expense item are shown disabled.
@@ -25,6 +25,7 @@ namespace com.evvonex.spendcatcher.Adapters
         readonly bool mCanAdd;
         readonly bool mIsInRecentlyUsed;
         readonly bool mIsInHcpSearch;
+        ListView mListView;
 
         public event EventHandler<int> OnAttendeeAddClicked = delegate { };
         public event AttendeeCheckBoxClicked OnAttendeeCheckBoxClicked = delegate { };
@@ -58,6 +59,13 @@ namespace com.evvonex.spendcatcher.Adapters
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
+            // A tap on a row of the list that shows this adapter adds that attendee.
+            if (parent is ListView listView && listView != mListView)
+            {
+                mListView = listView;
+                listView.ItemClick += ListView_ItemClick;
+            }
+
             AttendeeViewHolder holder;
             if (convertView == null || !(convertView.Tag is AttendeeViewHolder))
             {
@@ -72,6 +80,16 @@ namespace com.evvonex.spendcatcher.Adapters
             holder.Position = position;
             holder.BindView(mAttendees[position]);
             return convertView;
+        }
+
+        void ListView_ItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        {
+            if (sender != mListView || mListView.Adapter != this || !IsEnabled(e.Position))
+            {
+                return;
+            }
+            OnAttendeeAddClicked(this, e.Position);
+            NotifyDataSetChanged();
         }
 
         class AttendeeViewHolder : ViewHolder<Attendee>
@@ -91,15 +109,6 @@ namespace com.evvonex.spendcatcher.Adapters
                 Name = convertView.FindViewById<TextView>(Resource.Id.lbl_lookupItemName_lookupItem);
                 Selected = convertView.FindViewById<CheckBox>(Resource.Id.cbk_selected_lookupItem);
 
-                convertView.Click += (sender, e) =>
-                {
-                    if (mAttendee == null || mAttendee.IsExisting || !mAdapter.mCanAdd)
-                    {
-                        return;
-                    }
-                    mAdapter.OnAttendeeAddClicked(mAdapter, Position);
-                    mAdapter.NotifyDataSetChanged();
-                };
                 Selected.Click += (sender, e) =>
                 {
                     if (mAttendee == null)
