@@ -33,6 +33,7 @@ using Google.Android.Material.Tabs;
 using Debug = System.Diagnostics.Debug;
 using AndroidX.AppCompat.Widget;
 using System.Diagnostics;
+using Activity = Android.App.Activity;
 
 namespace com.evvonex.spendcatcher
 {

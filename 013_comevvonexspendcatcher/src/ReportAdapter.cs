@@ -15,6 +15,7 @@ using com.evvonex.spendcatcher.ViewHolders;
 using Galrolia.Core.Business;
 using Galrolia.Core.Helpers;
 using Java.Lang.Reflect;
+using Field = Java.Lang.Reflect.Field;
 using static Android.Widget.CompoundButton;
 
 namespace com.evvonex.spendcatcher

@@ -2367,7 +2367,7 @@ namespace com.evvonex.spendcatcher.Adapters
 
 			private void setCreditCardIcon(Expense expense)
 			{
-				creditCardIcon.Visibility = ViewStates.Gone;
+				this.creditCardIcon.Visibility = ViewStates.Gone;
 				category.SetPadding(0, 0, 0, 0);
 				FontIconDrawable creditCardIcon = null;
 				if ((expense != null && expense.IsSplit))
