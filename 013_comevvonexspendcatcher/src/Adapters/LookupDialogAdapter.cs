@@ -22,6 +22,7 @@ namespace com.evvonex.spendcatcher.Adapters
         readonly LookUpActivity mActivity;
         readonly LookupService.ApiEnum mType;
         readonly Filter mFilter;
+        ListView mListView;
 
         public event EventHandler<int> OnAttendeeAddClicked = delegate { };
 
@@ -49,6 +50,19 @@ namespace com.evvonex.spendcatcher.Adapters
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
+            // For employees, a tap on a row of the list that shows this adapter adds the employee too.
+            if (mType == LookupService.ApiEnum.Employees && parent is ListView listView && listView != mListView)
+            {
+                mListView = listView;
+                listView.ItemClick += (sender, e) =>
+                {
+                    if (mListView.Adapter == this && e.Position < Count)
+                    {
+                        OnAttendeeAddClicked(this, e.Position);
+                    }
+                };
+            }
+
             LookupItemViewHolder holder;
             if (convertView == null || !(convertView.Tag is LookupItemViewHolder))
             {
