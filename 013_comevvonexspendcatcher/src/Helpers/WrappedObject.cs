@@ -1,10 +1,11 @@
 namespace com.evvonex.spendcatcher.Helpers
 {
     /// <summary>
-    /// Wraps a list item (field, report, deputy, ...) in a Java object, so section adapters of
-    /// mixed items can hand it through the Android adapter APIs.
+    /// One item of a section adapter of mixed items (field, report, deputy, ...). A plain object:
+    /// the adapter's GetItem hands it out wrapped like any managed value, and Cast&lt;WrappedObject&gt;()
+    /// takes it back.
     /// </summary>
-    public class WrappedObject : Java.Lang.Object
+    public class WrappedObject
     {
         public object Instance { get; private set; }
 
