@@ -11,7 +11,7 @@ namespace com.evvonex.spendcatcher.Fragments.Headless
     /// </summary>
     public class HeadlessCameraFragment : Fragment
     {
-        public const int REQUEST_PICK_IMAGE = 1201;
+        const int REQUEST_PICK_IMAGE = 1201;
 
         public interface ICameraListener
         {

@@ -5,7 +5,7 @@ namespace com.evvonex.spendcatcher.Fragments.Headless
 {
     /// <summary>
     /// Retained headless fragment of a screen that runs a task: when it is created it asks the
-    /// screen (ITaskListener) to launch its task; the screen receives the result in OnTaskResult.
+    /// screen (ITaskListener) to launch its task.
     /// </summary>
     public class HeadlessTaskFragment : Fragment
     {
@@ -23,12 +23,6 @@ namespace com.evvonex.spendcatcher.Fragments.Headless
             base.OnCreate(savedInstanceState);
             RetainInstance = true;
             Listener?.OnLaunchTask();
-        }
-
-        /// <summary>Hands a finished task's result to the screen.</summary>
-        public void DeliverResult(WrappedObject obj)
-        {
-            Listener?.OnTaskResult(obj);
         }
     }
 }
