@@ -25,6 +25,13 @@ namespace Galrolia.Core.Business
             ExpenseItems = new ExpenseItems(this);
         }
 
+        /// <summary>The server's id; null while the expense is not stored.</summary>
+        public new int? Id
+        {
+            get { return base.Id == 0 ? (int?)null : base.Id; }
+            set { base.Id = value ?? 0; }
+        }
+
         /// <summary>A new expense of the user with one empty item, dated today, in the user's country and currency.</summary>
         public static Expense NewInstance()
         {
@@ -215,7 +222,7 @@ namespace Galrolia.Core.Business
                 item.Parent = ExpenseItems;
                 item.AcceptChanges();
             }
-            IsNew = Id == 0;
+            IsNew = !Id.HasValue;
             AcceptChanges();
         }
 

@@ -27,5 +27,8 @@ namespace Galrolia.Core.Business
 
         /// <summary>Position of a slider row, 0..100.</summary>
         public int SensitivityValue { get; set; }
+
+        /// <summary>Only list rows open something when tapped; headers, the slider and warnings do not.</summary>
+        public bool IsEnabled => Type == SettingsItemType.List;
     }
 }

@@ -25,9 +25,16 @@ namespace Galrolia.Core.Business
             if (definition.Type == FieldTypeEnum.TIME) extraInfo["Type"] = "TIME";
         }
 
-        /// <summary>The field for a server definition: a list field when it has choices.</summary>
+        /// <summary>
+        /// The field for a server definition: a multi-select look-up field for a look-up list
+        /// definition, a list field when it has choices.
+        /// </summary>
         public static Field Create(ExpenseItem item, FieldDefinition definition)
         {
+            if (definition.Type == FieldTypeEnum.LookupComboList)
+            {
+                return new DynamicLookupField(item, definition);
+            }
             if (definition.Choices != null && definition.Choices.Count > 0)
             {
                 var combo = new ComboField(item, definition.Name, definition.Title, definition.Permission,
