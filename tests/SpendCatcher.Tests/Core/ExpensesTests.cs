@@ -174,5 +174,25 @@ namespace SpendCatcher.Tests.Core
             Assert.Single(User.EmailReceipts);
             Assert.Single(server.Store.EmailInbox, r => r.EmployeeId == 1001);
         }
+
+        [Fact]
+        public async Task LookupListFieldChoosesSeveralEntriesByIdAndShowsTheirNames()
+        {
+            await server.SignInAsync("anna.berg", "Spring-2026");
+            ExpenseItem item = Expense.NewInstance().ExpenseItems[0];
+            var definition = new FieldDefinition
+            {
+                Name = "Projects",
+                Title = "Projects",
+                Type = FieldTypeEnum.LookupComboList,
+                Choices = new System.Collections.Generic.List<VatRate> { new VatRate { Id = 7, Title = "Harbour" }, new VatRate { Id = 9, Title = "Bridge" } },
+            };
+
+            var field = Assert.IsType<DynamicLookupField>(DynamicField.Create(item, definition));
+            field.Value = "7 - 9";
+
+            Assert.Equal("Harbour, Bridge", field.VValue);
+            Assert.Equal("7 - 9", item.Values["Projects"]);
+        }
     }
 }
