@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Android.Content
 {
 	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
-	public sealed partial class ContentValues : Java.Lang.Object
+	public sealed partial class ContentValues : Java.Lang.Object, Android.OS.IParcelable
 	{
 		internal ContentValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
@@ -24,5 +24,9 @@ namespace Android.Content
 		public string GetAsString (string key) => Get (key)?.ToString ();
 		public bool ContainsKey (string key) => values.ContainsKey (key);
 		public int Size () => values.Count;
+
+		// Parcelable: no parcel is ever written here.
+		public int DescribeContents () => 0;
+		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
 	}
 }

@@ -21,6 +21,8 @@ namespace Android.Widget
 		public virtual int VerticalSpacing { get; set; }
 		public virtual void SetHorizontalSpacing (int s) => HorizontalSpacing = s;
 		public virtual void SetVerticalSpacing (int s) => VerticalSpacing = s;
+		public virtual int ColumnWidth { get; set; }
+		public virtual void SetColumnWidth (int columnWidth) => ColumnWidth = columnWidth;
 		public virtual StretchMode StretchMode { get; set; }
 	}
 }
