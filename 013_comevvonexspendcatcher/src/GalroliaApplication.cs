@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -58,6 +59,23 @@ namespace com.evvonex.spendcatcher
             DravavexUtils.Instance.InitializeDravavex();
 
             RegisterActivityLifecycleCallbacks(this);
+            LoggedUser.Instance.PropertyChanged -= LoggedUser_PropertyChanged;
+            LoggedUser.Instance.PropertyChanged += LoggedUser_PropertyChanged;
+        }
+
+        /// <summary>
+        /// A session the user ended (Disconnect, then the token dropped: the drawer's log out) sends
+        /// the app back to the login, which signs out on the server (EXTRA_DISCONNECT).
+        /// </summary>
+        static void LoggedUser_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(LoggedUser.Token) && LoggedUser.Instance.Token == null && LoggedUser.Instance.Disconnected && Instance != null)
+            {
+                var intent = new Intent(Instance, typeof(NewLoginActivity));
+                intent.PutExtra(NewLoginActivity.EXTRA_DISCONNECT, true);
+                intent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
+                Instance.StartActivity(intent);
+            }
         }
 
         /// <summary>The device id saved at the first login; empty when none is saved.</summary>

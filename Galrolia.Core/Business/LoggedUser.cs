@@ -59,7 +59,7 @@ namespace Galrolia.Core.Business
             set { session.Password = value; SaveSession(); }
         }
 
-        /// <summary>The session token; null when signed out.</summary>
+        /// <summary>The session token; null when signed out (PropertyChanged "Token" tells the app).</summary>
         public string Token
         {
             get { return session.Token; }
@@ -68,10 +68,11 @@ namespace Galrolia.Core.Business
                 session.Token = value;
                 ApiClient.Instance.Token = value;
                 SaveSession();
+                NotifyPropertyChanged(nameof(Token));
             }
         }
 
-        /// <summary>Remember me: the credentials are kept and the session resumes at the next start.</summary>
+        /// <summary>Remember me (on until the user unticks it): the credentials are kept and the session resumes at the next start.</summary>
         public bool AutoLogin
         {
             get { return session.AutoLogin; }
@@ -281,7 +282,7 @@ namespace Galrolia.Core.Business
             public string Username { get; set; }
             public string Password { get; set; }
             public string Token { get; set; }
-            public bool AutoLogin { get; set; }
+            public bool AutoLogin { get; set; } = true;
             public bool IsSessionActive { get; set; }
             public bool Disconnected { get; set; }
             public string PendingLogoutToken { get; set; }

@@ -122,7 +122,12 @@ namespace AndroidHost
 				break;
 			case "menu": {
 					int id = rest == "home" ? Android.Resource.Id.Home : Device.IdOf (rest);
-					if (id == 0)
+					// home is the toolbar's navigation (up or drawer) button
+					var toolbar = id == Android.Resource.Id.Home && Device.ScreenRoot is View root
+						? Device.Walk (root).OfType<AndroidX.AppCompat.Widget.Toolbar> ().FirstOrDefault (t => t.IsShown) : null;
+					if (toolbar != null)
+						toolbar.PerformNavigationClick ();
+					else if (id == 0)
 						note = "no menu item id \"" + rest + "\"";
 					else if (!Device.Menu (id))
 						note = "menu item \"" + rest + "\" is not shown or not handled";
@@ -174,8 +179,14 @@ namespace AndroidHost
 				sb.Append ("! ").Append (note).Append ('\n');
 			sb.Append (Device.ScreenText ());
 			lock (MainThread.Errors) {
-				for (int i = errorsShown; i < MainThread.Errors.Count; i++)
-					sb.Append ("-- error: ").Append (MainThread.Errors [i].GetType ().Name).Append (": ").Append (MainThread.Errors [i].Message).Append ('\n');
+				for (int i = errorsShown; i < MainThread.Errors.Count; i++) {
+					var e = MainThread.Errors [i];
+					sb.Append ("-- error: ").Append (e.GetType ().Name).Append (": ").Append (e.Message);
+					var at = e.StackTrace?.Split ('\n') [0].Trim ();
+					if (!string.IsNullOrEmpty (at))
+						sb.Append (' ').Append (at);
+					sb.Append ('\n');
+				}
 				errorsShown = MainThread.Errors.Count;
 			}
 			return sb.ToString ();
