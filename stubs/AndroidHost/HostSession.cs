@@ -15,7 +15,7 @@ namespace AndroidHost
 {
 	public sealed partial class HostSession
 	{
-		public const string Commands = "commands: screen | tap <id-name|text> | type <id-name> <text> | item <id-name> <position> | back | menu <item-id-name> | dialog <button text> | wait <ms> | quit";
+		public const string Commands = "commands: screen | tap <id-name|text> | type <id-name> <text|slider value> | item <id-name> <position> | back | menu <item-id-name> | dialog <button text> | wait <ms> | quit";
 
 		/// <summary>How long the main thread must stay idle before a command counts as done.</summary>
 		public int IdleMillis { get; set; } = 300;
@@ -78,7 +78,11 @@ namespace AndroidHost
 				break;
 			case "tap": {
 					var view = Device.Find (rest);
-					if (view == null)
+					// a link (ClickableSpan) whose text is given is tapped where it stands in its text
+					var linked = Device.ScreenRoot == null ? null : Device.Walk (Device.ScreenRoot).OfType<TextView> ().FirstOrDefault (t => t.IsShown && Device.HasLink (t, rest));
+					if (linked != null)
+						Device.TapLink (linked, rest);
+					else if (view == null)
 						note = "no view \"" + rest + "\" on screen";
 					else if (!view.Enabled)
 						note = "\"" + rest + "\" is disabled";
@@ -90,7 +94,9 @@ namespace AndroidHost
 					int at = rest.IndexOf (' ');
 					string name = at < 0 ? rest : rest.Substring (0, at);
 					string text = at < 0 ? string.Empty : rest.Substring (at + 1);
-					if (!(Device.Find (name) is TextView field))
+					if (Device.Find (name) is SeekBar slider && slider.Enabled && int.TryParse (text, out int progress))
+						slider.SetProgressFromUser (progress); // a slider is dragged to the value
+					else if (!(Device.Find (name) is TextView field))
 						note = "no text field \"" + name + "\" on screen";
 					else if (!field.Enabled)
 						note = "\"" + name + "\" is disabled";

@@ -74,10 +74,12 @@ namespace com.evvonex.spendcatcher.Helpers
             return this;
         }
 
-        /// <summary>Runs after success.</summary>
+        /// <summary>Runs after success (of a task with a result too: StartAsync then calls only the typed callback).</summary>
         public TaskConfigurator Then(Action callback)
         {
             ThenCallback = callback;
+            if (TypedThenCallback == null && callback != null)
+                TypedThenCallback = result => callback();
             return this;
         }
 

@@ -349,8 +349,10 @@ namespace AndroidStandIn
 			if (root == null)
 				return null;
 			var id = IdOf (idNameOrText);
+			// a name the app and the framework both have ("list", "message") finds either, as the screen shows both by name
+			var frameworkId = ResourceTable.Id ("id", "android:" + idNameOrText);
 			foreach (var v in Walk (root))
-				if (id != 0 && v.Id == id && v.IsShown)
+				if (id != 0 && (v.Id == id || v.Id == frameworkId) && v.IsShown)
 					return v;
 			foreach (var v in Walk (root))
 				if (v is Android.Widget.TextView t && t.IsShown && string.Equals (t.Text, idNameOrText, StringComparison.OrdinalIgnoreCase))
@@ -481,6 +483,15 @@ namespace AndroidStandIn
 		{
 			view.OnEditorAction (action);
 			MainThread.Pump ();
+		}
+
+		/// <summary>Whether a text view shows a link (ClickableSpan) whose text is given.</summary>
+		public static bool HasLink (Android.Widget.TextView view, string linkText)
+		{
+			if (!(view.TextFormatted is Android.Text.SpannedText spanned))
+				return false;
+			var text = spanned.ToString ();
+			return spanned.Spans.Any (s => s.what is Android.Text.Style.ClickableSpan && string.Equals (text.Substring (s.start, s.end - s.start), linkText, StringComparison.OrdinalIgnoreCase));
 		}
 
 		/// <summary>Taps the link (ClickableSpan) of a text view whose text is given.</summary>

@@ -1,0 +1,182 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Android.Widget;
+using AndroidHost;
+using AndroidStandIn;
+using com.evvonex.spendcatcher;
+using Galrolia.Core;
+using Galrolia.Core.Business;
+using Xunit;
+
+namespace SpendCatcher.Tests.App
+{
+    /// <summary>
+    /// The account jobs (home, settings, PIN, deputies, web content, forgot password, single sign-on)
+    /// as a person does them on the started app, driven by the host's typed commands, with the server
+    /// in this process.
+    /// </summary>
+    [Collection("server")]
+    public class AccountJobTests : IDisposable
+    {
+        readonly ServerFixture server;
+        // the host makes the test's thread the app's main thread; other tests get theirs back
+        readonly SynchronizationContext context = SynchronizationContext.Current;
+        HostSession host;
+
+        public AccountJobTests(ServerFixture server)
+        {
+            this.server = server;
+            server.Fresh();
+        }
+
+        [Fact]
+        public void HomeDrawerShowsTheReportsAndTheExpenseHistory()
+        {
+            SignIn("anna.berg", "Spring-2026");
+
+            Run("menu home", "item left_drawer 2");
+            Assert.Equal("Reports", Text("titleText"));
+            Assert.Contains(Texts("title"), t => t == "London supplier audit");
+
+            Run("menu home", "item left_drawer 5");
+            Assert.Equal("History", Text("titleText"));
+
+            Run("menu home", "item left_drawer 1");
+            Assert.Equal("Expenses", Text("titleText"));
+            Assert.Contains(Texts("txt_expenses_list_item_name"), t => t == "VW Passat (HH-FL 1234)");
+        }
+
+        [Fact]
+        public void SettingsKeepTheScannerSensitivityAndAChosenLanguageReloadsTheLabels()
+        {
+            SignIn("anna.berg", "Spring-2026");
+            Run("menu home", "item left_drawer 4");
+            Assert.Equal("English", Text("textView1"));
+
+            Run("type sensativity_seek_bar 60");
+            Assert.Equal("60%", Text("sensativity_value"));
+            Assert.Equal(0.6f, AndroidXUtils.GetDefaultSharedPreferences().GetFloat(AppExtensionSharedKeys.SCANBOT_SENSITIVITY_KEY, -1), 3);
+
+            Run("item list 1");
+            Assert.IsType<CommonActivity>(Device.TopActivity);
+            Run("item listView 1");
+
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal("Einstellungen", Text("titleText"));
+            Assert.Equal("Abmelden", Text("logoutbuttonText"));
+            Assert.Equal("Deutsch", Text("textView1"));
+        }
+
+        [Fact]
+        public void HelpAndPrivacyPolicyOpenTheCompanyPages()
+        {
+            SignIn("anna.berg", "Spring-2026");
+
+            Run("menu home", "item left_drawer 6");
+            Assert.IsType<WebViewActivity>(Device.TopActivity);
+            Assert.EndsWith("/web/help.html", Device.OpenedUrls.Last());
+
+            Run("back", "menu home", "item left_drawer 4", "tap ButtonPrivacyPolicy");
+            Assert.IsType<WebViewActivity>(Device.TopActivity);
+            Assert.EndsWith("/web/privacy-policy.html", Device.OpenedUrls.Last());
+
+            // the settings' help row opens the company's site in the browser
+            Run("back", "item list 2");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal(LoggedUser.Instance.BrowserLink, Device.OpenedUrls.Last());
+        }
+
+        [Fact]
+        public void ForgotPasswordSendsAResetOnlyForAKnownLogin()
+        {
+            Start();
+            Run("type loginTxtUsername anna.berg", "tap loginBtnUsername", "tap Forgot your password?");
+            Assert.IsType<ForgotPasswordActivity>(Device.TopActivity);
+
+            Run("type forgotPassword_login_edittext nobody.here", "tap next_button");
+            Assert.Equal("No account is known for \"nobody.here\".", Text("message"));
+
+            Run("dialog OK", "type forgotPassword_login_edittext anna.berg", "tap next_button");
+            Assert.Null(Device.TopDialog);
+            Assert.Contains("anna.berg", server.Store.PasswordResets);
+        }
+
+        [Fact]
+        public void AStoredPinIsAskedAtTheStartAndThreeWrongOnesLeadBackToTheLogin()
+        {
+            Start();
+            AndroidXUtils.GetDefaultSharedPreferences().Edit().PutString(AppExtensionSharedKeys.USER_PASSCODE_KEY, "1234").Commit();
+
+            Start();
+            Assert.IsType<PasscodeActivity>(Device.TopActivity);
+
+            for (int attempt = 0; attempt < 3; attempt++)
+                Run("tap button5", "tap button5", "tap button5", "tap button5");
+            Run("dialog OK");
+
+            Assert.IsType<LoginActivity>(Device.TopActivity);
+            Assert.Equal(string.Empty, AndroidXUtils.GetDefaultSharedPreferences().GetString(AppExtensionSharedKeys.USER_PASSCODE_KEY, null));
+        }
+
+        [Fact]
+        public void ADeputyActsForAnotherEmployeeAndGoesBackToTheOwnAccount()
+        {
+            SignIn("jonas.keller", "Harbour-77");
+            Run("menu home", "tap deputySwitcAccountText");
+            Assert.IsType<AddAccountActivity>(Device.TopActivity);
+
+            // rows: deputy notice, "My account", own account, "Deputy accounts", anna.berg, lars.olsen
+            Run("item royalBlocksListView 4");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal("Anna Berg", Text("profileLoginId"));
+            Assert.NotNull(Device.Find("deputylabelText"));
+            Assert.Null(Device.Find("LogoutFooterButtonLayout"));
+
+            Run("menu home", "tap deputySwitcAccountText", "item royalBlocksListView 2");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal("Jonas Keller", Text("profileLoginId"));
+            Assert.NotNull(Device.Find("LogoutFooterButtonLayout"));
+        }
+
+        [Fact]
+        public void ASingleSignOnUserIsSentToTheCompanySignInPage()
+        {
+            Start();
+            Run("type loginTxtUsername mia.lund", "tap loginBtnUsername");
+
+            Assert.IsType<NewLoginActivity>(Device.TopActivity);
+            Assert.Null(Device.Find("loginTxtPassword"));
+            Assert.Contains("/web/sso.html", Device.OpenedUrls.Last());
+        }
+
+        public void Dispose()
+        {
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
+
+        void Start()
+        {
+            host = new HostSession(new HostOptions { DataFolder = server.DataFolder, ServerUrl = server.Url });
+            host.Start();
+        }
+
+        void SignIn(string login, string password)
+        {
+            Start();
+            Run("type loginTxtUsername " + login, "tap loginBtnUsername", "type loginTxtPassword " + password, "tap loginBtnPassword");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+        }
+
+        void Run(params string[] lines)
+        {
+            foreach (var line in lines)
+                host.Execute(line);
+        }
+
+        static string Text(string idName) => (Device.Find(idName) as TextView)?.Text;
+
+        static string[] Texts(string idName) =>
+            Device.Walk(Device.ScreenRoot).Where(v => v.IsShown && v.Id == Device.IdOf(idName)).OfType<TextView>().Select(t => t.Text).ToArray();
+    }
+}
