@@ -90,7 +90,7 @@ namespace com.evvonex.spendcatcher
                                 parentAdapter.NotifyDataSetChanged();
                             }
                         })
-                { mTitle = startOdometerTitle.Text, mNegativeTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.cancel), mPositiveTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.ok), Field = startAndEndOdometer.OdometerFrom }).ShowAllowingStateLoss(FieldsSectionAdapter<MileageDetailsAdapter>.FragmentManager);
+                { mTitle = startOdometerTitle.Text, mNegativeTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.cancel), mPositiveTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.ok), Field = startAndEndOdometer.OdometerFrom }).ShowAllowingStateLoss(((IChildFragmentManager)parentAdapter).GetChildFragmentManager());
             }
 
             private void EndOdometer_Click(object sender, EventArgs e)
@@ -104,8 +104,9 @@ namespace com.evvonex.spendcatcher
                                 startAndEndOdometer.OdometerTo.Value = b.Object;
                                 parentAdapter.NotifyDataSetChanged();
                             }
+                            (parentAdapter as RecordOdometerAdapter)?.HandleOdometerDistanceClickedEvent();
                         })
-                { mTitle = endOdometerTitle.Text, mNegativeTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.cancel), mPositiveTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.ok), Field = startAndEndOdometer.OdometerTo }).ShowAllowingStateLoss(FieldsSectionAdapter<MileageDetailsAdapter>.FragmentManager);
+                { mTitle = endOdometerTitle.Text, mNegativeTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.cancel), mPositiveTextButton = Labels.GetLoggedUserLabel(Labels.LabelEnum.ok), Field = startAndEndOdometer.OdometerTo }).ShowAllowingStateLoss(((IChildFragmentManager)parentAdapter).GetChildFragmentManager());
             }
         }
     }

@@ -61,9 +61,12 @@ namespace Galrolia.Core.Business
                 () => Date, value => Date = value as System.DateTime?);
             date.extraInfo["Type"] = "DATE";
             date.extraInfo["Max-Range"] = System.DateTime.Today;
-            var fields = new List<Field> { new OdometerVehicle(this), date };
+            // Until a vehicle is chosen only the vehicle is asked; the screen shows its last valid
+            // reading in the row after it.
+            var fields = new List<Field> { new OdometerVehicle(this) };
             if (Vehicle != null)
             {
+                fields.Add(date);
                 fields.Add(new StartAndEndOdometer(this));
             }
             return new Collection<Field>(fields);

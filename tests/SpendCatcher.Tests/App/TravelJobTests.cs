@@ -1,0 +1,154 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Android.Views;
+using Android.Widget;
+using AndroidHost;
+using AndroidStandIn;
+using com.evvonex.spendcatcher;
+using com.evvonex.spendcatcher.Activities;
+using GalroliaServer;
+using Xunit;
+
+namespace SpendCatcher.Tests.App
+{
+    /// <summary>
+    /// The travel jobs (mileage, odometer, allowances, look-ups) as a person does them from the
+    /// main screen's "+" menu, driven by the host's typed commands, with the server in this process.
+    /// </summary>
+    [Collection("server")]
+    public class TravelJobTests : IDisposable
+    {
+        readonly ServerFixture server;
+        // the host makes the test's thread the app's main thread; other tests get theirs back
+        readonly SynchronizationContext context = SynchronizationContext.Current;
+        HostSession host;
+
+        public TravelJobTests(ServerFixture server)
+        {
+            this.server = server;
+            server.Fresh();
+        }
+
+        [Fact]
+        public void MileageItineraryFromTypedPlacesAndFromAFavourite()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap leftLowerButton", "dialog Ok");
+            Assert.IsType<MileageMapActivity>(Device.TopActivity);
+
+            Run("type map_search Ham", "item map_suggestions 0", "type map_search Bre", "item map_suggestions 0", "wait 500");
+            Assert.Equal(new[] { "Hamburg", "Bremen" }, Texts("label").Where(t => t != "").ToArray());
+            Assert.Equal("95", Text("map_total_distance"));
+
+            Run("tap map_favourites_button");
+            Assert.Contains("Hamburg - Hannover - Berlin", Texts("txtPolicyName"));
+            Run("item journeyList 0", "dialog Ok");
+            Assert.IsType<MileageMapActivity>(Device.TopActivity);
+            Assert.Equal(new[] { "Fjordline Office Hamburg", "Port of Bremen" }, Texts("label"));
+            Assert.Equal("95", Text("map_total_distance"));
+        }
+
+        [Fact]
+        public void OdometerReadingOfAPickedVehicleIsRecorded()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap rightLowerButton", "item listview 1", "item listview 0");
+            Assert.IsType<RecordOdometerActivity>(Device.TopActivity);
+            Assert.Equal("42350", Text("startodometer_value"));
+
+            Run("tap endodometer_value", "type editcurrency 42800", "dialog ok");
+            Assert.Equal("450 km", Text("txvDescription"));
+
+            Run("tap next_button_layout");
+            Assert.Equal("Done", Text("txt_message"));
+            var vehicle = server.Store.Vehicles.Single(v => v.LicensePlateNumber == "HH-FL 1234");
+            Assert.Contains(server.Store.OdometerReadings(vehicle.Id), r => r.OdometerDistance == 42800);
+        }
+
+        [Fact]
+        public void AllowanceFromDatesAndCountryIsSavedWithItsAmount()
+        {
+            var before = server.Store.Expenses.OfType<AllowanceExpense>().Count();
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap rightUpperButton", "tap FragmentButton");
+            Assert.IsType<DateFieldActivity>(Device.TopActivity);
+
+            // the end: the day after today
+            var end = DateTime.Today.AddDays(1);
+            if (end.Month != DateTime.Today.Month)
+                Run("tap next_month");
+            Run("item calendar_grid " + DayPosition(end.Day), "tap FragmentButton");
+            Assert.Equal("Choose a country", Text("headerText"));
+
+            Run("item countryRecyclerView " + CountryPosition("France"), "tap segmentDetailsSaveBottomBtnLayout");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Assert.Equal("France", Text("countryTextView"));
+
+            var saved = server.Store.Expenses.OfType<AllowanceExpense>().ToList();
+            Assert.Equal(before + 1, saved.Count);
+            Assert.Equal(end, saved.Last().DateTo?.Date);
+            Assert.True(saved.Last().ExpenseItems.Sum(i => i.AmountLC) > 0);
+        }
+
+        [Fact]
+        public void VehicleLookUpIsSearchedByText()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap rightLowerButton", "item listview 1");
+            Assert.IsType<LookUpActivity>(Device.TopActivity);
+            Assert.Equal(new[] { "HH-FL 1234", "HH-FL 5678" }, Texts("searchItemText"));
+
+            Run("type filterText 5678");
+            Assert.Equal(new[] { "HH-FL 5678" }, Texts("searchItemText"));
+
+            Run("item listview 0");
+            Assert.IsType<RecordOdometerActivity>(Device.TopActivity);
+            Assert.EndsWith("(HH-FL 5678)", Texts("Value").First());
+        }
+
+        public void Dispose()
+        {
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
+
+        void SignIn()
+        {
+            host = new HostSession(new HostOptions { DataFolder = server.DataFolder, ServerUrl = server.Url });
+            host.Start();
+            Run("type loginTxtUsername anna.berg", "tap loginBtnUsername", "type loginTxtPassword Spring-2026", "tap loginBtnPassword");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+        }
+
+        void Run(params string[] lines)
+        {
+            foreach (var line in lines)
+                host.Execute(line);
+        }
+
+        /// <summary>The calendar cell's position of a day of the shown month (cells of other months are hidden).</summary>
+        static int DayPosition(int day)
+        {
+            var grid = (ViewGroup)Device.Find("calendar_grid");
+            for (int i = 0; i < grid.ChildCount; i++)
+                if (Device.Walk(grid.GetChildAt(i)).OfType<TextView>().Any(t => t.IsShown && t.Text == day.ToString()))
+                    return i;
+            throw new InvalidOperationException("no day " + day);
+        }
+
+        /// <summary>The row of a country in the (filtered) country list.</summary>
+        static int CountryPosition(string name)
+        {
+            var list = (ListView)Device.Find("countryRecyclerView");
+            for (int i = 0; i < list.ChildCount; i++)
+                if (Device.Walk(list.GetChildAt(i)).OfType<TextView>().Any(t => t.Id == Device.IdOf("countryText") && t.Text == name))
+                    return i;
+            throw new InvalidOperationException("no country " + name);
+        }
+
+        static string Text(string idName) => (Device.Find(idName) as TextView)?.Text;
+
+        static string[] Texts(string idName) =>
+            Device.Walk(Device.ScreenRoot).Where(v => v.IsShown && v.Id == Device.IdOf(idName)).OfType<TextView>().Select(t => t.Text).ToArray();
+    }
+}
