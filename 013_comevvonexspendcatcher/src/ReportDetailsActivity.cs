@@ -31,6 +31,8 @@ namespace com.evvonex.spendcatcher
         public static readonly string EXTRA_REPORT_TYPE = "com.syronix.galrolia.report.type";
         public static readonly string EXTRA_ADDED_EXPENSE = "com.syronix.galrolia.report.addedexpense";
 
+        private const int REQUEST_APPROVAL = 1;
+
         private Report mReport;
         private ViewPager mViewPager;
         private TabLayout mTabLayout;
@@ -86,6 +88,8 @@ namespace com.evvonex.spendcatcher
             mSubmitButtonLayout = FindViewById<LinearLayout>(Resource.Id.SubmitButtonLayout);
             mSubmitButtonLayout.SetBackgroundColor(StyleHelper.Instance.Colors.Primary);
             mSubmitButtonLayout.Click += SubmitButton_Click;
+            if (mReport.IsApprovable)
+                FindViewById<TextView>(Resource.Id.SubmitLabel).Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Approve);
             StyleHelper.Instance.SetVisual(FindViewById<TextView>(Resource.Id.SubmitLabel), FontTypeEnum.Regular, 20, Color.White, 1f, 20, -0.034f);
         }
 
@@ -120,12 +124,21 @@ namespace com.evvonex.spendcatcher
 
         private void RefreshSubmitButton()
         {
-            mSubmitButtonLayout.Visibility = mReport.CanSubmit ? ViewStates.Visible : ViewStates.Gone;
+            mSubmitButtonLayout.Visibility = mReport.CanSubmit || mReport.IsApprovable ? ViewStates.Visible : ViewStates.Gone;
         }
 
         /// <summary>Submits the report (its fields are checked first) and returns Result.Ok.</summary>
         private void SubmitButton_Click(object sender, EventArgs e)
         {
+            if (mReport.IsApprovable)
+            {
+                // The approver's decision (accepted/rejected counts, comment) is sent from ReportApprovalActivity.
+                var intent = new Intent(this, typeof(ReportApprovalActivity));
+                intent.PutExtra(ReportApprovalActivity.EXTRA_REPORT_ID, mReport.Id.Value);
+                intent.PutExtra(ReportApprovalActivity.EXTRA_REPORT_TYPE, (int)mReport.ReportType);
+                StartActivityForResult(intent, REQUEST_APPROVAL);
+                return;
+            }
             if (!mReport.CanSubmit)
                 return;
 
@@ -142,10 +155,25 @@ namespace com.evvonex.spendcatcher
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode == REQUEST_APPROVAL && resultCode == Result.Ok)
+            {
+                // The decision is sent: the approvals list takes the report off.
+                SetResult(Result.Ok, new Intent());
+                Finish();
+                return;
+            }
             if (mReport != null)
             {
                 RefreshHeader();
             }
+        }
+
+        /// <summary>Leaving a report returns the main screen to the report list (MainActivity.SetReportList).</summary>
+        public override void Finish()
+        {
+            if (mReport != null && !mReport.IsFromApproval)
+                MainActivity.SetReportList = true;
+            base.Finish();
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)

@@ -306,6 +306,15 @@ namespace com.evvonex.spendcatcher.Fragments
             {
                 // A new report is named next; the ticked expenses travel as their ids.
                 List<int> expensesId = mReport.Expenses.Where(x => !x.IsNew).Select(x => (int)x.Id).ToList();
+                if (LoggedUser.Instance.Reports.DraftReportsCount > 0)
+                {
+                    // With a draft report, the user first picks a draft (or goes on to name a new one).
+                    var draftIntent = new Intent(Activity, typeof(AddExpensesToDraftReportsActivity));
+                    draftIntent.PutExtra(AddExpensesToDraftReportsActivity.EXTRA_EXPENSES_ID, JsonConvert.SerializeObject(expensesId));
+                    draftIntent.PutExtra(AddExpensesToDraftReportsActivity.EXTRA_SELECTED_EXPENSES_COUNT, mCountOfSelectedExpense);
+                    StartActivity(draftIntent);
+                    return;
+                }
                 var intent = new Intent(Activity, typeof(NameYourReportActivity));
                 intent.PutExtra(NameYourReportActivity.EXTRA_EXPENSES_ID, JsonConvert.SerializeObject(expensesId));
                 StartActivity(intent);

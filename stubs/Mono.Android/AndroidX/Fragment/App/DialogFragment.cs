@@ -34,12 +34,19 @@ namespace AndroidX.Fragment.App
 				DismissInternal ();
 		}
 
-		internal void CreateDialog ()
+		/// <summary>As Android's onGetLayoutInflater: the dialog is made before OnCreateView, so the view code can reach it.</summary>
+		internal void PrepareDialog ()
 		{
 			if (!ShowsDialog || containerId != 0)
 				return;
 			dismissed = false;
 			dialog = OnCreateDialog (null);
+		}
+
+		internal void CreateDialog ()
+		{
+			if (!ShowsDialog || containerId != 0)
+				return;
 			if (dialog == null)
 				return;
 			if (View != null) {

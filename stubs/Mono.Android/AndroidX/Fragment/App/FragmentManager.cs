@@ -96,6 +96,8 @@ namespace AndroidX.Fragment.App
 		void CreateView (Fragment f, ViewGroup container)
 		{
 			var inflater = Android.Views.LayoutInflater.From (activity);
+			if (f is DialogFragment shown)
+				shown.PrepareDialog ();
 			var view = f.OnCreateView (inflater, container, null);
 			f.view = view;
 			f.ViewMade ();
