@@ -64,7 +64,12 @@ namespace GalroliaServer
                 Employee user = store.UserOf(context);
                 Language language = store.GetLanguage(user?.LanguageId ?? store.DefaultLanguageId) ?? store.GetLanguage(store.DefaultLanguageId);
                 store.LabelTexts.TryGetValue(language?.LanguageName ?? string.Empty, out Dictionary<string, string> texts);
-                return Api.Json(new { language?.LanguageID, Texts = texts ?? new Dictionary<string, string>() });
+                // a text the language lacks is given in the default language (a label never shows its bare key)
+                store.LabelTexts.TryGetValue(store.GetLanguage(store.DefaultLanguageId)?.LanguageName ?? string.Empty, out Dictionary<string, string> defaults);
+                var all = new Dictionary<string, string>(defaults ?? new Dictionary<string, string>());
+                foreach (var text in texts ?? new Dictionary<string, string>())
+                    all[text.Key] = text.Value;
+                return Api.Json(new { language?.LanguageID, Texts = all });
             });
 
             app.MapPut("/api/employee/language", async (HttpContext context) =>

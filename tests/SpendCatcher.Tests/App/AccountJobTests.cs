@@ -35,16 +35,19 @@ namespace SpendCatcher.Tests.App
         {
             SignIn("anna.berg", "Spring-2026");
 
-            Run("menu home", "item left_drawer 2");
-            Assert.Equal("Reports", Text("titleText"));
-            Assert.Contains(Texts("title"), t => t == "London supplier audit");
-
-            Run("menu home", "item left_drawer 5");
-            Assert.Equal("History", Text("titleText"));
-
             Run("menu home", "item left_drawer 1");
             Assert.Equal("Expenses", Text("titleText"));
-            Assert.Contains(Texts("txt_expenses_list_item_name"), t => t == "VW Passat (HH-FL 1234)");
+            Assert.Contains("VW Passat (HH-FL 1234)", Texts("txt_expenses_list_item_name"));
+            Assert.DoesNotContain("Black Cab", Texts("txt_expenses_list_item_name"));
+
+            Run("menu home", "item left_drawer 2");
+            Assert.Equal("Reports", Text("titleText"));
+            Assert.Contains("London supplier audit", Texts("title"));
+
+            // the history also lists the expenses already in reports
+            Run("menu home", "item left_drawer 5");
+            Assert.Equal("History", Text("titleText"));
+            Assert.Contains("Black Cab", Texts("txt_expenses_list_item_name"));
         }
 
         [Fact]
@@ -105,11 +108,17 @@ namespace SpendCatcher.Tests.App
         [Fact]
         public void AStoredPinIsAskedAtTheStartAndThreeWrongOnesLeadBackToTheLogin()
         {
-            Start();
+            SignIn("anna.berg", "Spring-2026");
             AndroidXUtils.GetDefaultSharedPreferences().Edit().PutString(AppExtensionSharedKeys.USER_PASSCODE_KEY, "1234").Commit();
 
             Start();
             Assert.IsType<PasscodeActivity>(Device.TopActivity);
+
+            // the up button offers the accounts instead
+            Run("menu home");
+            Assert.IsType<AddAccountActivity>(Device.TopActivity);
+            Assert.Equal("Anna Berg", Text("accountName"));
+            Run("back");
 
             for (int attempt = 0; attempt < 3; attempt++)
                 Run("tap button5", "tap button5", "tap button5", "tap button5");

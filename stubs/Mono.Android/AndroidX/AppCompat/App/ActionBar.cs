@@ -38,8 +38,10 @@ namespace AndroidX.AppCompat.App
 		public Drawable Icon { get; private set; }
 		public Drawable BackgroundDrawable { get; private set; }
 		public Android.Views.View CustomView { get; private set; }
-		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) => DisplayHomeAsUpEnabled = showHomeAsUp;
-		public void SetDefaultDisplayHomeAsUpEnabled (bool enabled) => DisplayHomeAsUpEnabled = enabled;
+		bool displayHomeAsUpSet;
+		public void SetDisplayHomeAsUpEnabled (bool showHomeAsUp) { DisplayHomeAsUpEnabled = showHomeAsUp; displayHomeAsUpSet = true; }
+		// only a default: it gives way to a value the app set
+		public void SetDefaultDisplayHomeAsUpEnabled (bool enabled) { if (!displayHomeAsUpSet) DisplayHomeAsUpEnabled = enabled; }
 		public void SetDisplayShowTitleEnabled (bool showTitle) => DisplayShowTitleEnabled = showTitle;
 		public void SetDisplayShowHomeEnabled (bool showHome) => DisplayShowHomeEnabled = showHome;
 		public void SetDisplayShowCustomEnabled (bool showCustom) { }
