@@ -19,8 +19,8 @@ namespace com.evvonex.spendcatcher
 
         public enum CommonActivityType
         {
-            /// <summary>The category step of a new expense, after its date.</summary>
-            AddExpense = ActivityType.TypeCategory,
+            /// <summary>The amount step of a new expense, after its date.</summary>
+            AddExpense = ActivityType.TypeAmount,
             /// <summary>The country step of a new allowance (mAllowance), after its end date.</summary>
             ATypeAllowanceFilterable = ActivityType.TypeCountry,
         }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
@@ -14,6 +15,7 @@ using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
+using Galrolia.Core.Helpers;
 using static Galrolia.Core.Business.Labels;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
@@ -125,7 +127,26 @@ namespace com.evvonex.spendcatcher
             {
                 mAdapter?.NotifyDataSetChanged();
                 BindHandler();
+                FetchReceipts();
             }
+        }
+
+        /// <summary>Loads the expense's receipts for the receipts row when they are not loaded yet.</summary>
+        private void FetchReceipts()
+        {
+            Expense expense = ExpenseItem.ParentExpense;
+            if (expense.IsNew || !expense.CanShowReceipts || (expense.Receipts.Loaded && expense.NumberReceipts == expense.Receipts.Count))
+                return;
+            TaskConfigurator.Create(this)
+                .Then(() => mAdapter?.NotifyDataSetChanged())
+                .Start(Task.Run(async () =>
+                {
+                    try
+                    {
+                        await expense.Receipts.FetchAsync();
+                    }
+                    catch (Exception) { }
+                }));
         }
 
         protected override void OnStop()
@@ -237,12 +258,21 @@ namespace com.evvonex.spendcatcher
         private void SaveButton_Click(object sender, EventArgs e)
         {
             Expense expense = ExpenseItem.ParentExpense;
+            bool isNew = expense.IsNew;
 
             TaskConfigurator.Create(this)
                 .SetWithProgress(true)
                 .Then(() =>
                 {
                     SetResult(Result.Ok, new Intent());
+                    if (isNew)
+                    {
+                        // A created expense ends its creation flow on the expense list.
+                        var intent = new Intent(this, typeof(MainActivity));
+                        intent.AddFlags(ActivityFlags.ClearTop);
+                        StartActivity(intent);
+                        GalroliaToast.Instance.ShowSnack(SnackToastType.SUCCESS, GetLoggedUserLabel(LabelEnum.EXPENSE_CREATED), null, null);
+                    }
                     Finish();
                 })
                 .Start(expense.IsNew ? expense.CreateAsync() : expense.SaveAsync());

@@ -356,6 +356,10 @@ namespace Galrolia.Core.Business
 
         public ExpenseItemStatus StatusField => GetField("Status", () => new ExpenseItemStatus(this));
 
+        /// <summary>The receipts of the item's expense (thumbnails, add, open the viewer).</summary>
+        public Field ReceiptsField => GetField("Receipts", () => new Field(this, "Receipts", Labels.GetLoggedUserLabel(Labels.LabelEnum.Receipts), FieldTypeEnum.Attachment,
+            FieldPermissionEnum.Optional, () => ParentExpense?.NumberReceipts ?? 0, null));
+
         /// <summary>The category's own fields, in the server's order.</summary>
         public IEnumerable<Field> ProductFields => (Product?.Fields ?? new List<FieldDefinition>())
             .Where(d => d.Permission != FieldPermissionEnum.Hidden)
@@ -429,6 +433,10 @@ namespace Galrolia.Core.Business
                 yield return field;
             }
             yield return CommentField;
+            if (ParentExpense?.CanShowReceipts == true)
+            {
+                yield return ReceiptsField;
+            }
             if (!IsNew)
             {
                 yield return StatusField;

@@ -21,7 +21,8 @@ namespace Galrolia.Core.Business
             PRIVATE_EXPENSES = 2,
             SC = PRIVATE_EXPENSES,
             SC_EMAIL = 3,
-            ForManager = 4,
+            /// <summary>The business expenses (the receipts viewer reads this type as the business list).</summary>
+            ForManager = Business,
             SelectReportExpenses = 5,
             Selectable = 6,
             All = 7,

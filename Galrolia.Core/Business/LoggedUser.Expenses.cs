@@ -9,7 +9,7 @@ namespace Galrolia.Core.Business
         readonly Products products = new Products();
         readonly EmployeeCards employeeCards = new EmployeeCards();
 
-        /// <summary>Categories and cards come with every cache refresh; the expense lists when asked for collections.</summary>
+        /// <summary>Categories and cards come with every cache refresh; the expense lists (and the e-mailed receipts inbox) when asked for collections.</summary>
         static readonly bool expensesLoader = AddCacheLoader(async (user, refresh) =>
         {
             await Task.WhenAll(
@@ -17,7 +17,8 @@ namespace Galrolia.Core.Business
                 refresh.Reload || !user.EmployeeCards.Loaded ? user.EmployeeCards.FetchAsync() : Task.CompletedTask).ConfigureAwait(false);
             if (refresh.FetchCollections)
             {
-                await Task.WhenAll(user.BusinessExpenses.FetchAsync(), user.PrivateExpenses.FetchAsync()).ConfigureAwait(false);
+                await Task.WhenAll(user.BusinessExpenses.FetchAsync(), user.PrivateExpenses.FetchAsync(),
+                    user.IsSpendCatcherEmailExistAndEnable ? user.FetchEmailReceipts() : Task.CompletedTask).ConfigureAwait(false);
             }
         });
 

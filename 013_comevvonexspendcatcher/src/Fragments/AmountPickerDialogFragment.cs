@@ -53,6 +53,8 @@ namespace com.evvonex.spendcatcher.Fragments
         {
             var view = Activity.LayoutInflater.Inflate(Resource.Layout.fragment_amount_picker, null);
             mListView = view.FindViewById<ListView>(Resource.Id.amount_list);
+            mNextButton = view.FindViewById<LinearLayout>(Resource.Id.amount_next_button);
+            mNextButton.Click += NextButton_Click;
 
             var fields = new Collection<Field>();
             if (mIsSplit)
@@ -71,8 +73,6 @@ namespace com.evvonex.spendcatcher.Fragments
             mListView.Adapter = mAdapter;
             mListView.ItemClick += (sender, e) => mAdapter.OnListItemClick(this, mListView, e.View, e.Position, e.Id);
 
-            mNextButton = view.FindViewById<LinearLayout>(Resource.Id.amount_next_button);
-            mNextButton.Click += NextButton_Click;
             var nextText = view.FindViewById<TextView>(Resource.Id.amount_next_text);
             nextText.Text = Labels.GetLoggedUserLabel(IsCreateFlow ? Labels.LabelEnum.Next : Labels.LabelEnum.DONE);
             StyleHelper.Instance.SetVisual(nextText, FontTypeEnum.Regular, 20, Color.White, 1f, 20f, -0.034f);

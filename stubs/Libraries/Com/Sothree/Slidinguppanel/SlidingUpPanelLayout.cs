@@ -43,7 +43,8 @@ namespace Com.Sothree.Slidinguppanel
 			float offset = value == PanelState.Expanded ? 1f : value == PanelState.Anchored ? AnchorPoint : 0f;
 			foreach (var l in listeners.ToArray ()) {
 				l.OnPanelSlide (panel, offset);
-				l.OnPanelStateChanged (panel, previous, value);
+				// as in the library: a slide tells the sliding view, a state change the layout itself
+				l.OnPanelStateChanged (this, previous, value);
 			}
 		}
 

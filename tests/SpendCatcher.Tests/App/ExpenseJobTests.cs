@@ -1,0 +1,150 @@
+using System;
+using System.Linq;
+using System.Threading;
+using Android.Content;
+using Android.Widget;
+using AndroidHost;
+using AndroidStandIn;
+using com.evvonex.spendcatcher;
+using Galrolia.Core.Business;
+using Xunit;
+
+namespace SpendCatcher.Tests.App
+{
+    /// <summary>
+    /// The expense jobs (the creation wizard and the details screen, receipts, the scanner gate,
+    /// e-mailed receipts, private expenses) as a person does them from the main screen, driven by
+    /// the host's typed commands, with the server in this process.
+    /// </summary>
+    [Collection("server")]
+    public class ExpenseJobTests : IDisposable
+    {
+        readonly ServerFixture server;
+        // the host makes the test's thread the app's main thread; other tests get theirs back
+        readonly SynchronizationContext context = SynchronizationContext.Current;
+        HostSession host;
+
+        public ExpenseJobTests(ServerFixture server)
+        {
+            this.server = server;
+            server.Fresh();
+        }
+
+        [Fact]
+        public void ExpenseMadeInTheWizardIsListedAndItsFieldsAreEdited()
+        {
+            SignIn();
+            // "+" → expense: category Hotel, country France, today, 142.50, then its mandatory merchant
+            Run("tap tabCenterButtonImage", "tap leftUpperButton", "item list_view 0", "item countryRecyclerView 5", "tap next_button",
+                "tap FragmentButton", "type etAmount 142.50", "tap amount_next_button");
+            Assert.Equal("Merchant", Text("headerText"));
+            Run("item fragment_multiselectcombo_listview 0", "type EditText Hotel Lutetia", "dialog OK");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Assert.Equal(new[] { "Hotel", "France", "142.50", "Hotel Lutetia" }, Texts("Value").Where(t => t == "Hotel" || t == "France" || t == "142.50" || t == "Hotel Lutetia"));
+
+            Run("tap button_next");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal("Hotel Lutetia", Texts("txt_expenses_list_item_name").First());
+            var stored = server.Store.Expenses.SelectMany(e => e.ExpenseItems).Single(i => i.MerchantName == "Hotel Lutetia");
+            Assert.Equal(142.50m, stored.AmountLC);
+
+            // the listed expense opened again: the comment written and the amount changed are saved
+            Run("item expenses_list 1", "item listView 7", "type EditText Two nights", "dialog OK", "item listView 3", "type etAmount 155", "tap amount_next_button");
+            Assert.Contains("155.00", Texts("Value"));
+            Run("tap button_next");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            stored = server.Store.Expenses.SelectMany(e => e.ExpenseItems).Single(i => i.MerchantName == "Hotel Lutetia");
+            Assert.Equal("Two nights", stored.Comment);
+            Assert.Equal(155m, stored.AmountLC);
+        }
+
+        [Fact]
+        public void ReceiptsOfAnExpenseAreViewedAndCaptureStopsAtTheExpiredScannerLicence()
+        {
+            SignIn();
+            Run("item expenses_list 4");
+            Assert.Equal("City Taxi Hamburg", Text("headerTitle"));
+
+            Run("tap addReceiptsButton");
+            Assert.Equal(Labels.GetLoggedUserLabel(Labels.LabelEnum.LicenseExpireFirstLineTextKeyAndroid), Text("title"));
+            Run("dialog OK");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+
+            // the receipt's thumbnail opens the viewer; its capture menu meets the same gate
+            Run("item receiptsContainer 0");
+            Assert.IsType<ReceiptsActivity>(Device.TopActivity);
+            Assert.Equal("Receipt.jpg", Text("txt_fileName"));
+            Run("menu menu_item_capture_receipt");
+            Assert.Equal(Labels.GetLoggedUserLabel(Labels.LabelEnum.LicenseExpireFirstLineTextKeyAndroid), Text("title"));
+            Run("dialog OK");
+            Assert.IsType<ReceiptsActivity>(Device.TopActivity);
+            Assert.DoesNotContain(Device.BackStack, a => a is CameraViewActivity);
+        }
+
+        [Fact]
+        public void ScanNowStopsAtTheExpiredScannerLicenceWhenAReceiptIsMandatory()
+        {
+            server.Store.Company.Preferences["ITEEnableItemAttachment"] = "Mandatory";
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap leftUpperButton");
+            Assert.Equal(Labels.GetLoggedUserLabel(Labels.LabelEnum.LicenseExpireFirstLineTextKeyAndroid), Text("title"));
+            Run("dialog OK");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.DoesNotContain(Device.BackStack, a => a is CameraViewActivity || a is CreateExpenseActivity);
+        }
+
+        [Fact]
+        public void EmailedReceiptIsDeletedAndAnotherBecomesAnExpense()
+        {
+            SignIn();
+            Run("menu home", "item left_drawer 0");
+            Assert.IsType<EmailReceiptsActivity>(Device.TopActivity);
+
+            Run("item gridview 0", "tap edit_button", "item list 1", "tap btn_positive");
+            Assert.IsType<EmailReceiptsActivity>(Device.TopActivity);
+            Assert.Equal(new[] { 7101 }, server.Store.EmailInbox.Where(r => r.EmployeeId == 1001).Select(r => r.AttachmentId));
+
+            Run("item gridview 0", "tap edit_button", "item list 0");
+            Assert.IsType<CreateEmailReceiptExpenseActivity>(Device.TopActivity);
+            Run("tap appbarActon");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.DoesNotContain(server.Store.EmailInbox, r => r.EmployeeId == 1001);
+            Assert.Contains(server.Store.Expenses, e => e.Receipts.Any(r => r.AttachmentId == 7101));
+        }
+
+        [Fact]
+        public void PrivateExpensesScreenListsThePrivateExpenses()
+        {
+            SignIn();
+            // no screen of the app starts it: it is opened as Android opens a declared activity
+            Device.TopActivity.StartActivity(new Intent(Device.TopActivity, typeof(PrivateExpensesActivity)));
+            Run("wait 300");
+            Assert.IsType<PrivateExpensesActivity>(Device.TopActivity);
+            Assert.Equal(new[] { "Chez Marcel" }, Texts("txt_expenses_list_item_name"));
+        }
+
+        public void Dispose()
+        {
+            SynchronizationContext.SetSynchronizationContext(context);
+        }
+
+        void SignIn()
+        {
+            host = new HostSession(new HostOptions { DataFolder = server.DataFolder, ServerUrl = server.Url });
+            host.Start();
+            Run("type loginTxtUsername anna.berg", "tap loginBtnUsername", "type loginTxtPassword Spring-2026", "tap loginBtnPassword");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+        }
+
+        void Run(params string[] lines)
+        {
+            foreach (var line in lines)
+                host.Execute(line);
+        }
+
+        static string Text(string idName) => (Device.Find(idName) as TextView)?.Text;
+
+        static string[] Texts(string idName) =>
+            Device.Walk(Device.ScreenRoot).Where(v => v.IsShown && v.Id == Device.IdOf(idName)).OfType<TextView>().Select(t => t.Text).ToArray();
+    }
+}
