@@ -105,6 +105,9 @@ namespace com.evvonex.spendcatcher
                 case FieldTypeEnum.SingleSearchableDropdown:
                     holder = new ComboFieldHolder(parentAdapter, activity);
                     break;
+                case FieldTypeEnum.Attendees:
+                    holder = new AttendeesFieldHolder(parentAdapter, activity);
+                    break;
                 case FieldTypeEnum.LookupList:
                     holder = new LookupFieldHolder(parentAdapter, activity);
                     break;

@@ -360,6 +360,10 @@ namespace Galrolia.Core.Business
         public Field ReceiptsField => GetField("Receipts", () => new Field(this, "Receipts", Labels.GetLoggedUserLabel(Labels.LabelEnum.Receipts), FieldTypeEnum.Attachment,
             FieldPermissionEnum.Optional, () => ParentExpense?.NumberReceipts ?? 0, null));
 
+        /// <summary>The item's attendees (their number), where the category takes attendees.</summary>
+        public Field AttendeesField => GetField("Attendees", () => new Field(this, "Attendees", Labels.GetLoggedUserLabel(Labels.LabelEnum.Attendee), FieldTypeEnum.Attendees,
+            IsAttendeeMandatory ? FieldPermissionEnum.Mandatory : FieldPermissionEnum.Optional, () => Attendees.Count, null));
+
         /// <summary>The category's own fields, in the server's order.</summary>
         public IEnumerable<Field> ProductFields => (Product?.Fields ?? new List<FieldDefinition>())
             .Where(d => d.Permission != FieldPermissionEnum.Hidden)
@@ -431,6 +435,10 @@ namespace Galrolia.Core.Business
             foreach (Field field in ProductFields)
             {
                 yield return field;
+            }
+            if (Product != null && Product.IsAttendeeEnabled)
+            {
+                yield return AttendeesField;
             }
             yield return CommentField;
             if (ParentExpense?.CanShowReceipts == true)

@@ -35,6 +35,7 @@ namespace com.evvonex.spendcatcher.Fragments
         Location mCurrentLocation;
         TextView mCurrentLocationText;
         TextView mTotalDistanceText;
+        LinearLayout mNextButton;
         ListView mItineraryList;
         ItineraryAdapter mItineraryAdapter;
         PredictionAdapter mPredictionAdapter;
@@ -120,6 +121,15 @@ namespace com.evvonex.spendcatcher.Fragments
             // The activity receives the picked itinerary (request 1000) and applies it to the mileage.
             favouritesButton.Click += (sender, e) => Activity.StartActivityForResult(new Intent(Activity, typeof(FavouriteItinerariesActivity)), REQUEST_FAVOURITE_ITINERARY);
 
+            // While a new mileage is created, its itinerary leads on to the item's mandatory fields
+            // and then to the calculation (see CommonActivity), once it has two stops.
+            mNextButton = view.FindViewById<LinearLayout>(Resource.Id.map_next_button);
+            mNextButton.SetBackgroundColor(StyleHelper.Instance.Colors.Primary);
+            var nextText = view.FindViewById<TextView>(Resource.Id.map_next_text);
+            nextText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Next);
+            StyleHelper.Instance.SetVisual(nextText, FontTypeEnum.Regular, 18, Color.White, 1f, 20f, -0.034f);
+            mNextButton.Click += (sender, e) => Next();
+
             ShowCurrentLocation();
             ShowItinerary();
             return view;
@@ -196,6 +206,38 @@ namespace com.evvonex.spendcatcher.Fragments
                 .Start(MapService.Instance.GetDirectionsAsync(previous, stop));
         }
 
+        /// <summary>
+        /// The new mileage goes on to its item's mandatory fields, one step each; without any, it is
+        /// kept with the business expenses and its calculation ("V5") or details open.
+        /// </summary>
+        void Next()
+        {
+            var fields = Mileage.ExpenseItems[0].GetAllMandatoryFields();
+            if (fields.Count > 0)
+            {
+                CommonActivity.FieldsCollection = fields;
+                CommonActivity.Field = fields[0];
+                var intent = new Intent(Activity, typeof(CommonActivity));
+                intent.PutExtra("create_expense_total_steps", fields.Count);
+                intent.PutExtra("create_expense_current_steps", 0);
+                intent.PutExtra("IsPageCreated", true);
+                intent.PutExtra("key_field_index", 0);
+                intent.PutExtra("ActivityType", (int)CommonActivity.ActivityTypeEnum.Create);
+                StartActivity(intent);
+                return;
+            }
+            LoggedUser.Instance.BusinessExpenses.AddItem(Mileage);
+            if (Preferences.Instance.MILTemplate.Equals("V5"))
+            {
+                MileageCalculationActivity.Mileage = Mileage;
+                StartActivity(new Intent(Activity, typeof(MileageCalculationActivity)));
+            }
+            else
+            {
+                StartActivity(new Intent(Activity, typeof(ExpenseDetailsActivity)));
+            }
+        }
+
         void ShowCurrentLocation()
         {
             if (mCurrentLocationText == null)
@@ -217,6 +259,8 @@ namespace com.evvonex.spendcatcher.Fragments
                 return;
             }
             mItineraryAdapter.NotifyDataSetChanged();
+            mNextButton.Visibility = (Activity as MileageMapActivity)?.IsCreationFlow == true && Mileage.MileageSegments.Count(s => s.HasLocation) >= 2
+                ? ViewStates.Visible : ViewStates.Gone;
             mTotalDistanceText.Text = Mileage.TotalDistance.ToString("0.##", CultureInfo.CurrentCulture);
             StyleHelper.Instance.SetVisual(mTotalDistanceText, FontTypeEnum.Bold, 18, StyleHelper.Instance.Colors.Tertiary, 1f, 20f, -0.034f);
         }

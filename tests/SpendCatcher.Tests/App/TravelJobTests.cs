@@ -31,7 +31,7 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
-        public void MileageItineraryFromTypedPlacesAndFromAFavourite()
+        public void MileageFromAnItineraryIsCalculatedAndSaved()
         {
             SignIn();
             Run("tap tabCenterButtonImage", "tap leftLowerButton", "dialog Ok");
@@ -44,9 +44,18 @@ namespace SpendCatcher.Tests.App
             Run("tap map_favourites_button");
             Assert.Contains("Hamburg - Hannover - Berlin", Texts("txtPolicyName"));
             Run("item journeyList 0", "dialog Ok");
-            Assert.IsType<MileageMapActivity>(Device.TopActivity);
             Assert.Equal(new[] { "Fjordline Office Hamburg", "Port of Bremen" }, Texts("label"));
-            Assert.Equal("95", Text("map_total_distance"));
+
+            Run("tap map_next_button", "tap vehicle_textview", "item listview 0", "tap calculate_button_layout");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            var amount = Texts("Value")[3];
+
+            Run("tap button_next");
+            var saved = server.Store.Expenses.OfType<MileageExpense>().Last();
+            Assert.False(saved.IsOdometerMileage);
+            Assert.Equal(new[] { "Fjordline Office Hamburg", "Port of Bremen" }, saved.Segments.Select(s => s.LocationAliasName).ToArray());
+            Assert.Equal(95, saved.TotalDistance, 1);
+            Assert.Equal(amount, saved.ExpenseItems[0].AmountLC.ToString("0.00", System.Globalization.CultureInfo.CurrentCulture));
         }
 
         [Fact]
