@@ -53,7 +53,17 @@ namespace com.evvonex.spendcatcher.Fragments
             }
             else
             {
-                mAdapter?.NotifyDataSetChanged();
+                // A decision made on another screen takes the approval off the lists.
+                NotifyDataSetRefreshed();
+            }
+        }
+
+        void NotifyDataSetRefreshed()
+        {
+            mAdapter?.NotifyDataSetChanged();
+            foreach (var fragment in ChildFragmentManager.Fragments)
+            {
+                (fragment as INotifyFragmentDataSetRefreshed)?.NotifyDataSetRefreshed();
             }
         }
 
@@ -61,14 +71,7 @@ namespace com.evvonex.spendcatcher.Fragments
         public void RefreshApprovals()
         {
             TaskConfigurator.Create(this)
-                .Finally(() => Activity?.RunOnUiThread(() =>
-                {
-                    mAdapter?.NotifyDataSetChanged();
-                    foreach (var fragment in ChildFragmentManager.Fragments)
-                    {
-                        (fragment as INotifyFragmentDataSetRefreshed)?.NotifyDataSetRefreshed();
-                    }
-                }))
+                .Finally(() => Activity?.RunOnUiThread(NotifyDataSetRefreshed))
                 .Start(System.Threading.Tasks.Task.WhenAll(
                     LoggedUser.Instance.CanShowReportApprovalTab ? LoggedUser.Instance.ReportApprovals.FetchAsync() : System.Threading.Tasks.Task.CompletedTask,
                     LoggedUser.Instance.CanShowTravelApprovalTab ? LoggedUser.Instance.TravelApprovals.FetchAsync() : System.Threading.Tasks.Task.CompletedTask));

@@ -253,8 +253,9 @@ namespace AndroidStandIn
 					Destroy (activity, false);
 					return;
 				}
-				// finishing while it is still being created: Launch completes the rest
-				if (!activity.Started)
+				// finishing while it is still being created: Launch completes the rest (a stopped one, e.g. finishing
+				// in OnActivityResult before it restarts, is finished here)
+				if (!activity.Started && !activity.WasStarted)
 					return;
 				if (activity.IsResumed)
 					activity.PerformPause ();
@@ -262,12 +263,15 @@ namespace AndroidStandIn
 				var next = TopActivity;
 				if (next != null) {
 					DeliverResult (activity);
-					if (!next.Started) {
-						next.PerformRestart ();
-						next.PerformStart ();
+					// one that finished on the result is gone already
+					if (!next.IsFinishing) {
+						if (!next.Started) {
+							next.PerformRestart ();
+							next.PerformStart ();
+						}
+						if (!next.IsResumed)
+							next.PerformResume ();
 					}
-					if (!next.IsResumed)
-						next.PerformResume ();
 				}
 				if (activity.Started)
 					activity.PerformStop ();
@@ -397,14 +401,20 @@ namespace AndroidStandIn
 				TouchTarget = null;
 			}
 			if (!handled) {
-				// a row that does not take the click itself passes it to its list (AbsListView)
-				for (var v = view; v?.Parent is View parent; v = parent)
+				// a view that does not take the click itself passes it up: to a clickable parent (a tab's text to its
+				// tab), or a row to its list (AbsListView)
+				for (var v = view; v?.Parent is View parent; v = parent) {
 					if (parent is Android.Widget.AdapterView list) {
 						var position = list.GetPositionForView (v);
 						if (position >= 0)
 							handled = list.PerformItemClick (v, position, list.GetItemIdAtPosition (position));
 						break;
 					}
+					if (parent.Clickable || parent.HasOnClickListeners) {
+						handled = parent.PerformClick ();
+						break;
+					}
+				}
 			}
 			MainThread.Pump ();
 			return handled;

@@ -5,6 +5,7 @@ using Android.Widget;
 using AndroidHost;
 using AndroidStandIn;
 using com.evvonex.spendcatcher;
+using com.evvonex.spendcatcher.Activities;
 using Xunit;
 
 namespace SpendCatcher.Tests.App
@@ -58,6 +59,53 @@ namespace SpendCatcher.Tests.App
             Assert.Equal("Customer visit", (string)stored.Values["Purpose"]);
         }
 
+        [Fact]
+        public void ApproverRejectsAnExpenseOfAPendingReportWithAComment()
+        {
+            SignIn("anna.berg", "Spring-2026");
+
+            // the approvals page from the toolbar; Jonas's pending report opens on its expenses
+            Run("menu action_settings");
+            Assert.NotNull(Device.Find("Reports (2)"));
+            Run("item list_view 0", "tap Expense details (2)");
+            Assert.Equal("Berlin logistics summit", Text("headerTitle"));
+
+            // the first expense's box unticked rejects it; a rejection needs a comment
+            Run("tap checkbox_expenses_list_item", "tap SubmitButtonLayout");
+            Assert.IsType<ReportApprovalActivity>(Device.TopActivity);
+            Assert.Equal("1", Text("RejectedCountLabel"));
+            Run("tap submitButtonLayout");
+            Assert.Equal("Please fill in this information.", Text("message"));
+            Run("dialog OK", "type CommentEditText Receipt missing", "tap submitButtonLayout");
+
+            // back on the approvals page without the report
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.NotNull(Device.Find("Reports (1)"));
+            Assert.Equal(new[] { "Bergen port visit" }, Texts("title"));
+            var stored = server.Store.Reports.Single(r => r.Id == 8002);
+            Assert.Equal("REJECTED", stored.ApprovalStatus);
+            Assert.Equal("Receipt missing", stored.ApprovalComment);
+        }
+
+        [Fact]
+        public void StatusHistoryOfASettledReportOpensFromItsStatusRow()
+        {
+            SignIn("jonas.keller", "Harbour-77");
+
+            // settled reports load under the open ones (rows: draft, pending, section header, settled)
+            Run("tap Reports", "tap footer_view", "item list_view 3");
+            Assert.Equal("Oslo kick-off", Text("headerTitle"));
+
+            // the summary's status row (below the header row) opens the history
+            Run("item listView 1");
+            Assert.IsType<HistoryListActivity>(Device.TopActivity);
+            Assert.Equal(new[] { "Jonas Keller", "Jonas Keller", "Anna Berg", "Anna Berg" }, Texts("value"));
+            Assert.StartsWith("Draft  2026-09-01", Texts("label")[0]);
+
+            Run("back");
+            Assert.IsType<ReportDetailsActivity>(Device.TopActivity);
+        }
+
         public void Dispose()
         {
             SynchronizationContext.SetSynchronizationContext(context);
@@ -78,5 +126,8 @@ namespace SpendCatcher.Tests.App
         }
 
         static string Text(string idName) => (Device.Find(idName) as TextView)?.Text;
+
+        static string[] Texts(string idName) =>
+            Device.Walk(Device.ScreenRoot).Where(v => v.IsShown && v.Id == Device.IdOf(idName)).OfType<TextView>().Select(t => t.Text).ToArray();
     }
 }

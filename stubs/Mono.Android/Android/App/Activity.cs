@@ -95,7 +95,9 @@ namespace Android.App
 		public virtual void OnLowMemory () { }
 
 		internal virtual void PerformCreate (Bundle state) { OnCreate (state); OnPostCreate (state); }
-		internal virtual void PerformStart () { Started = true; OnStart (); }
+		internal virtual void PerformStart () { Started = true; WasStarted = true; OnStart (); }
+		/// <summary>Started at least once (so no longer being created).</summary>
+		internal bool WasStarted;
 		internal void PerformRestart () => OnRestart ();
 		internal virtual void PerformResume () { IsResumed = true; OnResume (); OnPostResume (); }
 		internal bool IsResumed;

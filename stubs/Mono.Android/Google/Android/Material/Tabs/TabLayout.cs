@@ -82,11 +82,15 @@ namespace Google.Android.Material.Tabs
 
 		public void SetupWithViewPager (AndroidX.ViewPager.Widget.ViewPager viewPager)
 		{
+			if (pagerObserver != null)
+				pager?.Adapter?.UnregisterDataSetObserver (pagerObserver);
 			pager = viewPager;
 			RemoveAllTabs ();
 			if (viewPager?.Adapter == null)
 				return;
 			var a = viewPager.Adapter;
+			pagerObserver ??= new PagerObserver (this);
+			a.RegisterDataSetObserver (pagerObserver);
 			for (int i = 0; i < a.Count; i++)
 				AddTab (NewTab ().SetText (a.GetPageTitleFormatted (i)), false);
 			SelectTab (GetTabAt (viewPager.CurrentItem));
@@ -94,6 +98,33 @@ namespace Google.Android.Material.Tabs
 				if (SelectedTabPosition != e.Position)
 					GetTabAt (e.Position)?.Select ();
 			};
+		}
+
+		PagerObserver pagerObserver;
+
+		/// <summary>As Android's TabLayout set up with a pager: the tabs follow the adapter when it changes.</summary>
+		void PopulateFromPagerAdapter ()
+		{
+			var a = pager?.Adapter;
+			if (a == null)
+				return;
+			if (a.Count == tabs.Count) {
+				for (int i = 0; i < a.Count; i++)
+					tabs [i].SetText (a.GetPageTitleFormatted (i));
+				return;
+			}
+			RemoveAllTabs ();
+			for (int i = 0; i < a.Count; i++)
+				AddTab (NewTab ().SetText (a.GetPageTitleFormatted (i)), false);
+			SelectTab (GetTabAt (pager.CurrentItem));
+		}
+
+		sealed class PagerObserver : global::Android.Database.DataSetObserver
+		{
+			readonly TabLayout tabs;
+			public PagerObserver (TabLayout tabs) { this.tabs = tabs; }
+			public override void OnChanged () => tabs.PopulateFromPagerAdapter ();
+			public override void OnInvalidated () => tabs.PopulateFromPagerAdapter ();
 		}
 
 		public void AddOnTabSelectedListener (IOnTabSelectedListener listener) => listeners.Add (listener);
