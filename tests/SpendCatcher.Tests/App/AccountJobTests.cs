@@ -74,6 +74,12 @@ namespace SpendCatcher.Tests.App
         [Fact]
         public void HelpAndPrivacyPolicyOpenTheCompanyPages()
         {
+            // before sign-in the policy is downloaded and handed to a viewer
+            Start();
+            Run("tap btnViewTerms");
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(server.DataFolder, "external", "GALROLIAFolder", "PrivacyPolicy.html")));
+            Assert.Contains("PrivacyPolicy.html", Device.OpenedUrls.Last());
+
             SignIn("anna.berg", "Spring-2026");
 
             Run("menu home", "item left_drawer 6");
@@ -106,7 +112,7 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
-        public void AStoredPinIsAskedAtTheStartAndThreeWrongOnesLeadBackToTheLogin()
+        public void AStoredPinIsAskedAtTheStartAndThreeWrongOnesLeadToTheClassicLogin()
         {
             SignIn("anna.berg", "Spring-2026");
             AndroidXUtils.GetDefaultSharedPreferences().Edit().PutString(AppExtensionSharedKeys.USER_PASSCODE_KEY, "1234").Commit();
@@ -126,6 +132,10 @@ namespace SpendCatcher.Tests.App
 
             Assert.IsType<LoginActivity>(Device.TopActivity);
             Assert.Equal(string.Empty, AndroidXUtils.GetDefaultSharedPreferences().GetString(AppExtensionSharedKeys.USER_PASSCODE_KEY, null));
+
+            // the classic login page signs in again
+            Run("type username_edit anna.berg", "type password_edit Spring-2026", "tap loginButton");
+            Assert.IsType<MainActivity>(Device.TopActivity);
         }
 
         [Fact]
@@ -135,7 +145,11 @@ namespace SpendCatcher.Tests.App
             Run("menu home", "tap deputySwitcAccountText");
             Assert.IsType<AddAccountActivity>(Device.TopActivity);
 
-            // rows: deputy notice, "My account", own account, "Deputy accounts", anna.berg, lars.olsen
+            Assert.Equal(new[] { "Jonas Keller", "Jonas Keller", "Anna Berg", "Lars Olsen" }, Texts("accountName"));
+
+            // rows: deputy notice, "My account", own account, "Deputy accounts", then the ones found
+            Run("type searchAccounts anna");
+            Assert.Equal(new[] { "Jonas Keller", "Jonas Keller", "Anna Berg" }, Texts("accountName"));
             Run("item royalBlocksListView 4");
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.Equal("Anna Berg", Text("profileLoginId"));
