@@ -59,6 +59,31 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void WizardAndDetailsRules()
+        {
+            SignIn();
+            // a mandatory field emptied on the details screen is refused with its message, nothing is saved
+            Run("item expenses_list 7", "item listView 5", "type EditText ", "dialog OK", "tap button_next");
+            Assert.Equal("Merchant is required.", Text("message"));
+            Run("dialog OK");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Assert.Equal("Harbour Hotel London", server.Store.Expenses.Single(e => e.Id == 5002).ExpenseItems[0].MerchantName);
+
+            // Done at the country step keeps the expense unfinished (no amount yet)
+            Run("back", "tap tabCenterButtonImage", "tap leftUpperButton", "item list_view 1", "item countryRecyclerView 5", "tap done_button");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            var partial = server.Store.Expenses.Single(e => e.SpendCatcherStatus == 0).ExpenseItems[0];
+            Assert.Equal((3, 2), (partial.ProductId, partial.CountryId));
+
+            // without a connection the "+" button only tells so
+            Device.Offline = true;
+            Run("tap tabCenterButtonImage");
+            Assert.Equal(Galrolia.Core.Business.NetworkException.NetworkMessage, Text("message"));
+            Run("dialog OK");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+        }
+
+        [Fact]
         public void ReceiptsOfAnExpenseAreViewedAndCaptureStopsAtTheExpiredScannerLicence()
         {
             SignIn();
@@ -125,6 +150,7 @@ namespace SpendCatcher.Tests.App
 
         public void Dispose()
         {
+            Device.Offline = false;
             SynchronizationContext.SetSynchronizationContext(context);
         }
 
