@@ -20,7 +20,7 @@ namespace com.evvonex.spendcatcher
         public override void OnListItemClick(object sender, View view, int position, long id)
         {
             var expenseItem = Field?.GetModel<ExpenseItem>();
-            if (expenseItem == null || !Field.IsEditable)
+            if (expenseItem == null || !expenseItem.IsEditable)
                 return;
 
             var expense = expenseItem.ParentExpense;

@@ -116,4 +116,19 @@ namespace Galrolia.Core.Business
             }
         }
     }
+
+    /// <summary>
+    /// The attendees row of an expense item: its value is their number; it is not set directly
+    /// but opens the attendee screens while the item may be edited.
+    /// </summary>
+    public partial class ExpenseItemAttendees : Field
+    {
+        public ExpenseItemAttendees(ExpenseItem item)
+            : base(item, "Attendees", Labels.GetLoggedUserLabel(Labels.LabelEnum.Attendee), FieldTypeEnum.Attendees,
+                item.IsAttendeeMandatory ? FieldPermissionEnum.Mandatory : FieldPermissionEnum.Optional, () => item.Attendees.Count, null)
+        {
+        }
+
+        public override bool IsEditable => Permission != FieldPermissionEnum.ReadOnly && (Model == null || Model.IsEditable);
+    }
 }

@@ -361,8 +361,7 @@ namespace Galrolia.Core.Business
             FieldPermissionEnum.Optional, () => ParentExpense?.NumberReceipts ?? 0, null));
 
         /// <summary>The item's attendees (their number), where the category takes attendees.</summary>
-        public Field AttendeesField => GetField("Attendees", () => new Field(this, "Attendees", Labels.GetLoggedUserLabel(Labels.LabelEnum.Attendee), FieldTypeEnum.Attendees,
-            IsAttendeeMandatory ? FieldPermissionEnum.Mandatory : FieldPermissionEnum.Optional, () => Attendees.Count, null));
+        public Field AttendeesField => GetField("Attendees", () => new ExpenseItemAttendees(this));
 
         /// <summary>The category's own fields, in the server's order.</summary>
         public IEnumerable<Field> ProductFields => (Product?.Fields ?? new List<FieldDefinition>())

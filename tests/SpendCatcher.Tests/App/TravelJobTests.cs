@@ -13,8 +13,8 @@ using Xunit;
 namespace SpendCatcher.Tests.App
 {
     /// <summary>
-    /// The travel jobs (mileage, odometer, allowances, look-ups) as a person does them from the
-    /// main screen's "+" menu, driven by the host's typed commands, with the server in this process.
+    /// The travel jobs (mileage, odometer, allowances, attendees, look-ups) as a person does them
+    /// from the main screen's "+" menu or an expense's fields, driven by the host's typed commands, with the server in this process.
     /// </summary>
     [Collection("server")]
     public class TravelJobTests : IDisposable
@@ -101,6 +101,33 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void AttendeesFromTheRecentlyUsedAndANewFormAreSavedWithTheExpense()
+        {
+            SignIn();
+            // a new restaurant expense (its category takes attendees)
+            Run("tap tabCenterButtonImage", "tap leftUpperButton", "tap Other categories", "tap Restaurant", "item countryRecyclerView 1",
+                "tap next_button", "tap FragmentButton", "type etAmount 42", "tap amount_next_button", "type EditText Client dinner", "dialog OK");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+
+            Run("tap Attendee", "item ListView 0");
+            Assert.Equal("Recently used attendees", Text("manage_receipt_title"));
+            Run("item details_list_view 0", "tap details_next_button_layout");
+            Assert.Equal("1", AttendeesValue());
+
+            Run("tap Attendee", "item ListView 2", "item attendeeListView 0", "type EditText Eva", "dialog OK",
+                "item attendeeListView 1", "type EditText Strand", "dialog OK", "tap bottom_bar_wrapper");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Assert.Equal("2", AttendeesValue());
+
+            Run("tap button_next");
+            var item = server.Store.Expenses.Last().ExpenseItems[0];
+            Assert.Equal(42m, item.AmountLC);
+            Assert.Equal(2, item.Attendees.Count);
+            Assert.Contains("Strand", item.Attendees.ToString());
+            Assert.Contains("Holm", item.Attendees.ToString());
+        }
+
+        [Fact]
         public void VehicleLookUpIsSearchedByText()
         {
             SignIn();
@@ -153,6 +180,13 @@ namespace SpendCatcher.Tests.App
                 if (Device.Walk(list.GetChildAt(i)).OfType<TextView>().Any(t => t.Id == Device.IdOf("countryText") && t.Text == name))
                     return i;
             throw new InvalidOperationException("no country " + name);
+        }
+
+        /// <summary>The value shown in the Attendee row of the expense's fields.</summary>
+        static string AttendeesValue()
+        {
+            var titles = Device.Walk(Device.ScreenRoot).OfType<TextView>().Where(t => t.IsShown && (t.Id == Device.IdOf("Title") || t.Id == Device.IdOf("Value"))).ToList();
+            return titles[titles.FindIndex(t => t.Text == "Attendee") + 1].Text;
         }
 
         static string Text(string idName) => (Device.Find(idName) as TextView)?.Text;
