@@ -173,9 +173,26 @@ namespace SpendCatcher.Tests.App
             Assert.Contains("/web/sso.html", Device.OpenedUrls.Last());
         }
 
+        [Fact]
+        public void WithoutAConnectionTheLanguageListAndTheHelpAreNotOpened()
+        {
+            SignIn("anna.berg", "Spring-2026");
+            Device.Offline = true;
+
+            Run("menu home", "item left_drawer 4", "item list 1");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal("No connection", Text("title"));
+
+            Run("dialog OK", "menu home", "item left_drawer 6");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal("No connection", Text("title"));
+            Assert.DoesNotContain(Device.OpenedUrls, url => url.EndsWith("/web/help.html"));
+        }
+
         public void Dispose()
         {
             SynchronizationContext.SetSynchronizationContext(context);
+            Device.Offline = false;
         }
 
         void Start()
