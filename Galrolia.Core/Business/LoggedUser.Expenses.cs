@@ -9,7 +9,7 @@ namespace Galrolia.Core.Business
         readonly Products products = new Products();
         readonly EmployeeCards employeeCards = new EmployeeCards();
 
-        /// <summary>Categories and cards come with every cache refresh; the expense lists (and the e-mailed receipts inbox) when asked for collections.</summary>
+        /// <summary>Categories and cards come with every cache refresh; the expense lists (and the e-mailed receipts inbox with the expenses it may join) when asked for collections.</summary>
         static readonly bool expensesLoader = AddCacheLoader(async (user, refresh) =>
         {
             await Task.WhenAll(
@@ -18,7 +18,8 @@ namespace Galrolia.Core.Business
             if (refresh.FetchCollections)
             {
                 await Task.WhenAll(user.BusinessExpenses.FetchAsync(), user.PrivateExpenses.FetchAsync(),
-                    user.IsSpendCatcherEmailExistAndEnable ? user.FetchEmailReceipts() : Task.CompletedTask).ConfigureAwait(false);
+                    user.IsSpendCatcherEmailExistAndEnable ? user.FetchEmailReceipts() : Task.CompletedTask,
+                    user.IsSpendCatcherEmailExistAndEnable ? user.BusinessExpensesForEmailReceipts.FetchAsync() : Task.CompletedTask).ConfigureAwait(false);
             }
         });
 

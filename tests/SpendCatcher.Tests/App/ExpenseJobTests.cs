@@ -125,7 +125,8 @@ namespace SpendCatcher.Tests.App
             Run("menu home", "item left_drawer 0");
             Assert.IsType<EmailReceiptsActivity>(Device.TopActivity);
 
-            Run("item gridview 0", "tap edit_button", "item list 1", "tap btn_positive");
+            // the Manage menu: create a new expense, add to an expense, delete
+            Run("item gridview 0", "tap edit_button", "item list 2", "tap btn_positive");
             Assert.IsType<EmailReceiptsActivity>(Device.TopActivity);
             Assert.Equal(new[] { 7101 }, server.Store.EmailInbox.Where(r => r.EmployeeId == 1001).Select(r => r.AttachmentId));
 
@@ -135,6 +136,18 @@ namespace SpendCatcher.Tests.App
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.DoesNotContain(server.Store.EmailInbox, r => r.EmployeeId == 1001);
             Assert.Contains(server.Store.Expenses, e => e.Receipts.Any(r => r.AttachmentId == 7101));
+        }
+
+        [Fact]
+        public void EmailedReceiptJoinsAnExistingExpense()
+        {
+            SignIn();
+            Run("menu home", "item left_drawer 0", "item gridview 0", "tap edit_button", "item list 1");
+            Assert.IsType<SESelectableExpenseActivity>(Device.TopActivity);
+            Run("item activity_se_expenses_list_view 4");
+            Assert.IsType<EmailReceiptsActivity>(Device.TopActivity);
+            Assert.Equal(new[] { 7001, 7102 }, server.Store.Expenses.Single(e => e.Id == 5001).Receipts.Select(r => r.AttachmentId));
+            Assert.DoesNotContain(server.Store.EmailInbox, r => r.AttachmentId == 7102);
         }
 
         [Fact]
