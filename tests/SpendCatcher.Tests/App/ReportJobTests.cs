@@ -60,6 +60,45 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void ReportNeedsANameAndItsMandatoryDetailsBeforeItIsSent()
+        {
+            SignIn("anna.berg", "Spring-2026");
+
+            // no name: the name step keeps the user (its message texts are hidden label ids)
+            Run("menu action_new_report", "item expenses_list 1", "tap expenses_next_button", "dialog Cancel", "tap nextButtonLayout");
+            Assert.IsType<NameYourReportActivity>(Device.TopActivity);
+            Assert.NotNull(Device.TopDialog);
+            Run("dialog OK", "item reportNameList 1", "type EditText Oslo trip", "dialog OK", "tap nextButtonLayout");
+
+            // the details may stay empty for a draft, but sending asks for the mandatory purpose
+            Run("tap button_next", "tap SubmitButtonLayout");
+            Assert.IsType<ReportDetailsActivity>(Device.TopActivity);
+            Assert.Equal("Purpose of the trip is required.", Text("message"));
+            Assert.Equal("Draft", server.Store.Reports.Single(r => r.Name == "Oslo trip").ApprovalStatus);
+        }
+
+        [Fact]
+        public void NewReportNeedsTheNetwork()
+        {
+            SignIn("anna.berg", "Spring-2026");
+            Device.Offline = true;
+            try
+            {
+                Run("menu action_new_report");
+            }
+            finally
+            {
+                Device.Offline = false;
+            }
+            Assert.Equal("No connection", Text("title"));
+            Run("dialog OK");
+            // the list stays as it was: a tap on an expense ticks nothing
+            Run("item expenses_list 1");
+            Assert.Equal("Expenses", Text("titleText"));
+            Assert.Null(Device.Find("expenses_next_button"));
+        }
+
+        [Fact]
         public void ApproverRejectsAnExpenseOfAPendingReportWithAComment()
         {
             SignIn("anna.berg", "Spring-2026");
@@ -85,6 +124,24 @@ namespace SpendCatcher.Tests.App
             var stored = server.Store.Reports.Single(r => r.Id == 8002);
             Assert.Equal("REJECTED", stored.ApprovalStatus);
             Assert.Equal("Receipt missing", stored.ApprovalComment);
+        }
+
+        [Fact]
+        public void TravelFromTheApprovalsPageIsSentBackWithAComment()
+        {
+            SignIn("anna.berg", "Spring-2026");
+
+            // a tap on a travel opens its decision screen; no screen here asks for an approval, so it rejects
+            Run("menu action_settings", "tap Travel (2)", "item list_view 0");
+            Assert.IsType<TravelApprovalActivity>(Device.TopActivity);
+            Run("type extra_cost_explanation Too expensive", "tap submit_button_layout");
+
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.NotNull(Device.Find("Travel (1)"));
+            Assert.Equal(new[] { "Zurich workshop" }, Texts("title"));
+            var stored = server.Store.TravelRequests.Single(t => t.Name == "Frankfurt trade fair");
+            Assert.Equal("Too expensive", stored.Comment);
+            Assert.Equal("REJECTED", stored.Status);
         }
 
         [Fact]
