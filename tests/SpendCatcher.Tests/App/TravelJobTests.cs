@@ -143,6 +143,30 @@ namespace SpendCatcher.Tests.App
             Assert.EndsWith("(HH-FL 5678)", Texts("Value").First());
         }
 
+        // ---- rules the jobs rest on ----
+
+        [Fact]
+        public void OdometerReadingNotAboveTheLastOneIsRefused()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap rightLowerButton", "item listview 1", "item listview 0",
+                "tap endodometer_value", "type editcurrency 42000", "dialog ok");
+            Assert.Equal("The odometer reading is not valid.", Text("message"));
+            Run("dialog OK");
+            Assert.Null(Device.Find("next_button_layout"));
+            Assert.DoesNotContain(server.Store.OdometerReadings(server.Store.Vehicles.Single(v => v.LicensePlateNumber == "HH-FL 1234").Id), r => r.OdometerDistance == 42000);
+        }
+
+        [Fact]
+        public void MileageIsNotCalculatedWithoutAVehicle()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap leftLowerButton", "dialog Ok", "tap map_favourites_button", "item journeyList 0", "dialog Ok",
+                "tap map_next_button", "tap calculate_button_layout");
+            Assert.IsType<MileageCalculationActivity>(Device.TopActivity);
+            Assert.Equal("The vehicle is missing.", Text("message"));
+        }
+
         public void Dispose()
         {
             SynchronizationContext.SetSynchronizationContext(context);
