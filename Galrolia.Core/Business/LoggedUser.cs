@@ -250,6 +250,11 @@ namespace Galrolia.Core.Business
             EmployeeCards.Restore();
             Deputies.Restore();
             ResetCollections();
+            if (IsSessionActive)
+            {
+                // a resumed session loads the collections a login loads (the lists above come back from the data folder)
+                RefreshCacheAsync(false, true).ContinueWith(t => t.Exception, TaskContinuationOptions.OnlyOnFaulted);
+            }
         }
 
         void SaveSession()
