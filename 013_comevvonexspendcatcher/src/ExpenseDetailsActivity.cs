@@ -48,7 +48,7 @@ namespace com.evvonex.spendcatcher
         }
 
         private ListView mListView;
-        private FieldsAdapter mAdapter;
+        private BaseAdapter mAdapter;
         private LinearLayout mSaveButton;
         private AbstractFieldHolder mLastClickedHolder;
         private bool mHandlerBound;
@@ -99,15 +99,28 @@ namespace com.evvonex.spendcatcher
                     .Replace(Resource.Id.fragment_container, AllowanceDetailsListFragment.NewInstance())
                     .Commit();
             }
+            else if (ExpenseItem.ParentExpense is Mileage mileage)
+            {
+                // A mileage shows its journey rows (stops, distance → calculation) before its fields.
+                var mileageAdapter = new MileageDetailsAdapter(SupportFragmentManager, this, mileage);
+                mAdapter = mileageAdapter;
+                mListView.Adapter = mileageAdapter;
+                mListView.ItemClick += (sender, e) =>
+                {
+                    mLastClickedHolder = (e.View?.Tag as JavaObjectHolder<AbstractFieldHolder>)?.Instance;
+                    mileageAdapter.OnListItemClick(mListView, e.View, e.Position, e.Id);
+                };
+            }
             else
             {
-                mAdapter = new FieldsAdapter(SupportFragmentManager, this, ExpenseItem.GetAllFields());
+                var fieldsAdapter = new FieldsAdapter(SupportFragmentManager, this, ExpenseItem.GetAllFields());
+                mAdapter = fieldsAdapter;
                 mListView.Adapter = mAdapter;
                 mListView.ItemClick += (sender, e) =>
                 {
                     // Kept so a value picked in another screen goes back to this row's holder.
                     mLastClickedHolder = (e.View?.Tag as JavaObjectHolder<AbstractFieldHolder>)?.Instance;
-                    mAdapter.OnListItemClick(this, mListView, e.View, e.Position, e.Id);
+                    fieldsAdapter.OnListItemClick(this, mListView, e.View, e.Position, e.Id);
                 };
             }
 

@@ -32,7 +32,9 @@ namespace com.evvonex.spendcatcher.Adapters
             switch (position)
             {
                 case 0:
-                    return new FieldsSectionAdapter<MileageDetailsAdapter>(this, mActivity, mMileage.GetMileageCalculationMainFields(), string.Empty, FragmentManager);
+                    var journeyFields = mMileage.GetMileageCalculationMainFields();
+                    journeyFields.Add(new DistanceAmount(mMileage));
+                    return new FieldsSectionAdapter<MileageDetailsAdapter>(this, mActivity, journeyFields, string.Empty, FragmentManager);
                 case 1:
                     return new FieldsSectionAdapter<MileageDetailsAdapter>(this, mActivity, mMileage.GetAllFields(mMileage.ExpenseItems[0]),
                         Labels.GetLoggedUserLabel(Labels.LabelEnum.expense_report_detail_table_header_title), FragmentManager);

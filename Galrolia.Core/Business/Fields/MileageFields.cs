@@ -120,6 +120,18 @@ namespace Galrolia.Core.Business
         public override string VValue => GetValue<double>().ToString("0.00", CultureInfo.InvariantCulture);
     }
 
+    /// <summary>The distance and amount row of a mileage's details: it opens the calculation while the mileage may be edited.</summary>
+    public partial class DistanceAmount : TotalDistanceAmount
+    {
+        public DistanceAmount(Mileage mileage)
+            : base(mileage)
+        {
+            Type = FieldTypeEnum.DistanceAmount;
+        }
+
+        public override bool IsEditable => Model.IsEditable;
+    }
+
     /// <summary>Business and private parts of the distance.</summary>
     public partial class BusinessAndPrivate : Field
     {

@@ -48,7 +48,7 @@ namespace SpendCatcher.Tests.App
 
             Run("tap map_next_button", "tap vehicle_textview", "item listview 0", "tap calculate_button_layout");
             Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
-            var amount = Texts("Value")[3];
+            var amount = Text("mileage_date_amount");
 
             Run("tap button_next");
             var saved = server.Store.Expenses.OfType<MileageExpense>().Last();
@@ -56,6 +56,10 @@ namespace SpendCatcher.Tests.App
             Assert.Equal(new[] { "Fjordline Office Hamburg", "Port of Bremen" }, saved.Segments.Select(s => s.LocationAliasName).ToArray());
             Assert.Equal(95, saved.TotalDistance, 1);
             Assert.Equal(amount, saved.ExpenseItems[0].AmountLC.ToString("0.00", System.Globalization.CultureInfo.CurrentCulture));
+
+            // the saved mileage shows its own rows; its distance row opens the calculation
+            Run("item expenses_list 1", "item listView 4");
+            Assert.IsType<MileageCalculationActivity>(Device.TopActivity);
         }
 
         [Fact]
