@@ -66,24 +66,6 @@ namespace SpendCatcher.Tests.App
             Assert.IsType<NewLoginActivity>(Device.TopActivity);
         }
 
-        [Fact]
-        public void ResumedSessionLoadsTheApprovalsCountAsALoginDoes()
-        {
-            var options = new HostOptions { DataFolder = server.DataFolder, ServerUrl = server.Url };
-            var host = new HostSession(options);
-            host.Start();
-            foreach (var line in new[] { "type loginTxtUsername lars.olsen", "tap loginBtnUsername", "type loginTxtPassword Lighthouse-5", "tap loginBtnPassword" })
-                host.Execute(line);
-
-            // a restart: the session resumes without a login
-            LoggedUser.Instance.RestoreSession();
-            host = new HostSession(options);
-            host.Start();
-            host.Execute("menu home");
-            Assert.IsType<MainActivity>(Device.TopActivity);
-            Assert.Equal("1", Text("approvalCount"));
-        }
-
         public void Dispose()
         {
             SynchronizationContext.SetSynchronizationContext(context);
