@@ -88,8 +88,7 @@ namespace com.evvonex.spendcatcher
             mSubmitButtonLayout = FindViewById<LinearLayout>(Resource.Id.SubmitButtonLayout);
             mSubmitButtonLayout.SetBackgroundColor(StyleHelper.Instance.Colors.Primary);
             mSubmitButtonLayout.Click += SubmitButton_Click;
-            if (mReport.IsApprovable)
-                FindViewById<TextView>(Resource.Id.SubmitLabel).Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Approve);
+            FindViewById<TextView>(Resource.Id.SubmitLabel).Text = Labels.GetLoggedUserLabel(mReport.IsApprovable ? Labels.LabelEnum.Approve : Labels.LabelEnum.L7623);
             StyleHelper.Instance.SetVisual(FindViewById<TextView>(Resource.Id.SubmitLabel), FontTypeEnum.Regular, 20, Color.White, 1f, 20, -0.034f);
         }
 

@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Views;
 using Android.Widget;
+using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Fragments;
 using com.evvonex.spendcatcher.Helpers;
 using Galrolia.Core.Business;
@@ -31,6 +32,9 @@ namespace com.evvonex.spendcatcher
                     Field.Value = e.Object;
                     ParentAdapter.NotifyDataSetChanged();
                 }
+                // OK on the report name goes on as the name screen's Next does.
+                if (e.ButtonType == BaseDialogFragment.ButtonType.Positive && ParentAdapter is NameYourReportAdapter)
+                    ((NameYourReportAdapter)ParentAdapter).HandleReportDialogClickedEvent();
             })
             {
                 Sender = sender,

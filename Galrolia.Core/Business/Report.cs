@@ -215,9 +215,9 @@ namespace Galrolia.Core.Business
         [JsonIgnore]
         public bool CanSubmit => CanManageExpenses && NumberOfExpenses > 0;
 
-        /// <summary>The status history can be shown: the report is stored.</summary>
+        /// <summary>The status history can be shown: the report is stored and the user's own (not from the approvals, which the history screen does not look in).</summary>
         [JsonIgnore]
-        public bool CanShowHistory => !IsNew;
+        public bool CanShowHistory => !IsNew && !IsFromApproval;
 
         [JsonIgnore]
         public int NumberOfExpenses => IsNew || Expenses.Loaded ? Expenses.Count : ExpenseCount;

@@ -36,11 +36,16 @@ namespace SpendCatcher.Tests.App
             // a new report: pick an expense (rows: date header, expense, divider), name it, fill its details
             Run("menu action_new_report", "item expenses_list 1", "tap expenses_next_button");
             Assert.IsType<NameYourReportActivity>(Device.TopActivity);
-            Run("type EditText Oslo trip", "dialog OK", "tap nextButtonLayout");
+            // OK in the name dialog acts as Next: refused without a name, goes on with one
+            Run("dialog OK");
+            Assert.IsType<NameYourReportActivity>(Device.TopActivity);
+            Assert.NotNull(Device.TopDialog);
+            Run("dialog OK", "item reportNameList 1", "type EditText Oslo trip", "dialog OK");
             Assert.IsType<EnterReportDetailsActivity>(Device.TopActivity);
             Run("item listView 1", "type EditText Customer visit", "dialog OK", "tap button_next");
             Assert.IsType<ReportDetailsActivity>(Device.TopActivity);
             Assert.Equal("Oslo trip", Text("headerTitle"));
+            Assert.Equal("L7623", Text("SubmitLabel"));
 
             // back on the main screen the report list shows the draft; a second picking goes to that draft
             Run("menu home");
@@ -68,7 +73,7 @@ namespace SpendCatcher.Tests.App
             Run("menu action_new_report", "item expenses_list 1", "tap expenses_next_button", "dialog Cancel", "tap nextButtonLayout");
             Assert.IsType<NameYourReportActivity>(Device.TopActivity);
             Assert.NotNull(Device.TopDialog);
-            Run("dialog OK", "item reportNameList 1", "type EditText Oslo trip", "dialog OK", "tap nextButtonLayout");
+            Run("dialog OK", "item reportNameList 1", "type EditText Oslo trip", "dialog OK");
 
             // the details may stay empty for a draft, but sending asks for the mandatory purpose
             Run("tap button_next", "tap SubmitButtonLayout");
@@ -106,7 +111,10 @@ namespace SpendCatcher.Tests.App
             // the approvals page from the toolbar; Jonas's pending report opens on its expenses
             Run("menu action_settings");
             Assert.NotNull(Device.Find("Reports (2)"));
-            Run("item list_view 0", "tap Expense details (2)");
+            // its status row opens no history (that screen knows the user's own reports only)
+            Run("item list_view 0", "item listView 1");
+            Assert.IsType<ReportDetailsActivity>(Device.TopActivity);
+            Run("tap Expense details (2)");
             Assert.Equal("Berlin logistics summit", Text("headerTitle"));
 
             // the first expense's box unticked rejects it; a rejection needs a comment

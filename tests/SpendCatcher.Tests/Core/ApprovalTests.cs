@@ -78,6 +78,7 @@ namespace SpendCatcher.Tests.Core
         {
             await server.SignInAsync("lars.olsen", "Lighthouse-5");
             Assert.False(Reports.IsTabEnabled);
+            Assert.False(User.IsSpendCatcherEmailExistAndEnable);
             Report report = await OpenApprovalAsync(8004);
 
             await report.Approval.SaveAsync();
