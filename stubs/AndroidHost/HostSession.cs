@@ -114,6 +114,8 @@ namespace AndroidHost
 							note = "no row " + position + " (rows: " + list.Count + ")";
 						else
 							Device.SelectItem (list, position);
+					} else if (view is Google.Android.Material.Tabs.TabLayout tabs && tabs.GetTabAt (position) is var tab && tab != null) {
+						Device.Tap (tab.View); // a tab by its position (an icon tab has no text to tap)
 					} else if (view is ViewGroup group) {
 						if (position < 0 || position >= group.ChildCount)
 							note = "no row " + position + " (rows: " + group.ChildCount + ")";

@@ -15,7 +15,7 @@ namespace com.evvonex.spendcatcher.Fragments
 {
     /// <summary>
     /// The travels waiting for the user's approval (a tab of the approvals page). A tap opens the
-    /// travel to approve or reject it; a pull loads the list again.
+    /// travel's details, where it is approved or rejected; a pull loads the list again.
     /// </summary>
     public class TravelApprovalsListFragment : Fragment, INotifyFragmentDataSetRefreshed
     {
@@ -58,8 +58,8 @@ namespace com.evvonex.spendcatcher.Fragments
                 {
                     return;
                 }
-                var intent = new Intent(Activity, typeof(TravelApprovalActivity));
-                intent.PutExtra(TravelApprovalActivity.EXTRA_TRAVEL_ID, approval.Travel.Id);
+                var intent = new Intent(Activity, typeof(TravelDetailsActivity));
+                intent.PutExtra(TravelDetailsActivity.EXTRA_TRAVEL_ID, approval.Travel.Id);
                 Activity.StartActivityForResult(intent, ApprovalViewActivity.REQUEST_APPROVAL);
             };
             SetAdapter();

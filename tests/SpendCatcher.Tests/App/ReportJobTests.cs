@@ -135,19 +135,31 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
-        public void TravelFromTheApprovalsPageIsSentBackWithAComment()
+        public void TravelFromTheApprovalsPageIsApprovedAndAnotherSentBackWithAComment()
         {
             SignIn("anna.berg", "Spring-2026");
 
-            // a tap on a travel opens its decision screen; no screen here asks for an approval, so it rejects
+            // a tap on a travel opens its details: the travel, then a tab each for its flights and its stays
             Run("menu action_settings", "tap Travel (2)", "item list_view 0");
-            Assert.IsType<TravelApprovalActivity>(Device.TopActivity);
-            Run("type extra_cost_explanation Too expensive", "tap submit_button_layout");
+            Assert.IsType<TravelDetailsActivity>(Device.TopActivity);
+            Assert.Contains("Frankfurt trade fair", Texts("value"));
+            Run("item tabLayout 1");
+            Assert.Equal(new[] { "HAM - FRA", "FRA - HAM" }, Texts("label"));
+            Run("tap approve_button", "tap submit_button_layout");
 
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.NotNull(Device.Find("Travel (1)"));
             Assert.Equal(new[] { "Zurich workshop" }, Texts("title"));
-            var stored = server.Store.TravelRequests.Single(t => t.Name == "Frankfurt trade fair");
+
+            // the other, with a car rental, is rejected with a comment
+            Run("item list_view 0", "item tabLayout 1");
+            Assert.Equal(new[] { "Compact car, Zurich airport" }, Texts("label"));
+            Run("tap reject_button", "type extra_cost_explanation Too expensive", "tap submit_button_layout");
+
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.NotNull(Device.Find("Travel (0)"));
+            Assert.Equal("APPROVED", server.Store.TravelRequests.Single(t => t.Name == "Frankfurt trade fair").Status);
+            var stored = server.Store.TravelRequests.Single(t => t.Name == "Zurich workshop");
             Assert.Equal("Too expensive", stored.Comment);
             Assert.Equal("REJECTED", stored.Status);
         }
