@@ -30,7 +30,7 @@ namespace com.evvonex.spendcatcher
         /// <summary>The field bound last.</summary>
         public Field Field { get; set; }
 
-        /// <summary>The field type this holder was made for (rows are reused only for the same type).</summary>
+        /// <summary>The field type this holder was made for, FieldPickerList for category and country (rows are reused only for the same type).</summary>
         public FieldTypeEnum FieldType { get; internal set; }
 
         /// <summary>The row's view holder.</summary>

@@ -116,7 +116,8 @@ namespace com.evvonex.spendcatcher
                     break;
             }
 
-            holder.FieldType = fieldType;
+            // Category and country rows are picked from a list: screens hand a picker's result to FieldPickerList rows.
+            holder.FieldType = fieldType == FieldTypeEnum.Category || fieldType == FieldTypeEnum.Country ? FieldTypeEnum.FieldPickerList : fieldType;
             return holder;
         }
 

@@ -187,6 +187,8 @@ namespace com.evvonex.spendcatcher.Fragments
             };
             mExpenseAdapter.OnExpenseButtonClicked += ExpenseAdapter_OnExpenseButtonClicked;
             mListView.Adapter = mExpenseAdapter;
+            // a sideways swipe on a row shows its buttons (acted on in ExpenseAdapter_OnExpenseButtonClicked)
+            mListView.SetOnTouchListener(new ExpenseAdapter.OnSwipeTouchListener(mExpenseAdapter));
         }
 
         /// <summary>Loads the list from the server; with a progress dialog the first time, with the pull spinner after.</summary>
@@ -212,6 +214,10 @@ namespace com.evvonex.spendcatcher.Fragments
         {
             if (!(mExpenseAdapter[e.Position] is Expense expense))
             {
+                if (mExpenseAdapter[e.Position] is ExpenseItem item && item.Id != null)
+                {
+                    OpenExpenseItem(item.Id.Value);
+                }
                 return;
             }
 
@@ -247,8 +253,13 @@ namespace com.evvonex.spendcatcher.Fragments
             {
                 return;
             }
+            OpenExpenseItem(expense.ExpenseItems[0].Id.Value);
+        }
+
+        void OpenExpenseItem(int expenseItemId)
+        {
             var intent = new Intent(Activity, typeof(ExpenseDetailsActivity));
-            intent.PutExtra(ExpenseDetailsActivity.EXTRA_EXPENSE_ITEM_ID, expense.ExpenseItems[0].Id.Value);
+            intent.PutExtra(ExpenseDetailsActivity.EXTRA_EXPENSE_ITEM_ID, expenseItemId);
             intent.PutExtra(ExpenseDetailsActivity.EXTRA_EXPENSES_TYPE, (int)mExpenses.ExpensesType);
             StartActivity(intent);
         }

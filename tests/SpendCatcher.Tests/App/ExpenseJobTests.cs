@@ -56,6 +56,11 @@ namespace SpendCatcher.Tests.App
             stored = server.Store.Expenses.SelectMany(e => e.ExpenseItems).Single(i => i.MerchantName == "Hotel Lutetia");
             Assert.Equal("Two nights", stored.Comment);
             Assert.Equal(155m, stored.AmountLC);
+
+            // a split expense opens to its items; an item row opens that item's details
+            Run("item expenses_list 4", "item expenses_list 6");
+            Assert.Equal("Fischhaus Altona", Text("headerTitle"));
+            Assert.Equal(new[] { "Restaurant", "58.00" }, Texts("Value").Where(t => t == "Restaurant" || t == "58.00"));
         }
 
         [Fact]
@@ -132,10 +137,15 @@ namespace SpendCatcher.Tests.App
 
             Run("item gridview 0", "tap edit_button", "item list 0");
             Assert.IsType<CreateEmailReceiptExpenseActivity>(Device.TopActivity);
+            // the category, amount and country picked there stick and are sent with the expense
+            Run("item expenseFieldsList 0", "item list_view 0", "item expenseFieldsList 3", "type etAmount 64.20", "tap amount_next_button",
+                "item expenseFieldsList 2", "item countryRecyclerView 5");
+            Assert.Equal(new[] { "Hotel", "France", "64.20" }, Texts("Value").Where(t => t == "Hotel" || t == "France" || t == "64.20"));
             Run("tap appbarActon");
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.DoesNotContain(server.Store.EmailInbox, r => r.EmployeeId == 1001);
-            Assert.Contains(server.Store.Expenses, e => e.Receipts.Any(r => r.AttachmentId == 7101));
+            var stored = server.Store.Expenses.Single(e => e.Receipts.Any(r => r.AttachmentId == 7101)).ExpenseItems[0];
+            Assert.Equal((1, 2, 64.20m), (stored.ProductId, stored.CountryId, stored.AmountLC));
         }
 
         [Fact]
