@@ -108,10 +108,12 @@ namespace SpendCatcher.Tests.App
         {
             SignIn("anna.berg", "Spring-2026");
 
-            // the approvals page from the toolbar; Jonas's pending report opens on its expenses
-            Run("menu action_settings");
+            // the approvals page from the drawer after a visit to the reports tab shows its rows; the badge counts 2 reports, 2 travels
+            Run("tap Reports", "tap Expenses", "menu home", "tap Approve");
             Assert.NotNull(Device.Find("Reports (2)"));
-            // its status row opens no history (that screen knows the user's own reports only)
+            Assert.Equal(new[] { "Berlin logistics summit", "Bergen port visit" }, Texts("title"));
+            Assert.Contains("4", Texts("approvalCount"));
+            // Jonas's pending report: its status row opens no history (that screen knows the user's own reports only); it opens on its expenses
             Run("item list_view 0", "item listView 1");
             Assert.IsType<ReportDetailsActivity>(Device.TopActivity);
             Run("tap Expense details (2)");
@@ -129,6 +131,8 @@ namespace SpendCatcher.Tests.App
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.NotNull(Device.Find("Reports (1)"));
             Assert.Equal(new[] { "Bergen port visit" }, Texts("title"));
+            Run("menu home");
+            Assert.Contains("3", Texts("approvalCount"));
             var stored = server.Store.Reports.Single(r => r.Id == 8002);
             Assert.Equal("REJECTED", stored.ApprovalStatus);
             Assert.Equal("Receipt missing", stored.ApprovalComment);

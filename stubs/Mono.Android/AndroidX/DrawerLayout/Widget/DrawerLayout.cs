@@ -1,5 +1,5 @@
 // Stand-in for AndroidX.DrawerLayout.Widget.DrawerLayout (AndroidX): keeps which drawer is open and the lock mode;
-// open/close tell the drawer listeners.
+// open/close tell the drawer listeners (state, slide, opened/closed) as Android does.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -45,23 +45,34 @@ namespace AndroidX.DrawerLayout.Widget
 		public bool IsDrawerOpen (int drawerGravity) => open.Contains (Side (drawerGravity));
 		public bool IsDrawerOpen (View drawer) => open.Count > 0;
 		public void OpenDrawer (int gravity) => OpenDrawer (gravity, true);
-		public void OpenDrawer (int gravity, bool animate)
-		{
-			if (!open.Add (Side (gravity)))
-				return;
-			var v = DrawerView (Side (gravity));
-			foreach (var l in listeners.ToArray ())
-				l.OnDrawerOpened (v);
-		}
+		public void OpenDrawer (int gravity, bool animate) => Move (Side (gravity), true, animate);
 		public void OpenDrawer (View drawerView) => OpenDrawer ((int) GravityFlags.Start);
 		public void CloseDrawer (int gravity) => CloseDrawer (gravity, true);
-		public void CloseDrawer (int gravity, bool animate)
+		public void CloseDrawer (int gravity, bool animate) => Move (Side (gravity), false, animate);
+
+		// As Android: an animated move settles (the drawer not yet open), slides, is opened or closed, then goes idle.
+		void Move (int side, bool opening, bool animate)
 		{
-			if (!open.Remove (Side (gravity)))
+			if (open.Contains (side) == opening)
 				return;
-			var v = DrawerView (Side (gravity));
-			foreach (var l in listeners.ToArray ())
-				l.OnDrawerClosed (v);
+			var v = DrawerView (side);
+			if (animate)
+				Tell (l => l.OnDrawerStateChanged (StateSettling));
+			Tell (l => l.OnDrawerSlide (v, opening ? 1f : 0f));
+			if (opening)
+				open.Add (side);
+			else
+				open.Remove (side);
+			Tell (l => { if (opening) l.OnDrawerOpened (v); else l.OnDrawerClosed (v); });
+			if (animate)
+				Tell (l => l.OnDrawerStateChanged (StateIdle));
+		}
+
+		void Tell (Action<IDrawerListener> call)
+		{
+			var all = listeners.ToArray ();
+			for (int i = all.Length - 1; i >= 0; i--)
+				call (all [i]);
 		}
 		public void CloseDrawer (View drawerView) => CloseDrawers ();
 		public void CloseDrawers ()

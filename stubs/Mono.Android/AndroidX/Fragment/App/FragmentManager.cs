@@ -107,6 +107,7 @@ namespace AndroidX.Fragment.App
 				f.OnViewCreated (view, null);
 			}
 			f.OnActivityCreated (null);
+			f.childFragmentManagerField?.CreateViews ();
 			if (f is DialogFragment df)
 				df.CreateDialog ();
 		}
@@ -136,14 +137,24 @@ namespace AndroidX.Fragment.App
 
 		internal void DetachNow (Fragment f)
 		{
+			DestroyView (f);
+			f.detached = true;
+		}
+
+		void DestroyView (Fragment f)
+		{
 			if (f.view != null) {
+				f.childFragmentManagerField?.DestroyViews ();
 				f.OnDestroyView ();
 				if (f.view.Parent is ViewGroup p)
 					p.RemoveView (f.view);
 				f.view = null;
 			}
-			f.detached = true;
 		}
+
+		// As Android: the views of fragments in a parent's views go with the parent's view and come back with it.
+		void DestroyViews () { foreach (var f in fragments.ToArray ()) if (f.containerId != 0) DestroyView (f); }
+		void CreateViews () { foreach (var f in fragments.ToArray ()) if (f.containerId != 0 && f.view == null && !f.detached) CreateView (f, Container (f.containerId)); }
 
 		internal void ReattachNow (Fragment f)
 		{

@@ -121,6 +121,13 @@ namespace AndroidX.ViewPager.Widget
 			}
 		}
 
+		// A page's view added outside a populate (a child fragment's view made again) shows only if it is the current page's.
+		public override void OnViewAdded (View child)
+		{
+			if (!populating && adapter != null && items.TryGetValue (current, out var cur))
+				child.Visibility = adapter.IsViewFromObject (child, cur) ? ViewStates.Visible : ViewStates.Gone;
+		}
+
 		public void AddOnPageChangeListener (IOnPageChangeListener listener) => listeners.Add (listener);
 		public void RemoveOnPageChangeListener (IOnPageChangeListener listener) => listeners.Remove (listener);
 		public void ClearOnPageChangeListeners () => listeners.Clear ();
