@@ -311,9 +311,16 @@ namespace Galrolia.Core.Business
 
         public string VSplitItemCount => ExpenseItems.Count.ToString(CultureInfo.InvariantCulture);
 
-        public string ThumbnailPath { get; set; }
+        string thumbnailPath;
 
-        public string VThumbnailPath => ThumbnailPath ?? Receipts.FirstOrDefault()?.ThumbnailPath;
+        /// <summary>The first picture receipt's thumbnail: the server's, else that of the loaded receipts.</summary>
+        public string ThumbnailPath
+        {
+            get { return thumbnailPath ?? Receipts.FirstOrDefault(r => r.ThumbnailPath != null)?.ThumbnailPath; }
+            set { thumbnailPath = value; }
+        }
+
+        public string VThumbnailPath => ThumbnailPath;
 
         /// <summary>The expense holds a receipt that came in by e-mail.</summary>
         public bool HasEmailedReceipt => Receipts.Any(r => r.IsEmailedReceipt);

@@ -35,13 +35,14 @@ namespace Galrolia.Core.Business
             }
         }
 
-        /// <summary>The value is a choice, or the id of one (found in <see cref="Choices"/>).</summary>
+        /// <summary>The value is a choice, or the id of one, of any number type (found in <see cref="Choices"/>).</summary>
         public override object Value
         {
             get
             {
                 object value = base.Value;
-                return value is int id ? Choices.FirstOrDefault(c => c.ComboId == id) : value;
+                return value is int or long or short or byte or double or float or decimal
+                    ? Choices.FirstOrDefault(c => c.ComboId == Convert.ToDouble(value)) : value;
             }
             set { base.Value = value; }
         }

@@ -10,7 +10,8 @@ namespace Galrolia.Core.Business
     {
         public ExpenseItemPrice(ExpenseItem item)
             : base(item, nameof(ExpenseItem.AmountLC), Labels.GetLoggedUserLabel(Labels.LabelEnum.AMOUNT), FieldTypeEnum.Amount, FieldPermissionEnum.Mandatory,
-                   () => item.AmountLC, value => item.AmountLC = Convert.ToDouble(value ?? 0d, System.Globalization.CultureInfo.InvariantCulture))
+                   () => item.Product?.GetFixedRate(item.Date ?? DateTime.Today) is FixedRate rate ? rate.Rate * Math.Max(1, item.Quantity) : item.AmountLC,
+                   value => item.AmountLC = Convert.ToDouble(value ?? 0d, System.Globalization.CultureInfo.InvariantCulture))
         {
             extraInfo["IsAutoFocus"] = true;
         }

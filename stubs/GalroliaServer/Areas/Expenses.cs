@@ -33,6 +33,9 @@ namespace GalroliaServer
         public List<StoredReceipt> Receipts { get; set; } = new List<StoredReceipt>();
 
         public int NumberReceipts => Receipts.Count;
+
+        /// <summary>The first picture receipt's address (set as the expense is answered, <see cref="DataStore.ExpenseView"/>).</summary>
+        public string ThumbnailPath { get; set; }
     }
 
     public class ExpenseItem
@@ -90,10 +93,21 @@ namespace GalroliaServer
         /// <summary>E-mailed receipts not yet attached to an expense.</summary>
         public List<StoredReceipt> EmailInbox { get; set; } = new List<StoredReceipt>();
 
+        /// <summary>The expense as the client sees it: its first picture receipt's address is its thumbnail.</summary>
+        public static Expense ExpenseView(HttpContext context, Expense expense)
+        {
+            StoredReceipt picture = expense.Receipts.FirstOrDefault(r => r.AttachmentType.StartsWith("image/"));
+            expense.ThumbnailPath = picture == null ? null : ReceiptPath(context, picture);
+            return expense;
+        }
+
+        static string ReceiptPath(HttpContext context, StoredReceipt receipt) =>
+            WebArea.Absolute(context, "/api/files/receipts/" + receipt.AttachmentId + "/" + receipt.FileKey + "/" + Uri.EscapeDataString(receipt.AttachmentOriginalName ?? "receipt"));
+
         /// <summary>The receipt as the client sees it (with the address to download it from).</summary>
         public static object ReceiptView(HttpContext context, StoredReceipt receipt)
         {
-            string path = WebArea.Absolute(context, "/api/files/receipts/" + receipt.AttachmentId + "/" + receipt.FileKey + "/" + Uri.EscapeDataString(receipt.AttachmentOriginalName ?? "receipt"));
+            string path = ReceiptPath(context, receipt);
             return new
             {
                 receipt.AttachmentId,
@@ -212,12 +226,12 @@ namespace GalroliaServer
                             own = own.Where(e => !e.IsPrivate && e.ReportId == 0);
                             break;
                     }
-                    return Api.Json(own.OrderByDescending(e => e.ExpenseItems.Select(i => i.Date).Max()).ThenByDescending(e => e.Id).ToList());
+                    return Api.Json(own.OrderByDescending(e => e.ExpenseItems.Select(i => i.Date).Max()).ThenByDescending(e => e.Id).Select(e => DataStore.ExpenseView(context, e)).ToList());
                 }
             }));
 
             app.MapGet("/api/expenses/{id:int}", (HttpContext context, int id) => store.WithUser(context, user =>
-                WithExpense(store, user, id, expense => Api.Json(expense))));
+                WithExpense(store, user, id, expense => Api.Json(DataStore.ExpenseView(context, expense)))));
 
             app.MapPost("/api/expenses", async (HttpContext context) =>
             {
@@ -272,7 +286,7 @@ namespace GalroliaServer
                             expense.Receipts.Add(NewReceipt(store, user, expense, upload));
                         }
                         store.Expenses.Add(expense);
-                        return Api.Json(expense, StatusCodes.Status201Created);
+                        return Api.Json(DataStore.ExpenseView(context, expense), StatusCodes.Status201Created);
                     }
                 });
             });
@@ -301,7 +315,7 @@ namespace GalroliaServer
                     }
                     expense.ExpenseItems = request.ExpenseItems;
                     expense.SpendCatcherStatus = 1;
-                    return Api.Json(expense);
+                    return Api.Json(DataStore.ExpenseView(context, expense));
                 }));
             });
 
@@ -317,7 +331,7 @@ namespace GalroliaServer
                 return store.WithUser(context, user => WithEditableExpense(store, user, id, expense =>
                 {
                     expense.IsPrivate = body?["IsPrivate"]?.Value<bool>() ?? !expense.IsPrivate;
-                    return Api.Json(expense);
+                    return Api.Json(DataStore.ExpenseView(context, expense));
                 }));
             });
 

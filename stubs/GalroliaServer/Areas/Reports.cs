@@ -222,7 +222,7 @@ namespace GalroliaServer
                 WithReport(store, user, id, true, report => Api.Json(View(store, user, report)))));
 
             app.MapGet("/api/reports/{id:int}/expenses", (HttpContext context, int id) => store.WithUser(context, user =>
-                WithReport(store, user, id, true, report => Api.Json(store.ExpensesOfReport(report).OrderBy(e => e.ExpenseItems.Select(i => i.Date).Min()).ToList()))));
+                WithReport(store, user, id, true, report => Api.Json(store.ExpensesOfReport(report).OrderBy(e => e.ExpenseItems.Select(i => i.Date).Min()).Select(e => DataStore.ExpenseView(context, e)).ToList()))));
 
             app.MapGet("/api/reports/{id:int}/history", (HttpContext context, int id) => store.WithUser(context, user =>
                 WithReport(store, user, id, true, report => Api.Json(report.History))));

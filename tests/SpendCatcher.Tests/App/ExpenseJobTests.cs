@@ -80,6 +80,21 @@ namespace SpendCatcher.Tests.App
             var partial = server.Store.Expenses.Single(e => e.SpendCatcherStatus == 0).ExpenseItems[0];
             Assert.Equal((3, 2), (partial.ProductId, partial.CountryId));
 
+            // Parking's amount is its fixed rate; the wizard goes on to its merchant and the details
+            Run("tap tabCenterButtonImage", "tap leftUpperButton", "item list_view 3", "item countryRecyclerView 5", "tap next_button",
+                "tap FragmentButton", "tap amount_next_button", "item fragment_multiselectcombo_listview 0", "type EditText Car Park", "dialog OK");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Assert.Contains("5.00", Texts("Value"));
+            Run("tap button_next");
+
+            // so does Office supplies; its chosen cost centre shows again when the expense is reopened
+            Run("tap tabCenterButtonImage", "tap leftUpperButton", "tap Other categories", "item list_view 1", "item countryRecyclerView 5", "tap next_button",
+                "tap FragmentButton", "type etAmount 12.80", "tap amount_next_button", "item fragment_multiselectcombo_listview 0", "type EditText Paper Shop", "dialog OK",
+                "item listView 6", "tap Operations", "tap button_next", "item expenses_list 1");
+            Assert.Equal("Paper Shop", Text("headerTitle"));
+            Assert.Contains("Operations", Texts("Value"));
+            Run("back");
+
             // without a connection the "+" button only tells so
             Device.Offline = true;
             Run("tap tabCenterButtonImage");
@@ -109,6 +124,13 @@ namespace SpendCatcher.Tests.App
             Run("dialog OK");
             Assert.IsType<ReceiptsActivity>(Device.TopActivity);
             Assert.DoesNotContain(Device.BackStack, a => a is CameraViewActivity);
+
+            // the picture-receipt expense is left by Save and by home; its row shows the picture
+            Run("back", "tap button_next");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Run("item expenses_list 4", "menu home");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Contains(Device.Walk(Device.ScreenRoot).OfType<ImageView>(), i => i.ImageSource?.EndsWith("/Receipt.jpg") == true);
         }
 
         [Fact]

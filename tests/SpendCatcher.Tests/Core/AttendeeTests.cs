@@ -46,6 +46,7 @@ namespace SpendCatcher.Tests.Core
             ExpenseItem item = expense.ExpenseItems[0];
             item.Product = User.Products.Single(p => p.Name == "Taxi");
             item.AmountLC = 20;
+            item.MerchantName = "City Taxi Hamburg";
             await expense.CreateAsync();
 
             var guest = new Attendee(AttendeeTypeEnum.Customer) { Firstname = "Ida", Lastname = "Berg", CompanyName = "Baltic Shipping GmbH" };

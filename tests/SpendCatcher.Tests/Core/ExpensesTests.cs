@@ -26,6 +26,7 @@ namespace SpendCatcher.Tests.Core
             ExpenseItem item = expense.ExpenseItems[0];
             item.Product = User.Products.Single(p => p.Name == "Taxi");
             item.AmountLC = amount;
+            item.MerchantName = "City Taxi Hamburg";
             return expense;
         }
 
@@ -98,6 +99,7 @@ namespace SpendCatcher.Tests.Core
             ExpenseItem split = taxi.ExpenseItems.AddNewItem();
             taxi.ExpenseItems[0].AmountLC = 14.50;
             split.AmountLC = 10.00;
+            split.MerchantName = "City Taxi Hamburg";
             await taxi.SaveAsync();
 
             Assert.True(taxi.IsSplit);
