@@ -15,7 +15,7 @@ namespace AndroidHost
 {
 	public sealed partial class HostSession
 	{
-		public const string Commands = "commands: screen | tap <id-name|text> | type <id-name> <text|slider value> | item <id-name> <position> | back | menu <item-id-name> | dialog <button text> | wait <ms> | quit";
+		public const string Commands = "commands: screen | tap <id-name|text> | type <id-name> <text|slider value> | item <id-name> <position> | back | menu <item-id-name> | dialog <button text> | swipe <list-id-name> <position> left|right | pull <id-name> | broadcast <action> | wait <ms> | quit";
 
 		/// <summary>How long the main thread must stay idle before a command counts as done.</summary>
 		public int IdleMillis { get; set; } = 300;
@@ -25,7 +25,7 @@ namespace AndroidHost
 		public HostOptions Options { get; }
 		public bool Quit { get; private set; }
 
-		int errorsShown;
+		int errorsShown, intentsShown;
 
 		public HostSession (HostOptions options)
 		{
@@ -47,6 +47,7 @@ namespace AndroidHost
 			com.evvonex.spendcatcher.GalroliaApplication.ServerUrlOverride = Options.ServerUrl;
 			lock (MainThread.Errors)
 				errorsShown = MainThread.Errors.Count;
+			intentsShown = 0;
 			Quit = false;
 			Device.Start ();
 			Settle ();
@@ -141,6 +142,34 @@ namespace AndroidHost
 						note = "menu item \"" + rest + "\" is not shown or not handled";
 					break;
 				}
+			case "swipe": {
+					var words = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+					var list = words.Length == 3 ? Device.Find (words [0]) as AdapterView : null;
+					if (words.Length != 3 || !int.TryParse (words [1], out int row) || words [2] != "left" && words [2] != "right")
+						note = "swipe <list-id-name> <position> left|right";
+					else if (list == null)
+						note = "no list \"" + words [0] + "\" on screen";
+					else if (row < 0 || row >= list.Count)
+						note = "no row " + row + " (rows: " + list.Count + ")";
+					else
+						Device.Swipe (list, row, words [2] == "left");
+					break;
+				}
+			case "pull": {
+					// a pull on the list reaches the refresh layout around it
+					var view = Device.Find (rest);
+					while (view != null && !(view is AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout))
+						view = view.Parent as View;
+					if (view == null)
+						note = "nothing to pull at \"" + rest + "\"";
+					else
+						((AndroidX.SwipeRefreshLayout.Widget.SwipeRefreshLayout) view).PerformRefresh ();
+					break;
+				}
+			case "broadcast":
+				if (Device.Broadcast (rest) == 0)
+					note = "no receiver of \"" + rest + "\"";
+				break;
 			case "dialog":
 				if (!Device.DialogButton (rest))
 					note = "no dialog button \"" + rest + "\"";
@@ -196,6 +225,16 @@ namespace AndroidHost
 					sb.Append ('\n');
 				}
 				errorsShown = MainThread.Errors.Count;
+			}
+			// what the app handed to another app (browser, viewer, chooser): that app's screen is what the user sees next
+			lock (Device.ExternalIntents) {
+				for (; intentsShown < Device.ExternalIntents.Count; intentsShown++) {
+					var intent = Device.ExternalIntents [intentsShown];
+					// a chooser names the intent it offers
+					var shown = intent.Action == Android.Content.Intent.ActionChooser ? intent.GetParcelableExtra (Android.Content.Intent.ExtraIntent) as Android.Content.Intent ?? intent : intent;
+					sb.Append ("-- to another app: ").Append (intent.Action).Append (shown != intent ? " " + shown.Action : "")
+						.Append (' ').Append (shown.DataString ?? shown.Type).Append ('\n');
+				}
 			}
 			return sb.ToString ();
 		}

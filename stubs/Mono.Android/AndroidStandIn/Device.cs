@@ -440,6 +440,46 @@ namespace AndroidStandIn
 			return done;
 		}
 
+		/// <summary>
+		/// A finger laid on row <paramref name="position"/> of a list, moved sideways by half the row's width and lifted:
+		/// down, moves and up at the row's place on screen, to the list (rows that do not take a touch leave it to their list).
+		/// </summary>
+		public static void Swipe (Android.Widget.AdapterView list, int position, bool left)
+		{
+			MainThread.Pump ();
+			var rect = new Android.Graphics.Rect ();
+			list.RealisedRow (position).GetHitRect (rect);
+			int [] at = new int [2];
+			list.GetLocationOnScreen (at);
+			float x = at [0] + rect.CenterX (), y = at [1] + rect.CenterY (), distance = (left ? -rect.Width () : rect.Width ()) / 2f;
+			var dialog = Dialogs.LastOrDefault (d => Walk (d.Window.DecorView).Contains (list));
+			TouchTarget = list;
+			try {
+				for (int step = 0; step <= 5; step++) {
+					var action = step == 0 ? MotionEventActions.Down : step == 5 ? MotionEventActions.Up : MotionEventActions.Move;
+					var e = MotionEvent.Obtain (0, 0, action, x + distance * Math.Min (step, 4) / 4, y, MetaKeyStates.None);
+					if (dialog != null)
+						dialog.DispatchTouchEvent (e);
+					else
+						TopActivity?.DispatchTouchEvent (e);
+				}
+			} finally {
+				TouchTarget = null;
+			}
+			MainThread.Pump ();
+		}
+
+		/// <summary>Sends a broadcast as the system does: each of the app's receivers whose intent filter names the action gets OnReceive with the application context. Returns how many did.</summary>
+		public static int Broadcast (string action)
+		{
+			var receivers = AppTypes ().Where (t => typeof (BroadcastReceiver).IsAssignableFrom (t) && t.GetCustomAttribute<BroadcastReceiverAttribute> () != null
+				&& t.GetCustomAttributes<IntentFilterAttribute> ().Any (f => f.Actions?.Contains (action) == true)).ToArray ();
+			foreach (var type in receivers)
+				((BroadcastReceiver) Create (type)).OnReceive (Application.ApplicationContext, new Intent (action));
+			MainThread.Pump ();
+			return receivers.Length;
+		}
+
 		/// <summary>The back key: closes the top dialog (if cancelable) or calls OnBackPressed on the top activity.</summary>
 		public static void Back ()
 		{

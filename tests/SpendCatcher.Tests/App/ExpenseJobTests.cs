@@ -186,11 +186,14 @@ namespace SpendCatcher.Tests.App
         public void PrivateExpensesScreenListsThePrivateExpenses()
         {
             SignIn();
+            // a row swiped left shows its buttons; "mark private" moves the expense to the private ones
+            Run("swipe expenses_list 4 left", "tap btnExpenseSwipeMarkPrivate");
+            Assert.DoesNotContain("City Taxi Hamburg", Texts("txt_expenses_list_item_name"));
             // no screen of the app starts it: it is opened as Android opens a declared activity
             Device.TopActivity.StartActivity(new Intent(Device.TopActivity, typeof(PrivateExpensesActivity)));
             Run("wait 300");
             Assert.IsType<PrivateExpensesActivity>(Device.TopActivity);
-            Assert.Equal(new[] { "Chez Marcel" }, Texts("txt_expenses_list_item_name"));
+            Assert.Equal(new[] { "City Taxi Hamburg", "Chez Marcel" }, Texts("txt_expenses_list_item_name"));
         }
 
         public void Dispose()

@@ -61,6 +61,18 @@ namespace SpendCatcher.Tests.App
             host.Start();
             Assert.IsType<MainActivity>(Device.TopActivity);
 
+            // an update: Android tells the app's upgrade receiver, and the next start asks to sign in again
+            host.Execute("broadcast android.intent.action.MY_PACKAGE_REPLACED");
+            LoggedUser.Instance.RestoreSession();
+            host = new HostSession(options);
+            host.Start();
+            Assert.IsType<NewLoginActivity>(Device.TopActivity);
+            host.Execute("type loginTxtUsername anna.berg");
+            host.Execute("tap loginBtnUsername");
+            host.Execute("type loginTxtPassword Spring-2026");
+            host.Execute("tap loginBtnPassword");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+
             host.Execute("menu home");
             host.Execute("tap LogoutFooterButtonLayout");
             Assert.IsType<NewLoginActivity>(Device.TopActivity);

@@ -1,5 +1,6 @@
 // Stand-in for Android.Widget.AdapterView (Android platform): realises its rows by calling the adapter's GetView
-// (on the main queue after the adapter or its data changes, at once when the host asks); PerformItemClick raises ItemClick.
+// (on the main queue after the adapter or its data changes, at once when the host asks; a ListView lays them out one under
+// another); PerformItemClick raises ItemClick.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -86,6 +87,14 @@ namespace Android.Widget
 					base.AddView (row, -1, row.LayoutParameters ?? GenerateDefaultLayoutParams ());
 				rowTypes [row] = adapter.GetItemViewType (i);
 			}
+			// a list lays its rows out one under another, as wide as itself (no measuring: a row without a fixed height takes 48dp)
+			if (this is ListView)
+				for (int i = 0, top = 0; i < base.ChildCount; i++) {
+					var row = base.GetChildAt (i);
+					int height = row.LayoutParameters?.Height > 0 ? row.LayoutParameters.Height : (int) (48 * AndroidStandIn.ResourceTable.Density);
+					row.Layout (0, top, Width > 0 ? Width : AndroidStandIn.ResourceTable.WidthPixels, top + height);
+					top += height;
+				}
 			if (emptyView != null)
 				emptyView.Visibility = count == 0 ? ViewStates.Visible : ViewStates.Gone;
 		}
