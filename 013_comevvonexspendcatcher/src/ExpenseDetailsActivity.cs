@@ -271,7 +271,8 @@ namespace com.evvonex.spendcatcher
         private void SaveButton_Click(object sender, EventArgs e)
         {
             Expense expense = ExpenseItem.ParentExpense;
-            bool isNew = expense.IsNew;
+            // An allowance is created by its wizard before this screen opens; its save ends the creation flow too.
+            bool isNew = expense.IsNew || Intent.GetBooleanExtra(KEY_IS_ALLOWANCE_NEW, false);
 
             TaskConfigurator.Create(this)
                 .SetWithProgress(true)

@@ -126,27 +126,29 @@ namespace Galrolia.Core.Business
             return new Collection<Field> { new AFCountry(this), AFLocation(this) };
         }
 
-        /// <summary>The meal, lodging and other flags the company shows.</summary>
+        /// <summary>The meal, lodging and other flags the company shows, each with the icon the segment rows draw for it.</summary>
         public Collection<Field> GetAllowanceDetailsFields()
         {
             var fields = new Collection<Field>();
-            void Flag(bool shown, string name, Labels.LabelEnum label, Func<bool> get, Action<bool> set)
+            void Flag(bool shown, string name, Labels.LabelEnum label, string icon, Func<bool> get, Action<bool> set)
             {
                 if (shown)
                 {
-                    fields.Add(new Field(this, name, Labels.GetLoggedUserLabel(label), FieldTypeEnum.BooleanWithIcon, FieldPermissionEnum.Optional, () => get(), value => set((bool)value)));
+                    var field = new Field(this, name, Labels.GetLoggedUserLabel(label), FieldTypeEnum.BooleanWithIcon, FieldPermissionEnum.Optional, () => get(), value => set((bool)value));
+                    field.extraInfo["DefaultIcon"] = icon;
+                    fields.Add(field);
                 }
             }
-            Flag(CanShowBreakfast, nameof(Breakfast), Labels.LabelEnum.BreakfastLabel, () => Breakfast, v => Breakfast = v);
-            Flag(CanShowLunch, nameof(Lunch), Labels.LabelEnum.LunchLabel, () => Lunch, v => Lunch = v);
-            Flag(CanShowDinner, nameof(Dinner), Labels.LabelEnum.DinnerLabel, () => Dinner, v => Dinner = v);
-            Flag(CanShowLodging, nameof(Lodging), Labels.LabelEnum.LodgingLabel, () => Lodging, v => Lodging = v);
-            Flag(CanShowWorkNight, nameof(WorkNight), Labels.LabelEnum.WorkNightLabel, () => WorkNight, v => WorkNight = v);
-            Flag(CanShowInfo, nameof(Info), Labels.LabelEnum.InfoLabel, () => Info, v => Info = v);
-            Flag(CanShowIndicator7, nameof(Indicator7), Labels.LabelEnum.Indicator7, () => Indicator7, v => Indicator7 = v);
-            Flag(CanShowIndicator8, nameof(Indicator8), Labels.LabelEnum.Indicator8, () => Indicator8, v => Indicator8 = v);
-            Flag(CanShowIndicator9, nameof(Indicator9), Labels.LabelEnum.Indicator9, () => Indicator9, v => Indicator9 = v);
-            Flag(CanShowIndicator10, nameof(Indicator10), Labels.LabelEnum.Indicator10, () => Indicator10, v => Indicator10 = v);
+            Flag(CanShowBreakfast, nameof(Breakfast), Labels.LabelEnum.BreakfastLabel, "\uF13C", () => Breakfast, v => Breakfast = v);
+            Flag(CanShowLunch, nameof(Lunch), Labels.LabelEnum.LunchLabel, "\uF36C", () => Lunch, v => Lunch = v);
+            Flag(CanShowDinner, nameof(Dinner), Labels.LabelEnum.DinnerLabel, "\uF26F", () => Dinner, v => Dinner = v);
+            Flag(CanShowLodging, nameof(Lodging), Labels.LabelEnum.LodgingLabel, "material-\uF178", () => Lodging, v => Lodging = v);
+            Flag(CanShowWorkNight, nameof(WorkNight), Labels.LabelEnum.WorkNightLabel, "material-\uF1B7", () => WorkNight, v => WorkNight = v);
+            Flag(CanShowInfo, nameof(Info), Labels.LabelEnum.InfoLabel, "\uF1A0", () => Info, v => Info = v);
+            Flag(CanShowIndicator7, nameof(Indicator7), Labels.LabelEnum.Indicator7, "\uF311", () => Indicator7, v => Indicator7 = v);
+            Flag(CanShowIndicator8, nameof(Indicator8), Labels.LabelEnum.Indicator8, "\uF311", () => Indicator8, v => Indicator8 = v);
+            Flag(CanShowIndicator9, nameof(Indicator9), Labels.LabelEnum.Indicator9, "\uF311", () => Indicator9, v => Indicator9 = v);
+            Flag(CanShowIndicator10, nameof(Indicator10), Labels.LabelEnum.Indicator10, "\uF311", () => Indicator10, v => Indicator10 = v);
             return fields;
         }
 

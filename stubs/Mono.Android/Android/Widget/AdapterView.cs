@@ -38,6 +38,7 @@ namespace Android.Widget
 				if (adapter != null && observer != null)
 					adapter.UnregisterDataSetObserver (observer);
 				adapter = value;
+				rowTypes.Clear (); // as Android's recycler is cleared, a new adapter is given none of the old one's rows to reuse
 				if (adapter != null)
 					adapter.RegisterDataSetObserver (observer ??= new Observer (this));
 				OnAdapterChanged ();
