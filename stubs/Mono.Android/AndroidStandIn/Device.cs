@@ -423,11 +423,11 @@ namespace AndroidStandIn
 		/// <summary>The view a host tap is going to (windows send the touch events to it).</summary>
 		public static View TouchTarget { get; private set; }
 
-		/// <summary>Types text into a text field (replacing what is there), as the keyboard would.</summary>
+		/// <summary>Types text into a text field (replacing what is there), as the keyboard would: an edit field gets only the characters its input type takes.</summary>
 		public static void Type (Android.Widget.TextView view, string text)
 		{
 			view.RequestFocus ();
-			view.Text = text;
+			view.Text = view is Android.Widget.EditText edit ? edit.Typeable (text) : text;
 			MainThread.Pump ();
 		}
 

@@ -21,6 +21,7 @@ namespace AndroidStandIn
 				case "textNoSuggestions": r |= InputTypes.ClassText | InputTypes.TextFlagNoSuggestions; break;
 				case "number": r |= InputTypes.ClassNumber; break;
 				case "numberDecimal": r |= InputTypes.ClassNumber | InputTypes.NumberFlagDecimal; break;
+				case "numberSigned": r |= InputTypes.ClassNumber | InputTypes.NumberFlagSigned; break;
 				case "numberPassword": r |= InputTypes.ClassNumber | InputTypes.NumberVariationPassword; break;
 				case "phone": r |= InputTypes.ClassPhone; break;
 				case "none": break;

@@ -70,7 +70,10 @@ namespace SpendCatcher.Tests.App
             Assert.IsType<RecordOdometerActivity>(Device.TopActivity);
             Assert.Equal("42350", Text("startodometer_value"));
 
-            Run("tap endodometer_value", "type editcurrency 42800", "dialog ok");
+            // the reading's field takes whole numbers: a decimal point typed is not taken
+            Run("tap endodometer_value", "type editcurrency 16125.5");
+            Assert.Equal("161255", Text("editcurrency"));
+            Run("type editcurrency 42800", "dialog ok");
             Assert.Equal("450 km", Text("txvDescription"));
 
             Run("tap next_button_layout");
@@ -102,6 +105,21 @@ namespace SpendCatcher.Tests.App
             Assert.Equal(before + 1, saved.Count);
             Assert.Equal(end, saved.Last().DateTo?.Date);
             Assert.True(saved.Last().ExpenseItems.Sum(i => i.AmountLC) > 0);
+
+            // a day's segment is edited (breakfast provided), a segment is added after the last day
+            Run("item listView 0", "item listView 1", "tap formBooleanWithIconSwitch", "tap segmentDetailsSaveBottomBtnLayout");
+            Assert.True(saved.Last().Segments[0].Breakfast);
+            var next = end.AddDays(1);
+            Run("tap addReceiptsButton", "tap End *");
+            if (next.Month != end.Month)
+                Run("tap next_month");
+            Run("item calendar_grid " + DayPosition(next.Day), "tap FragmentButton", "tap segmentDetailsSaveBottomBtnLayout");
+            Assert.Equal(next, saved.Last().DateTo?.Date);
+
+            // Save ends on the expense list, the allowance listed
+            Run("tap button_next");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Contains("France", Texts("txt_expenses_list_item_name"));
         }
 
         [Fact]

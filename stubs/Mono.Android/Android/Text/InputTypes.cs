@@ -11,6 +11,7 @@ namespace Android.Text
 		ClassNumber = 2,
 		ClassPhone = 3,
 		ClassDatetime = 4,
+		MaskClass = 15,
 		TextVariationEmailAddress = 32,
 		TextVariationPassword = 128,
 		TextVariationVisiblePassword = 144,
