@@ -91,6 +91,7 @@ namespace Galrolia.Core.Business
                 {
                     fields.Clear();
                     NotifyPropertyChanged(nameof(Product));
+                    ParentExpense?.NotifyPropertyChanged(nameof(Product));
                 }
             }
         }
@@ -122,6 +123,7 @@ namespace Galrolia.Core.Business
                     CurrencyId = value.CurrencyId;
                 }
                 NotifyPropertyChanged(nameof(Country));
+                ParentExpense?.NotifyPropertyChanged(nameof(Country));
             }
         }
 

@@ -159,15 +159,15 @@ namespace SpendCatcher.Tests.App
 
             Run("item gridview 0", "tap edit_button", "item list 0");
             Assert.IsType<CreateEmailReceiptExpenseActivity>(Device.TopActivity);
-            // the category, amount and country picked there stick and are sent with the expense
+            // the category, amount and country picked there stick and are sent with the expense; the category brings its mandatory merchant
             Run("item expenseFieldsList 0", "item list_view 0", "item expenseFieldsList 3", "type etAmount 64.20", "tap amount_next_button",
-                "item expenseFieldsList 2", "item countryRecyclerView 5");
-            Assert.Equal(new[] { "Hotel", "France", "64.20" }, Texts("Value").Where(t => t == "Hotel" || t == "France" || t == "64.20"));
+                "item expenseFieldsList 2", "item countryRecyclerView 5", "item expenseFieldsList 4", "type EditText Hotel Lutetia", "dialog OK");
+            Assert.Equal(new[] { "Hotel", "France", "64.20", "Hotel Lutetia" }, Texts("Value").Where(t => t == "Hotel" || t == "France" || t == "64.20" || t == "Hotel Lutetia"));
             Run("tap appbarActon");
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.DoesNotContain(server.Store.EmailInbox, r => r.EmployeeId == 1001);
             var stored = server.Store.Expenses.Single(e => e.Receipts.Any(r => r.AttachmentId == 7101)).ExpenseItems[0];
-            Assert.Equal((1, 2, 64.20m), (stored.ProductId, stored.CountryId, stored.AmountLC));
+            Assert.Equal((1, 2, 64.20m, "Hotel Lutetia"), (stored.ProductId, stored.CountryId, stored.AmountLC, stored.MerchantName));
         }
 
         [Fact]
