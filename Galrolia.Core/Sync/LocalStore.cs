@@ -28,12 +28,19 @@ namespace Galrolia.Core.Sync
             }
         }
 
+        // a background load may write while the folder is wiped (ResetData): one at a time
+        static readonly object folderLock = new object();
+
         public static void Write(string name, object value)
         {
-            Directory.CreateDirectory(Folder);
             string path = PathOf(name);
-            File.WriteAllText(path + ".tmp", JsonConvert.SerializeObject(value, Formatting.Indented));
-            File.Move(path + ".tmp", path, true);
+            string json = JsonConvert.SerializeObject(value, Formatting.Indented);
+            lock (folderLock)
+            {
+                Directory.CreateDirectory(Folder);
+                File.WriteAllText(path + ".tmp", json);
+                File.Move(path + ".tmp", path, true);
+            }
         }
 
         public static void Delete(string name)
@@ -45,7 +52,10 @@ namespace Galrolia.Core.Sync
         /// <summary>Removes every file of the library.</summary>
         public static void DeleteAll()
         {
-            if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
+            lock (folderLock)
+            {
+                if (Directory.Exists(Folder)) Directory.Delete(Folder, true);
+            }
         }
     }
 }
