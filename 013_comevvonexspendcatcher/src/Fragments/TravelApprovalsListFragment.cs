@@ -8,6 +8,7 @@ using AndroidX.SwipeRefreshLayout.Widget;
 using com.evvonex.spendcatcher.Activities;
 using com.evvonex.spendcatcher.Adapters;
 using com.evvonex.spendcatcher.Helpers;
+using com.evvonex.spendcatcher.ViewHolders;
 using Galrolia.Core.Business;
 using Fragment = AndroidX.Fragment.App.Fragment;
 
@@ -66,18 +67,9 @@ namespace com.evvonex.spendcatcher.Fragments
             return view;
         }
 
-        /// <summary>The travels, or the empty-list row when there is none.</summary>
         void SetAdapter()
         {
-            var approvals = LoggedUser.Instance.TravelApprovals;
-            if (approvals.Loaded && approvals.Count == 0)
-            {
-                mListView.Adapter = new TravelEmptyListAdapter(Activity);
-            }
-            else
-            {
-                mListView.Adapter = new TravelApprovalsAdapter(Activity, approvals);
-            }
+            mListView.Adapter = new TravelApprovalsAdapter(Activity, LoggedUser.Instance.TravelApprovals);
         }
 
         public void NotifyDataSetRefreshed()
@@ -88,7 +80,7 @@ namespace com.evvonex.spendcatcher.Fragments
             }
         }
 
-        /// <summary>One row per travel: its name, who travels and when, the estimated amount.</summary>
+        /// <summary>One row per travel: its name, who travels and when, the estimated amount; one empty-list row when there is none.</summary>
         class TravelApprovalsAdapter : BaseAdapter<TravelApproval>
         {
             readonly Activity mActivity;
@@ -100,18 +92,38 @@ namespace com.evvonex.spendcatcher.Fragments
                 mApprovals = approvals;
             }
 
-            public override int Count => mApprovals.Count;
+            bool IsEmptyList => mApprovals.Loaded && mApprovals.Count == 0;
 
-            public override TravelApproval this[int position] => mApprovals[position];
+            public override int Count => IsEmptyList ? 1 : mApprovals.Count;
+
+            public override TravelApproval this[int position] => IsEmptyList ? null : mApprovals[position];
 
             public override long GetItemId(int position)
             {
                 return position;
             }
 
+            public override bool IsEnabled(int position)
+            {
+                return !IsEmptyList;
+            }
+
             public override View GetView(int position, View convertView, ViewGroup parent)
             {
-                if (convertView == null)
+                if (IsEmptyList)
+                {
+                    if (convertView == null || !(convertView.Tag is EmptyListViewHolder))
+                    {
+                        convertView = mActivity.LayoutInflater.Inflate(Resource.Layout.empty_list_view, parent, false);
+                        convertView.Tag = new EmptyListViewHolder(convertView, mActivity);
+                    }
+                    var empty = (EmptyListViewHolder)convertView.Tag;
+                    empty.ListType = EmptyCellType.TYPE_APPROVAL_TRAVEL;
+                    empty.BindView(string.Empty);
+                    return convertView;
+                }
+
+                if (convertView == null || convertView.Tag is EmptyListViewHolder)
                 {
                     convertView = mActivity.LayoutInflater.Inflate(Resource.Layout.report_list_item, parent, false);
                     convertView.FindViewById<View>(Resource.Id.checkbox).Visibility = ViewStates.Gone;

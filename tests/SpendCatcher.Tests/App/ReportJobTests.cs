@@ -162,6 +162,7 @@ namespace SpendCatcher.Tests.App
 
             Assert.IsType<MainActivity>(Device.TopActivity);
             Assert.NotNull(Device.Find("Travel (0)"));
+            Assert.Equal(new[] { "No travel requests to approve" }, Texts("titleTextView"));
             Assert.Equal("APPROVED", server.Store.TravelRequests.Single(t => t.Name == "Frankfurt trade fair").Status);
             var stored = server.Store.TravelRequests.Single(t => t.Name == "Zurich workshop");
             Assert.Equal("Too expensive", stored.Comment);
