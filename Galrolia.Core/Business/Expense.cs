@@ -141,18 +141,22 @@ namespace Galrolia.Core.Business
             }
         }
 
-        /// <summary>Saves the changed items (and split items) of a stored expense.</summary>
+        /// <summary>Saves the changed items (and split items) of a stored expense (unless <see cref="Partial"/>, with every mandatory field filled).</summary>
         public virtual async Task SaveAsync()
         {
-            foreach (ExpenseItem item in ExpenseItems)
+            if (!Partial)
             {
-                foreach (Field field in item.GetValidationFields())
+                foreach (ExpenseItem item in ExpenseItems)
                 {
-                    field.TryValidate();
+                    foreach (Field field in item.GetValidationFields())
+                    {
+                        field.TryValidate();
+                    }
                 }
             }
-            Expense stored = await ApiClient.Instance.PutAsync<Expense>("expenses/" + Id, new ExpenseRequest { ExpenseItems = ExpenseItems.Select(ExpenseItem.ItemData.From).ToList() }).ConfigureAwait(false);
+            Expense stored = await ApiClient.Instance.PutAsync<Expense>("expenses/" + Id, new ExpenseRequest { Partial = Partial, ExpenseItems = ExpenseItems.Select(ExpenseItem.ItemData.From).ToList() }).ConfigureAwait(false);
             CopyFrom(stored);
+            Partial = false;
         }
 
         /// <summary>Deletes the expense on the server and takes it out of the user's lists.</summary>

@@ -280,8 +280,12 @@ namespace com.evvonex.spendcatcher.Fragments
                         .Then(() => Activity?.RunOnUiThread(() => mExpenseAdapter?.NotifyDataSetChanged()))
                         .Start(expense.ChangeAccountTypeAsync());
                     break;
+                case ExpenseAdapter.ExpenseButtonType.BUTTON_SPLIT:
+                    SplitExpensesActivity.CurrentExpense = expense;
+                    StartActivity(new Intent(Activity, typeof(SplitExpensesActivity)));
+                    break;
                 default:
-                    // Receipts and splitting are edited on the expense's own screen.
+                    // Receipts are added on the expense's own screen.
                     if (expense.ExpenseItems.Count > 0 && expense.ExpenseItems[0].Id != null)
                     {
                         var intent = new Intent(Activity, typeof(ExpenseDetailsActivity));

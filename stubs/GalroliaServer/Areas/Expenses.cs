@@ -300,7 +300,7 @@ namespace GalroliaServer
                     {
                         return Api.Error(StatusCodes.Status400BadRequest, MissingValue, "An expense needs at least one item.");
                     }
-                    string missing = request.ExpenseItems.Select(i => Missing(store, i)).FirstOrDefault(m => m != null);
+                    string missing = request.Partial ? null : request.ExpenseItems.Select(i => Missing(store, i)).FirstOrDefault(m => m != null);
                     if (missing != null)
                     {
                         return Api.Error(StatusCodes.Status400BadRequest, MissingValue, missing);
@@ -314,7 +314,7 @@ namespace GalroliaServer
                         Compute(store, user, item);
                     }
                     expense.ExpenseItems = request.ExpenseItems;
-                    expense.SpendCatcherStatus = 1;
+                    expense.SpendCatcherStatus = request.Partial && request.ExpenseItems.Any(i => Missing(store, i) != null) ? 0 : 1;
                     return Api.Json(DataStore.ExpenseView(context, expense));
                 }));
             });

@@ -104,6 +104,23 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void SplitScreenAddsAnItemTakenOffTheRemainingOne()
+        {
+            SignIn();
+            // Harbour Hotel London (180.00 GBP) swiped right → Split → add Restaurant 30.00; back, the list shows it split
+            Run("swipe expenses_list 7 right", "tap btnExpenseSwipeSplit", "tap SplitButton", "tap Other categories", "item list_view 0",
+                "type etAmount 30.00", "tap amount_next_button", "back");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Equal(new[] { "180.00", "150.00", "30.00" }, Texts("txt_expenses_list_item_amount_lc").SkipWhile(t => t != "180.00").Take(3));
+            Assert.Equal(new[] { (1, 150m), (2, 30m) }, server.Store.Expenses.Single(e => e.Id == 5002).ExpenseItems.Select(i => (i.ProductId, i.AmountLC)));
+
+            // an amount above what remains (City Taxi Hamburg, 24.50) is taken as what remains
+            Run("swipe expenses_list 4 right", "tap btnExpenseSwipeSplit", "tap SplitButton", "tap Other categories", "item list_view 0",
+                "type etAmount 200", "tap amount_next_button");
+            Assert.Equal(new[] { 0m, 24.50m }, server.Store.Expenses.Single(e => e.Id == 5001).ExpenseItems.Select(i => i.AmountLC));
+        }
+
+        [Fact]
         public void ReceiptsOfAnExpenseAreViewedAndCaptureStopsAtTheExpiredScannerLicence()
         {
             SignIn();
