@@ -72,11 +72,14 @@ namespace com.evvonex.spendcatcher.Activities
 
             StyleHelper.Instance.SetVisual(FindViewById<TextView>(Resource.Id.toolbar_title), VisualInfoCategoryEnum.Header);
 
-            Fragments.ReportHistoryListFragment samReportHistory = ReportHistoryListFragment.NewInstance();
-            AndroidX.Fragment.App.FragmentTransaction transaction = this.SupportFragmentManager.BeginTransaction();
-            transaction.Add(Resource.Id.txHistoryFragmentContainer, samReportHistory);
+            if (savedInstanceState == null)
+            {
+                Fragments.ReportHistoryListFragment samReportHistory = ReportHistoryListFragment.NewInstance();
+                AndroidX.Fragment.App.FragmentTransaction transaction = this.SupportFragmentManager.BeginTransaction();
+                transaction.Add(Resource.Id.txHistoryFragmentContainer, samReportHistory);
 
-            transaction.Commit();
+                transaction.Commit();
+            }
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)
