@@ -117,6 +117,12 @@ namespace com.evvonex.spendcatcher
 
         static void Dialog_DismissEvent(object sender, EventArgs args)
         {
+            // Only the dialog that is currently shown may run the callback and dismiss the fragment.
+            if (!ReferenceEquals(sender, errorDialogFragment?.Dialog))
+            {
+                return;
+            }
+
             // The callback runs before the fragment is dismissed.
             CallBack?.Invoke();
             errorDialogFragment?.DismissAllowingStateLoss();
