@@ -224,8 +224,8 @@ namespace com.evvonex.spendcatcher.Adapters
                 if (IsDeputy)
                 {
                     Deputy deputy = obj.GetInstance<Deputy>();
-                    // Only deputy rows set IsLoggedIn; a recycled holder keeps the last value when
-                    // rebound as the own account.
+                    // Deputy rows take IsLoggedIn from the deputy; the own-account row clears it
+                    // below.
                     IsLoggedIn = deputy.IsLoggedIn;
                     SetAccountDeputy(deputy);
                     PrepareDeputyPermissonsTag(deputy);
@@ -233,6 +233,7 @@ namespace com.evvonex.spendcatcher.Adapters
                 }
                 else
                 {
+                    IsLoggedIn = false;
                     SetMyAccount();
                 }
                 // Depends on IsLoggedIn and IsDeputy set above, so it must run after the branch.
