@@ -160,6 +160,9 @@ namespace com.evvonex.spendcatcher.Adapters
 
         public override void OnListItemClick(View view, int position, long id)
         {
+            // The add-new row has no entry of its own; its button handles adding a segment.
+            if (position >= _allowanceSegments.Count)
+                return;
             if (_allowanceSegments[position] is Allowance.CustomCountry)
             {
                 // The tag is read from the clicked view, so this relies on GetView having bound an
