@@ -185,6 +185,11 @@ namespace com.evvonex.spendcatcher.Adapters
                 {
                     Picasso.With(mActivity).Load(receipt.AttachmentPath).Placeholder(Resource.Drawable.placeholder).Into(ImageView);
                 }
+                else
+                {
+                    Picasso.With(mActivity).CancelRequest(ImageView);
+                    ImageView.SetImageResource(Resource.Drawable.placeholder);
+                }
 
                 if (IsMultiSelectionEnable)
                 {
