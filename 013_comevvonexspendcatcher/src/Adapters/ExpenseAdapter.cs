@@ -1296,6 +1296,7 @@ namespace com.evvonex.spendcatcher.Adapters
 
 			private Activity mActivity;
 			private Picasso picasso;
+			private static Picasso sharedPicasso;
 
 			public Expense CurrentExpense
 			{
@@ -1321,9 +1322,13 @@ namespace com.evvonex.spendcatcher.Adapters
 				convertView.setSelector(null);
 
 				// Piccasso.builder
-				Picasso.Builder builder = new Picasso.Builder(this.adapter.mActivity);
-				builder.Listener(new PiccassoListenerHandler());
-				picasso = builder.Build();
+				if (sharedPicasso == null)
+				{
+					Picasso.Builder builder = new Picasso.Builder(this.adapter.mActivity);
+					builder.Listener(new PiccassoListenerHandler());
+					sharedPicasso = builder.Build();
+				}
+				picasso = sharedPicasso;
 			}
 
 			public override void BindView(Expense expense)
@@ -1421,10 +1426,10 @@ namespace com.evvonex.spendcatcher.Adapters
 				gradientDrawable.SetStroke(border, StyleHelper.Instance.Colors.Secondary);
 
 				// Pending loads for this icon are cancelled before rebinding, so a late image from
-				// a recycled row does not land on the new expense. CancelTag("image") cancels
-				// every tagged load from this holder's Picasso.
+				// a recycled row does not land on the new expense. CancelTag cancels every load
+				// tagged with this holder's icon.
 				picasso.CancelRequest(this.expenseIcon);
-				picasso.CancelTag("image");
+				picasso.CancelTag(this.expenseIcon);
 				this.expenseIcon.SetImageDrawable(null);
 
 				FontIconDrawable fid = setIcons();
@@ -1448,7 +1453,7 @@ namespace com.evvonex.spendcatcher.Adapters
 							  .Placeholder(fid)
 							  .Resize(56,
 									  56)
-							  .Tag("image")
+							  .Tag(this.expenseIcon)
 							  .CenterCrop()
 							  .Into(this.expenseIcon, new PiccassoCallbackHandler(this, expense.VThumbnailPath));
 					}
@@ -1458,7 +1463,7 @@ namespace com.evvonex.spendcatcher.Adapters
 							   .Placeholder(fid)
 							   .Resize(56,
 									   56)
-							   .Tag("image")
+							   .Tag(this.expenseIcon)
 							   .CenterCrop()
 							   .Into(this.expenseIcon, new PiccassoCallbackHandler(this, expense.VThumbnailPath));
 					}
@@ -1580,7 +1585,7 @@ namespace com.evvonex.spendcatcher.Adapters
 											  .Placeholder(fid)
 											  .Resize(56,
 													  56)
-											  .Tag("image")
+											  .Tag(this.holder.expenseIcon)
 											  .CenterCrop()
 											  .Into(this.holder.expenseIcon, new PiccassoCallbackHandler(this.holder, this.holder.currentExpense.VThumbnailPath));
 							}
@@ -1685,6 +1690,7 @@ namespace com.evvonex.spendcatcher.Adapters
 
 			private OnAddReceiptTouchListener addReceiptTouchListener;
 			private Picasso picasso;
+			private static Picasso sharedPicasso;
 
 			public Expense CurrentExpense
 			{
@@ -1766,9 +1772,13 @@ namespace com.evvonex.spendcatcher.Adapters
 				}
 
 				// Piccasso.builder
-				Picasso.Builder builder = new Picasso.Builder(this.adapter.mActivity);
-				builder.Listener(new PiccassoListenerHandler());
-				picasso = builder.Build();
+				if (sharedPicasso == null)
+				{
+					Picasso.Builder builder = new Picasso.Builder(this.adapter.mActivity);
+					builder.Listener(new PiccassoListenerHandler());
+					sharedPicasso = builder.Build();
+				}
+				picasso = sharedPicasso;
 
 				//Add Expense icon Onclick
 
@@ -2150,7 +2160,7 @@ namespace com.evvonex.spendcatcher.Adapters
 				gradientDrawable.SetStroke(border, StyleHelper.Instance.Colors.Secondary);
 
 				picasso.CancelRequest(this.expenseIcon);
-				picasso.CancelTag("image");
+				picasso.CancelTag(this.expenseIcon);
 				this.expenseIcon.SetImageDrawable(null);
 
 				FontIconDrawable fid = setIcons();
@@ -2172,7 +2182,7 @@ namespace com.evvonex.spendcatcher.Adapters
 							  .Placeholder(fid)
 							  .Resize(56,
 									  56)
-							  .Tag("image")
+							  .Tag(this.expenseIcon)
 							  .CenterCrop()
 							  .Into(this.expenseIcon, new PiccassoCallbackHandler(this, expense.VThumbnailPath));
 					}
@@ -2182,7 +2192,7 @@ namespace com.evvonex.spendcatcher.Adapters
 							   .Placeholder(fid)
 							   .Resize(56,
 									   56)
-							   .Tag("image")
+							   .Tag(this.expenseIcon)
 							   .CenterCrop()
 							   .Into(this.expenseIcon, new PiccassoCallbackHandler(this, expense.VThumbnailPath));
 					}
@@ -2420,6 +2430,12 @@ namespace com.evvonex.spendcatcher.Adapters
 					catch (Exception e)
 					{
 						Android.Util.Log.Info(TAG, "Failure to get Currency.", e);
+						return;
+					}
+
+					// The holder may have been rebound to another expense while the lookup ran.
+					if (currentExpense != expense)
+					{
 						return;
 					}
 				}
@@ -2727,7 +2743,7 @@ namespace com.evvonex.spendcatcher.Adapters
 											  .Placeholder(fid)
 											  .Resize(56,
 													  56)
-											  .Tag("image")
+											  .Tag(this.holder.expenseIcon)
 											  .CenterCrop()
 											  .Into(this.holder.expenseIcon, new PiccassoCallbackHandler(this.holder, this.holder.currentExpense.VThumbnailPath));
 							}
