@@ -65,7 +65,11 @@ namespace com.evvonex.spendcatcher.Adapters
         public override int GetItemPosition(Java.Lang.Object @object)
         {
             if (@object is Fragment fragment)
-                return mFragments.FirstOrDefault(x => x.Value == fragment).Key;
+            {
+                var entry = mFragments.FirstOrDefault(x => x.Value == fragment);
+                if (entry.Value == fragment)
+                    return entry.Key;
+            }
             return PositionNone;
         }
 
