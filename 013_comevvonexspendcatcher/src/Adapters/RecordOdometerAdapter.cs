@@ -100,8 +100,9 @@ namespace com.evvonex.spendcatcher.Adapters
             {
                 if (mainSectionAdapter != null)
                 {
-                    // A vehicle change rebuilds the main fields without the error row, though
-                    // isError itself is left unchanged.
+                    // A vehicle change rebuilds the main fields without the error row and
+                    // clears isError to match.
+                    this.isError = false;
                     mainSectionAdapter.Fields = this.odometerMileage.GetOdometerMainFields(false);
                     NotifyDataSetChanged();
                 }
@@ -328,9 +329,7 @@ namespace com.evvonex.spendcatcher.Adapters
             private void setText()
             {
                 String labelPrefix = null;
-                // Binding overwrites the vehicle's DateLastValidMileage with this mileage's
-                // odometer date, so the displayed date is always the current entry's.
-                this.odometerMileage.Vehicle.DateLastValidMileage = this.odometerMileage.OdometerDate;
+                // The displayed date is the vehicle's stored DateLastValidMileage.
                 labelPrefix = Galrolia.Core.Business.Labels.GetLoggedUserLabel(Galrolia.Core.Business.Labels.LabelEnum.LABEL_500033_LAST_VALID_ODOMETER_ON_VEHICLE)
                             + " " + this.odometerMileage.Vehicle.LicensePlateNumber + " "
                             + System.Environment.NewLine
