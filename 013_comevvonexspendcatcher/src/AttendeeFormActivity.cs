@@ -83,11 +83,15 @@ namespace com.evvonex.spendcatcher
             {
                 Report report = LoggedUser.Instance.GetReport((ReportTypeEnum)reportType, reportId);
 
-                // When a report is given but no expense id, mExpense stays null, and the expense
-                // item lookup below then throws.
+                // When a report is given but no expense id, the single new expense in the report
+                // is used.
                 if (expenseId != -1)
                 {
                     mExpense = report.Expenses.Single(expense => expense.Id == expenseId);
+                }
+                else
+                {
+                    mExpense = report.Expenses.Single(expense => expense.IsNew);
                 }
             }
             else if (expenseId != -1)
