@@ -101,7 +101,7 @@ namespace com.evvonex.spendcatcher
 
             // Lookup order: a report id and type together take precedence. Next comes an explicit
             // expense id. Otherwise the single new, unsaved expense is used. If report extras are
-            // present without an expense id, mExpense stays unset.
+            // present without an expense id, the report's new expense is used.
             if (reportId != -1 && reportType != -1)
             {
                 Report report = LoggedUser.Instance.GetReport((ReportTypeEnum)reportType, reportId);
@@ -111,6 +111,11 @@ namespace com.evvonex.spendcatcher
                     // Single throws unless exactly one expense in the report has this id.
                     mExpense = report.Expenses.Single(
                         expense => expense.Id == expenseId);
+                }
+                else
+                {
+                    mExpense = report.Expenses.Single(
+                        expense => expense.IsNew);
                 }
             }
             else if (expenseId != -1)
