@@ -112,8 +112,8 @@ namespace com.evvonex.spendcatcher
             }
 
             // After a configuration change the fragment manager restores the existing fragment, so
-            // a new one is added only on first creation. A restored fragment does not get the
-            // delete handler or the expense line from this code.
+            // a new one is added only on first creation. A restored fragment gets the expense line
+            // and the delete handler again below.
             Fragment attendeesFragment = (Fragment)SupportFragmentManager.FindFragmentById(Resource.Id.AttendeeListLayout);
 
             if (attendeesFragment == null)
@@ -125,6 +125,11 @@ namespace com.evvonex.spendcatcher
                 fragment.OnAttendeeDeleteClicked += (a, b) => { SetAttendeeTitle(); };
 
                 SupportFragmentManager.BeginTransaction().Add(Resource.Id.AttendeeListLayout, attendeesFragment).Commit();
+            }
+            else if (attendeesFragment is Fragments.ExpenseAttendeesListFragment restoredFragment)
+            {
+                restoredFragment.setExpenseItem(mExpenseItem);
+                restoredFragment.OnAttendeeDeleteClicked += (a, b) => { SetAttendeeTitle(); };
             }
         }
 
