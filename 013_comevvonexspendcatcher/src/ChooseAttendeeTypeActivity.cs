@@ -46,7 +46,7 @@ namespace com.evvonex.spendcatcher
             Galrolia.Core.Business.Expenses.ExpensesTypeEnum expensesTypeEnum = (Galrolia.Core.Business.Expenses.ExpensesTypeEnum)Intent.GetIntExtra(SplitExpensesActivity.EXTRA_EXPENSES_TYPE, 0);
 
             // A report id and report type together take priority over the expense type. If the
-            // expense id is -1 here, mExpense stays null and the line lookup below throws.
+            // expense id is -1 here, the report's expense marked new is used.
             if (reportId != -1 && reportType != -1)
             {
                 Galrolia.Core.Business.Report report = Galrolia.Core.Business.LoggedUser.Instance.GetReport((Galrolia.Core.Business.Reports.ReportTypeEnum)reportType, reportId);
@@ -54,6 +54,10 @@ namespace com.evvonex.spendcatcher
                 if (expenseId != -1)
                 {
                     mExpense = report.Expenses.Single(expense => expense.Id == expenseId);
+                }
+                else
+                {
+                    mExpense = report.Expenses.Single(expense => expense.IsNew);
                 }
             }
             else if (expenseId != -1)
