@@ -137,7 +137,7 @@ namespace com.evvonex.spendcatcher
             StyleHelper.Instance.SetVisual(headerText, VisualInfoCategoryEnum.Header);
 
 
-            var toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            var toolbar = FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.toolbar);
             SetSupportActionBar(toolbar);
             toolbar.SetBackgroundColor(Color.ParseColor(TOOLBAR_BG_COLOR));
 
@@ -644,9 +644,24 @@ namespace com.evvonex.spendcatcher
             }
             else if (isCreateFlow || (commonListFragment as AmountPickerDialogFragment).IsCreateFlow)
             {
-                // Index 0 is read without a count check, so at least one mandatory field is needed
-                // here; the vendor path below checks the count.
+                // With no mandatory fields the expense is finished here, as on the vendor path
+                // below; otherwise the walk starts at index 0.
                 FieldsCollection = expense.ExpenseItems[0].GetAllMandatoryFields();
+                if (FieldsCollection.Count == 0)
+                {
+                    isCreateFlow = false;
+                    expense.ExpenseItems[0].Country.IsSelected = false;
+                    LoggedUser.Instance.Country.IsSelected = false;
+                    if (LoggedUser.Instance.BusinessExpenses.FirstOrDefault(i => i.IsNew) == null)
+                    {
+                        LoggedUser.Instance.BusinessExpenses.AddItem(expense);
+                    }
+
+                    Intent detailsIntent = new Intent(this, typeof(ExpenseDetailsActivity));
+                    detailsIntent.PutExtra("key_is_emailed_receipt_expense", expense.HasEmailedReceipt);
+                    StartActivity(detailsIntent);
+                    return;
+                }
 
                 Intent intent = new Intent(this, typeof(CommonActivity));
                 intent.PutExtra("create_expense_total_steps", Intent.GetIntExtra("create_expense_total_steps", 0));
