@@ -84,7 +84,7 @@ namespace com.evvonex.spendcatcher
         public override void OnDestroyView()
         {
             base.OnDestroyView();
-            // Pairs with the subscription in the constructor, so a detached view no longer reacts
+            // Pairs with the subscription in the constructor and OnCreateView, so a detached view no longer reacts
             // to field changes or reaches the old next button.
             mField.PropertyChanged -= HandlePropertyChanged;
         }
@@ -102,6 +102,8 @@ namespace com.evvonex.spendcatcher
             setButtonState(); // determine the initial state
             mNextButton.Click -= onNextClicked; // prevents more than one click handler at a time
             mNextButton.Click += onNextClicked;
+            mField.PropertyChanged -= HandlePropertyChanged;
+            mField.PropertyChanged += HandlePropertyChanged;
 
             TextView buttonLabel = mView.FindViewById<TextView>(Resource.Id.attachment_button_label);
             buttonLabel.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.NEXT_542_COL);
