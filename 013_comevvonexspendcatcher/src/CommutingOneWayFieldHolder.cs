@@ -61,6 +61,7 @@ namespace com.evvonex.spendcatcher
             else
             {
                 commutingOneWayViewHolder = Tag as CommutingOneWayViewHolder;
+                convertView = commutingOneWayViewHolder.ConvertView;
             }
 
             commutingOneWayViewHolder.BindView(Field as CommutingOneWaySwitch);
@@ -82,6 +83,7 @@ namespace com.evvonex.spendcatcher
             private TextView checkboxTitle;
             private CheckBox checkboxValue;
             private View mConvertView;
+            internal View ConvertView => mConvertView;
             private CommutingOneWayFieldHolder commutingOneWayFieldHolder;
             private CommutingOneWaySwitch commutingOneWaySwitch;
             public CommutingOneWayViewHolder(View convertView, CommutingOneWayFieldHolder commutingOneWayFieldHolder)
