@@ -395,8 +395,8 @@ namespace com.evvonex.spendcatcher
                                                            .SetImageResourceID(Resource.Drawable.dialog_delete_icon)
                                                            .SetDialogMessage(Labels.GetLoggedUserLabel(Labels.LabelEnum.ReceiptSEFlowScanDiscardMessageTitle))
                                                            .SetDialogDescription(Labels.GetLoggedUserLabel(Labels.LabelEnum.ReceiptSEFlowScanDiscardMessageDescription))
-                                                           .SetNegativeButton(Labels.GetLoggedUserLabel(Labels.LabelEnum.DialogDiscard))
-                                                           .SetPositiveButton(Labels.GetLoggedUserLabel(Labels.LabelEnum.DialogCancel))
+                                                           .SetNegativeButton(Labels.GetLoggedUserLabel(Labels.LabelEnum.DialogCancel))
+                                                           .SetPositiveButton(Labels.GetLoggedUserLabel(Labels.LabelEnum.DialogDiscard))
                                                            .SetPositiveAction(() =>
             {
                 CurrentReceipt = null;
