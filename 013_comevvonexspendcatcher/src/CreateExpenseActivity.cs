@@ -673,9 +673,9 @@ namespace com.evvonex.spendcatcher
                         }
                         else
                         {
-                            // The extension is taken from the original name, dot included. This
-                            // expects that name to contain a dot.
-                            mWebViewClient.ReloadLocalResource(CurrentReceipt.AttachmentOriginalName.Substring(CurrentReceipt.AttachmentOriginalName.LastIndexOf(".")));
+                            // The extension is taken from the original name, dot included. A name
+                            // without a dot gives an empty extension.
+                            mWebViewClient.ReloadLocalResource(System.IO.Path.GetExtension(CurrentReceipt.AttachmentOriginalName));
                         }
                     }
                     else
@@ -1505,13 +1505,14 @@ namespace com.evvonex.spendcatcher
 
         /// <summary>
         /// The value is applied only when the last tapped row is a dropdown field. The position is
-        /// matched to visible child views, so it assumes the list has not scrolled.
+        /// matched to visible child views, offset by the first visible position.
         /// </summary>
         public void SetValue(object re)
         {
-            if (mListView.ChildCount > 0 && lastSelectedPosition < mListView.ChildCount)
+            int childIndex = lastSelectedPosition - mListView.FirstVisiblePosition;
+            if (mListView.ChildCount > 0 && childIndex >= 0 && childIndex < mListView.ChildCount)
             {
-                View view = mListView.GetChildAt(lastSelectedPosition);
+                View view = mListView.GetChildAt(childIndex);
                 if (view != null && view.Tag != null)
                     if (view.Tag is JavaObjectHolder<AbstractFieldHolder>)
                         if (((JavaObjectHolder<AbstractFieldHolder>)view.Tag).Instance.FieldType == FieldTypeEnum.Dropdown || ((JavaObjectHolder<AbstractFieldHolder>)view.Tag).Instance.FieldType == FieldTypeEnum.SingleSearchableDropdown)
