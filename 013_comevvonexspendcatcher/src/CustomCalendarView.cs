@@ -396,18 +396,7 @@ namespace com.evvonex.spendcatcher
         /// </summary>
         private int GetWeekDayIndex(int dayOfWeek)
         {
-            int newDayOfWeek = dayOfWeek;
-            if (cal.FirstDayOfWeek != Calendar.Sunday)
-            {
-                if (dayOfWeek == Calendar.Sunday)
-                {
-                    newDayOfWeek = 7;
-                }
-                else
-                {
-                    newDayOfWeek--;
-                }
-            }
+            int newDayOfWeek = ((dayOfWeek - cal.FirstDayOfWeek + 7) % 7) + 1;
             return newDayOfWeek;
         }
         public void setUpCalendarAdapter()
@@ -501,7 +490,7 @@ namespace com.evvonex.spendcatcher
             });
             // Allows state loss, so showing the picker after the host has saved its state does not
             // throw.
-            stringPickerDialogFragment.ShowAllowingStateLoss(mFragmentManager, null);
+            stringPickerDialogFragment.ShowAllowingStateLoss(mFragmentManager ?? (mContext as FragmentActivity)?.SupportFragmentManager, null);
         }
 
     }
