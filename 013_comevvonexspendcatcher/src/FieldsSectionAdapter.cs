@@ -24,6 +24,7 @@ namespace com.evvonex.spendcatcher
 
 		private string title = string.Empty;
 		private List<WrappedObject> mFields;
+		private FragmentManager mFragmentManager;
 		/// <summary>
 		/// Static, so every instance shares it. Each constructor replaces it, and sets it to null
 		/// when no manager is passed.
@@ -35,6 +36,7 @@ namespace com.evvonex.spendcatcher
 			mFields = fields.AsWrappedObject();
 			this.title = title;
 			FragmentManager = fragmentManager;
+			mFragmentManager = fragmentManager;
 		}
 
 		public override long GetItemId(int position)
@@ -129,7 +131,7 @@ namespace com.evvonex.spendcatcher
 
 		public void ResetData(Collection<Field> fields)
 		{
-			mFields = fields != null ? fields.AsWrappedObject() : null;
+			mFields = fields != null ? fields.AsWrappedObject() : new List<WrappedObject>();
 		}
 
 
@@ -145,7 +147,7 @@ namespace com.evvonex.spendcatcher
 
 		public FragmentManager GetChildFragmentManager()
 		{
-			return FragmentManager;
+			return mFragmentManager;
 		}
 	}
 }
