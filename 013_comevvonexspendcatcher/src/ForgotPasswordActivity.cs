@@ -115,6 +115,8 @@ namespace com.evvonex.spendcatcher
                                 {
                                     if (!string.IsNullOrWhiteSpace(error))
                                         this.ShowErrorDialog(error);
+                                    else
+                                        this.ShowErrorDialog(Labels.GetLoggedUserLabel(Labels.LabelEnum.SUCCESS), requestCode: mForgotPasswordDialogRequestCode);
                                 })
                                 .Start(Task.Run(async () => error = await SSOService.Instance.ForgotPassword()));
             }
