@@ -61,8 +61,8 @@ namespace com.evvonex.spendcatcher.Fragments
         public static AllowanceDetailsListFragment NewInstance()
         {
             AllowanceDetailsListFragment fragment = new AllowanceDetailsListFragment();
-            // The alert list is only initialised here, and addPolicyAlert clears it, so instances
-            // must be created through NewInstance.
+            // The alert list is initialised here, and addPolicyAlert clears it when present and
+            // replaces it on every call.
             fragment.policyAlertList = new List<DialogPolicyAlert>();
             return fragment;
         }
@@ -140,7 +140,7 @@ namespace com.evvonex.spendcatcher.Fragments
             // Rows are cleared and rebuilt on every call, so repeated adapter rebuilds never stack
             // duplicate alerts.
             innerLayout.RemoveAllViews();
-            policyAlertList.Clear();
+            policyAlertList?.Clear();
             policyAlertList = createPolicyAlertList(allowance);
             LinearLayout policyAlertInfo = view.FindViewById<LinearLayout>(Resource.Id.policyAlertInfoLayout);
             policyAlertInfo.SetBackgroundColor(Color.ParseColor("#F7F8FA"));
