@@ -191,13 +191,13 @@ namespace com.evvonex.spendcatcher.Fragments
             searchImage.SetImageDrawable(icon);
             searchImage.SetScaleType(ImageView.ScaleType.Center);
 
-            // Create flow. If the location-service check fails, a permission fragment and a
+            // Create flow. If location services are on, a permission fragment and a
             // location client are set up. OnStart then asks for permission, a grant connects the
             // client, and OnConnected supplies the location. Otherwise the user's own country is
             // preselected right away.
             if (IsCreateFlow)
             {
-                if (!PermissionUtils.IsLocationServiceEnabled(Activity))
+                if (PermissionUtils.IsLocationServiceEnabled(Activity))
                 {
                     mHeadlessPermissionFragment = HeadlessFragmentHelper<HeadlessPermissionFragment>.Attach(this);
                     BuildGoogleApiClient();
@@ -209,7 +209,8 @@ namespace com.evvonex.spendcatcher.Fragments
                     if ((Activity as CommonActivity).footerLayout != null)
                         (Activity as CommonActivity).footerLayout.Visibility = ViewStates.Visible;
 
-                    SetSelectedCountry(preSelectCountry);
+                    // Posted, so the preselection is reported once the screen has set itself up.
+                    mView.Post(() => SetSelectedCountry(preSelectCountry));
                 }
             }
             else
@@ -256,7 +257,7 @@ namespace com.evvonex.spendcatcher.Fragments
 
         async void Refresh()
         {
-            var isEnabled = !(PermissionUtils.IsLocationServiceEnabled(Activity));
+            var isEnabled = PermissionUtils.IsLocationServiceEnabled(Activity);
 
             if (!isEnabled)
             {
@@ -280,6 +281,8 @@ namespace com.evvonex.spendcatcher.Fragments
                 }
             }
 
+            if (preSelectCountry == null)
+                preSelectCountry = LoggedUser.Instance.Country;
             preSelectCountry.IsSelected = true;
             if ((Activity as CommonActivity).footerLayout != null)
                 (Activity as CommonActivity).footerLayout.Visibility = ViewStates.Visible;
