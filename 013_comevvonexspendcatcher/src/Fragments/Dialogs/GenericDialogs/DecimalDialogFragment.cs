@@ -28,9 +28,10 @@ namespace com.evvonex.spendcatcher.Fragments.Dialogs.GenericDialogs
                 if (string.IsNullOrEmpty(mEditText.Text))
                     mEditText.Text = "0";
 
-                // double.Parse uses the current culture, as does the ToString that fills the box;
-                // text that is not a number throws FormatException.
-                return double.Parse(mEditText.Text);
+                // double.TryParse uses the current culture, as does the ToString that fills the box;
+                // text that is not a number, such as a lone sign or decimal point, counts as zero.
+                double.TryParse(mEditText.Text, out double result);
+                return result;
             }
         }
 
@@ -148,8 +149,7 @@ namespace com.evvonex.spendcatcher.Fragments.Dialogs.GenericDialogs
                 positive.SetSpan(new CustomTypefaceSpan(string.Empty, typeface), 0, mPositiveTextButton.Length, 0);
                 builder.SetPositiveButton(positive, (sender, e) =>
                 {
-                    // Value is read at click time, so it reflects the current text and can throw
-                    // on input that does not parse.
+                    // Value is read at click time, so it reflects the current text.
                     mOnClickHandler(this, new DialogArgsObject<T>(this, DialogButtonType.Positive, this.Value));
                 });
             }
