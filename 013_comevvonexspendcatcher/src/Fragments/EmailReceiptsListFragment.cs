@@ -94,6 +94,8 @@ namespace com.evvonex.spendcatcher.Fragments
 
             mGridView.ItemClick += (sender, e) =>
             {
+                if (e.Position >= mReceiptAdapter.mReceipts.Count)
+                    return;
                 var receipt = mReceiptAdapter.mReceipts[e.Position];
                 if (IsMultiSelectionEnable)
                 {
@@ -309,7 +311,7 @@ namespace com.evvonex.spendcatcher.Fragments
 
         void MGridView_ItemLongClick(object sender, AdapterView.ItemLongClickEventArgs e)
         {
-            var receipt = mReceiptAdapter.mReceipts[e.Position];
+            var receipt = e.Position < mReceiptAdapter.mReceipts.Count ? mReceiptAdapter.mReceipts[e.Position] : null;
             // Enters or leaves multi-select mode and toggles the pressed item.
             showMultiSelectView(true, e.Position);
         }
