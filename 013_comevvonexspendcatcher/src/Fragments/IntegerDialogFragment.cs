@@ -28,14 +28,14 @@ namespace com.evvonex.spendcatcher.Fragments
             get
             {
                 // Empty input is written back as "0" before parsing, so reading Value changes the
-                // visible text. Text that int.Parse rejects, such as a number past the int range,
-                // throws here.
+                // visible text. Text that cannot be read as an int, such as a number past the int
+                // range, reads as the starting value.
                 if (string.IsNullOrEmpty(mEditText.Text))
                 {
                     mEditText.Text = "0";
                 }
 
-                return int.Parse(mEditText.Text);
+                return int.TryParse(mEditText.Text, out int parsed) ? parsed : mValue;
             }
         }
 
