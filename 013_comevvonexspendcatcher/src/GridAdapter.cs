@@ -82,6 +82,8 @@ namespace com.evvonex.spendcatcher
             // limit.
             if ((mMinDate > 0 && getDatePart(mDate) < getDatePart(new Java.Util.Date(mMinDate))) || (mMaxDate > 0 && getDatePart(mDate) > getDatePart(new Java.Util.Date(mMaxDate))))
                 cellView.Alpha = (float)0.3;
+            else
+                cellView.Alpha = 1;
 
             // The dimmed alpha doubles as a marker here: today only gets the primary text colour
             // when it is not dimmed.
