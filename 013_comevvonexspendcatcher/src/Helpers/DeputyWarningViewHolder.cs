@@ -85,11 +85,11 @@ namespace com.evvonex.spendcatcher.Helpers
             else
             {
                 Typeface boldTF = StyleHelper.Instance.GetTypeface(FontTypeEnum.Bold);
-                // startIndex must be greater than 0, so a label that starts with "{0}" or lacks it
-                // is left unstyled.
+                // startIndex is negative when the label lacks "{0}"; such a label is shown
+                // unstyled.
                 int startIndex = Labels.GetLoggedUserLabel(Labels.LabelEnum.SEE_EXPENSE_AS).IndexOf("{0}");
                 string editedText = Labels.GetLoggedUserLabel(Labels.LabelEnum.SEE_EXPENSE_AS).Replace("{0}", Preferences.Instance.EmployeeName);
-                if (startIndex > 0 && !string.IsNullOrEmpty(editedText))
+                if (startIndex >= 0 && !string.IsNullOrEmpty(editedText))
                 {
                     SpannableStringBuilder stringBuilder = new SpannableStringBuilder();
                     SpannableString editableText = new SpannableString(editedText);
@@ -98,6 +98,10 @@ namespace com.evvonex.spendcatcher.Helpers
                     editableText.SetSpan(new CustomTypefaceSpan("", boldTF), startIndex, startIndex + Preferences.Instance.EmployeeName.Length, SpanTypes.ExclusiveExclusive);
                     stringBuilder.Append(editableText);
                     DeputyWarningText.SetText(stringBuilder, TextView.BufferType.Normal);
+                }
+                else
+                {
+                    DeputyWarningText.Text = editedText;
                 }
             }
 
