@@ -100,6 +100,13 @@ namespace com.evvonex.spendcatcher.Helpers
 
 			toastInstance = Toast.MakeText(Application.Context, message, duration);
 			var tView = toastInstance.View;
+			if (tView == null)
+			{
+				// Newer platforms give plain text toasts no view, so they show unstyled.
+				toastInstance.Show();
+				return;
+			}
+
 			if (!string.IsNullOrEmpty(backgroundHexColor))
 			{
 				AndroidXUtils.SetColorFilter(tView.Background, Color.ParseColor(backgroundHexColor), false);
