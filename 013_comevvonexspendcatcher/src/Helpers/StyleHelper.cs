@@ -395,7 +395,7 @@ namespace com.evvonex.spendcatcher.Helpers
                     var ss = new SpannableString("  " + list[i]);
                     ss.SetSpan(new Android.Text.Style.ForegroundColorSpan(textColor), 0, ss.Length(), SpanTypes.ExclusiveExclusive);
 
-                    ss.SetSpan(Typeface.Create(getFontFile(textFontType), fontStyle), 0, ss.Length(), SpanTypes.ExclusiveExclusive);
+                    ss.SetSpan(new CustomTypefaceSpan("", Typeface.Create(Typeface.CreateFromAsset(Application.Context.Assets, getFontFile(textFontType)), fontStyle)), 0, ss.Length(), SpanTypes.ExclusiveExclusive);
                     // The size is in dip because the second argument is true.
                     ss.SetSpan(new AbsoluteSizeSpan(textFontSize, true), 0, ss.Length(), SpanTypes.ExclusiveExclusive);
                     // The first line keeps no indent, while wrapped lines are indented by
@@ -464,7 +464,7 @@ namespace com.evvonex.spendcatcher.Helpers
             if (text.Length > 0)
             {
                 ss.SetSpan(new Android.Text.Style.ForegroundColorSpan(textColor), 0, text.Length, SpanTypes.ExclusiveExclusive);
-                ss.SetSpan(new CustomTypefaceSpan("", Typeface.Create(getFontFile(textFontType), fontStyle)), 0, text.Length, 0);
+                ss.SetSpan(new CustomTypefaceSpan("", Typeface.Create(Typeface.CreateFromAsset(Application.Context.Assets, getFontFile(textFontType)), fontStyle)), 0, text.Length, 0);
                 ss.SetSpan(new AbsoluteSizeSpan(textFontSize, true), 0, text.Length, 0);
                 ss.SetSpan(new CenterVerticalSpan(), 0, text.Length, 0);
             }
