@@ -179,11 +179,11 @@ namespace com.evvonex.spendcatcher
 
             editTextPassword.TextChanged += (sender, e) =>
             {
-                // The button state is refreshed only when the field moves between empty and
-                // non-empty. That avoids restyling on every keystroke, and setLoginButtonState
-                // also clears the error view, so the error stays visible while the user edits a
-                // non-empty password.
-                if ((beforeLength == 0 && e.Text.Count() > 0) || (e.Text.Count() == 0 && beforeLength > 0))
+                // The button state is refreshed when the field moves between empty and
+                // non-empty, or when the button is disabled and the field holds text. That avoids
+                // restyling on every keystroke; setLoginButtonState also clears the error view.
+                if ((beforeLength == 0 && e.Text.Count() > 0) || (e.Text.Count() == 0 && beforeLength > 0)
+                    || (!mLoginButton.Enabled && e.Text.Count() > 0))
                 {
                     setLoginButtonState();
                 }
