@@ -104,6 +104,9 @@ namespace com.evvonex.spendcatcher
 		private TextView mLeftUpperIconText;
 		private TextView mRightUpperIconText;
 		private int mCountOfMenuItems = 0;
+		private CircularMenuType mLeftLowerMenuType;
+		private CircularMenuType mRightUpperMenuType;
+		private CircularMenuType mRightLowerMenuType;
 		private int PreviousSelectedMenuItemIndex = 1;
 		private ImageView mMenuCloseIcon;
 		private TextView mMenuText;
@@ -717,9 +720,9 @@ namespace com.evvonex.spendcatcher
 		}
 		private void NewApprovalView()
 		{
-            // The approvals page sits right after the report page in the menu order when approval
-            // is shown, so its hidden tab is ReportPosition + 1.
-            mTabLayout.GetTabAt(ReportPosition + 1).Select();
+            // The approvals page is found by its menu entry, since pages and tabs follow the menu
+            // order.
+            mTabLayout.GetTabAt(mMenuList.FindIndex(i => i.TargetType == typeof(ApprovalsPagerFragment))).Select();
             TitleText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Approve);
             mTabLayout.LayoutParameters.Height = 0;
             mCenterTabView.Visibility = ViewStates.Gone;
@@ -863,7 +866,12 @@ namespace com.evvonex.spendcatcher
             mLeftUpperIcon.SetImageDrawable(new FontIconDrawable(mLeftLowerIcon.Context, EXPENSE_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 			mLeftUpperIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Expense);
 			if(isClickEventRequired)
+			{
 				mLeftUpperButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Expense));
+				mLeftLowerButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(mLeftLowerMenuType));
+				mRightUpperButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(mRightUpperMenuType));
+				mRightLowerButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(mRightLowerMenuType));
+			}
 			mCountOfMenuItems ++;
 			if (Mileage.CanCreateMileage)
 				mCountOfMenuItems ++;
@@ -879,15 +887,13 @@ namespace com.evvonex.spendcatcher
 				{
                     mLeftLowerIcon.SetImageDrawable(new FontIconDrawable(mLeftLowerIcon.Context, MILEAGE_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 					mLeftLowerIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Mileage);
-					if(isClickEventRequired)
-						mLeftLowerButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Mileage));					
+					mLeftLowerMenuType = CircularMenuType.Mileage;
 				}
 				else if (mCountOfMenuItems == 2)
 				{
                     mRightUpperIcon.SetImageDrawable(new FontIconDrawable(mLeftLowerIcon.Context, MILEAGE_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 					mRightUpperIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Mileage);
-					if(isClickEventRequired)
-						mRightUpperButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Mileage));
+					mRightUpperMenuType = CircularMenuType.Mileage;
 				}				
 			}
 
@@ -901,23 +907,20 @@ namespace com.evvonex.spendcatcher
 					{
                         mRightLowerIcon.SetImageDrawable(new FontIconDrawable(mRightLowerIcon.Context, ALLOWANCE_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 						mRightLowerIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Allowance);
-						if(isClickEventRequired)
-							mRightLowerButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Allowance));
+						mRightLowerMenuType = CircularMenuType.Allowance;
 					}
 					else
 					{
                         mLeftLowerIcon.SetImageDrawable(new FontIconDrawable(mLeftLowerIcon.Context, ALLOWANCE_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 						mLeftLowerIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Allowance);
-						if(isClickEventRequired)
-							mLeftLowerButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Allowance));
+						mLeftLowerMenuType = CircularMenuType.Allowance;
 					}					
 				}
 				else
 				{
                     mRightUpperIcon.SetImageDrawable(new FontIconDrawable(mLeftLowerIcon.Context, ALLOWANCE_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 					mRightUpperIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Allowance);
-					if(isClickEventRequired)
-						mRightUpperButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Allowance));
+					mRightUpperMenuType = CircularMenuType.Allowance;
 				}				
 			}
 
@@ -929,15 +932,13 @@ namespace com.evvonex.spendcatcher
 				{
                     mRightUpperIcon.SetImageDrawable(new FontIconDrawable(mLeftLowerIcon.Context, ODOMETER_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 					mRightUpperIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Record_Odometer);
-					if(isClickEventRequired)
-						mRightUpperButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Odometer));			
+					mRightUpperMenuType = CircularMenuType.Odometer;
 				}
 				else
 				{
 					mRightLowerIcon.SetImageDrawable(new FontIconDrawable(mRightLowerIcon.Context, ODOMETER_MENU_ICON, Color.White, 24, 24, "IonIcons.ttf"));
 					mRightLowerIconText.Text = Labels.GetLoggedUserLabel(Labels.LabelEnum.Record_Odometer);
-					if(isClickEventRequired)
-						mRightLowerButton.Click += (s, e) => CircularMenuItem_Clicked(s, new CircularMenuEventArgs(CircularMenuType.Odometer));
+					mRightLowerMenuType = CircularMenuType.Odometer;
 				}
 			}
 
@@ -946,6 +947,7 @@ namespace com.evvonex.spendcatcher
 			shape.SetOrientation(GradientDrawable.Orientation.TopBottom);
             shape.SetColors(new[] { StyleHelper.Instance.Colors.Primary.DarkerColor(0.1), StyleHelper.Instance.Colors.Primary.LighterColor(0.18) });
 			mUpperLinearLayout.Visibility = ViewStates.Visible;
+			((LinearLayout)mLeftLowerLayout.Parent).Visibility = ViewStates.Visible;
 			mLeftUpperLayout.Visibility = ViewStates.Visible;
 			mRightUpperLayout.Visibility = ViewStates.Visible;
 			mLeftLowerLayout.Visibility = ViewStates.Visible;
@@ -1093,11 +1095,11 @@ namespace com.evvonex.spendcatcher
 			base.OnNewIntent(intent);
 			this.Intent = intent;			
 			// A report-tab selection is kept only when the new intent marks the page as already
-			// created. In that case the tab defaults to 1 instead of 0.
+			// created. In that case the tab defaults to the report tab instead of 0.
 			bool isTabInitialised = this.Intent.GetBooleanExtra(KEY_IS_PAGE_CREATED, false);
 			if (GalroliaApplication.Instance.IsReportTabSelected && isTabInitialised)
 			{				
-				mViewPager.CurrentItem = this.Intent.GetIntExtra(EXTRA_SELECTED_TAB, 1);
+				mViewPager.CurrentItem = this.Intent.GetIntExtra(EXTRA_SELECTED_TAB, ReportPosition);
 				return;
             }
 			mViewPager.CurrentItem = this.Intent.GetIntExtra(EXTRA_SELECTED_TAB, 0);
