@@ -218,9 +218,10 @@ namespace com.evvonex.spendcatcher
                 if (requestCode == (int)PermissionRequestCode.REQUEST_CODE_DOWNLOAD_FILE)
                 {
                     // The file extension is taken from AttachmentOriginalName, from its last dot
-                    // onward, for example ".pdf" from "scan.v2.pdf". The name must contain a dot,
-                    // because LastIndexOf returns -1 otherwise and Substring(-1) throws.
-                    mWebViewClient?.LoadWebViewFromSource(mReceipt.AttachmentPath, mReceipt.AttachmentOriginalName.Substring(mReceipt.AttachmentOriginalName.LastIndexOf(".")));
+                    // onward, for example ".pdf" from "scan.v2.pdf". A name without a dot gives an
+                    // empty extension.
+                    var dotIndex = mReceipt.AttachmentOriginalName.LastIndexOf(".");
+                    mWebViewClient?.LoadWebViewFromSource(mReceipt.AttachmentPath, dotIndex >= 0 ? mReceipt.AttachmentOriginalName.Substring(dotIndex) : string.Empty);
                 }
             }
         }
