@@ -110,8 +110,8 @@ namespace com.evvonex.spendcatcher
         {
             base.OnRestart();
             // mileageCalculationAdapter is only assigned inside configureListview. If OnRestart
-            // runs before the vehicle fetch completes, it is still null and this throws.
-            mileageCalculationAdapter.NotifyDataSetChanged();
+            // runs before the vehicle fetch completes, it is still null and the refresh is skipped.
+            mileageCalculationAdapter?.NotifyDataSetChanged();
             bindHandler();
         }
 
