@@ -25,6 +25,8 @@ namespace com.evvonex.spendcatcher
         /// </summary>
         public static bool IsMainViewTapped { get; set; }
 
+        private Android.Views.View mRowView;
+
         public NewCommutingDistanceFieldHolder(BaseAdapter<WrappedObject> parentAdapter, Android.App.Activity activity)
             : base(parentAdapter, activity)
         {
@@ -39,10 +41,11 @@ namespace com.evvonex.spendcatcher
             Field = @field;
             NewCommutingDistanceViewHolder holder = null;
 
-            if (convertView == null || Tag == null)
+            if (convertView == null || Tag == null || convertView != mRowView)
             {
                 convertView = mActivity.LayoutInflater.Inflate(Resource.Layout.listitemwithduration, parent, false);
                 holder = new NewCommutingDistanceViewHolder(convertView, this);
+                mRowView = convertView;
                 // The row's Java Tag wraps this field holder, while the C# Tag keeps the view
                 // holder for rebinding.
                 convertView.Tag = new JavaObjectHolder<AbstractFieldHolder>(this);
