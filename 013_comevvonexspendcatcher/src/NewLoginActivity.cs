@@ -931,8 +931,15 @@ namespace com.evvonex.spendcatcher
                 // Reached only when the phone-state permission is granted. The serial is stored in
                 // memory and persisted so later launches take the saved-id path.
                 case REQUEST_PHONE_STATE:
-                    DeviceUtility.Instance.DeviceUid = Build.GetSerial();
-                    SaveDeviceId(DeviceUtility.Instance.DeviceUid);
+                    try
+                    {
+                        DeviceUtility.Instance.DeviceUid = Build.GetSerial();
+                        SaveDeviceId(DeviceUtility.Instance.DeviceUid);
+                    }
+                    catch (Java.Lang.SecurityException e)
+                    {
+                        e.ToString();
+                    }
                     break;
             }
 
