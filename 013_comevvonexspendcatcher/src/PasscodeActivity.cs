@@ -36,6 +36,7 @@ namespace com.evvonex.spendcatcher
 
         private List<ImageView> mImageViews;
         private int WrongPinAttempted = 0;
+        private const string WrongPinAttemptedKey = "WrongPinAttemptedKey";
 
         AndroidX.AppCompat.Widget.Toolbar mToolbar;
         TextView mUsernameTextView;
@@ -56,6 +57,8 @@ namespace com.evvonex.spendcatcher
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+
+            WrongPinAttempted = savedInstanceState?.GetInt(WrongPinAttemptedKey, 0) ?? 0;
 
             SetContentView(Resource.Layout.PasscodeActivity);
 
@@ -106,6 +109,12 @@ namespace com.evvonex.spendcatcher
             mTitleInfoTextView.Visibility = mForgotPinTextView.Visibility = ViewStates.Gone;
 
             ConfigureView();
+        }
+
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            outState.PutInt(WrongPinAttemptedKey, WrongPinAttempted);
         }
 
         protected override void OnResume()
