@@ -46,7 +46,8 @@ namespace com.evvonex.spendcatcher
             var fragment = ExpensesListFragment.NewInstance(ExpensesTypeEnum.PRIVATE_EXPENSES, -1, -1);
             var transaction = SupportFragmentManager.BeginTransaction();
             transaction.Add(Resource.Id.activity_private_expenses_list_fragment, fragment);
-            transaction.Commit();
+            if (savedInstanceState == null)
+                transaction.Commit();
 
             // Back glyph drawn from the IonIcons font in the tertiary colour, sized 12 and 24.
             FontIconDrawable backIcon = new FontIconDrawable(this, FONT_ICON_BACK, StyleHelper.Instance.Colors.Tertiary, 12, 24, "IonIcons.ttf");
