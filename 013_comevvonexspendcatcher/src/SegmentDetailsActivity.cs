@@ -65,6 +65,7 @@ namespace com.evvonex.spendcatcher
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            SetResult(Result.Ok, new Intent());
             SetContentView(Resource.Layout.segment_details_view);
             Title = string.Empty;
             HeaderText = FindViewById<TextView>(Resource.Id.tv_header_text);
@@ -229,12 +230,15 @@ namespace com.evvonex.spendcatcher
             }
             else
             {
+                bool created = false;
                 TaskConfigurator.Create(this)
                         .SetCanFinishActivity(true)
                         .SetWithProgress(true)
                         .Finally(() => {
                             // This runs in Finally, so the allowance is added locally and the
-                            // details screen opens even if CreateAsync failed.
+                            // details screen opens only if CreateAsync succeeded.
+                            if (!created)
+                                return;
                             LoggedUser.Instance.BusinessExpenses.AddItem(e.Object);
                             Intent intent = new Intent(this, typeof(ExpenseDetailsActivity));
                             intent.PutExtra("key_is_allowance_new", true);
@@ -242,6 +246,7 @@ namespace com.evvonex.spendcatcher
                         })
                         .Start(Task.Run(async () => {
                             await e.Object.CreateAsync();
+                            created = true;
                         }));
             }
         }
