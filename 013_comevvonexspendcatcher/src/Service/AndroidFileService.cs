@@ -16,9 +16,9 @@ namespace com.evvonex.spendcatcher.Service
         public override Stream OpenFileStream(string filepath)
         {
 
-            // OpenWrite does not truncate an existing file, so shorter content leaves the old tail
-            // bytes in place. The caller owns and must dispose the returned stream.
-            FileStream fs = System.IO.File.OpenWrite(filepath);
+            // FileMode.Create truncates an existing file, so no old tail bytes remain after
+            // shorter content. The caller owns and must dispose the returned stream.
+            FileStream fs = new FileStream(filepath, FileMode.Create, FileAccess.Write);
             return fs;
         }
     }
