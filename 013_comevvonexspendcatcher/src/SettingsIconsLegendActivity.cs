@@ -21,7 +21,7 @@ namespace com.evvonex.spendcatcher
 
             SetContentView(Resource.Layout.settings_icons_legend_layout);
 
-            var toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            var toolbar = FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.toolbar);
             // The toolbar has to be made the support action bar first, or SupportActionBar is null
             // on the next line.
             SetSupportActionBar(toolbar);
