@@ -61,8 +61,8 @@ namespace com.evvonex.spendcatcher.Sources.Adapters.Settings
 
         private void GetSettingList()
         {
-            // Rows are built in display order. The slider value is a snapshot taken here, so later
-            // slider moves change LoggedUser but not this item.
+            // Rows are built in display order. The slider value starts from LoggedUser here, and
+            // later slider moves update both LoggedUser and this item.
             mList = new List<Galrolia.Core.Business.Settings> {
                 new Galrolia.Core.Business.Settings
                 {
@@ -304,6 +304,8 @@ namespace com.evvonex.spendcatcher.Sources.Adapters.Settings
                 SeekBar.ProgressChanged += (s, e) =>
                 {
                     Value.Text = e.Progress.ToString() + "%";
+                    if (BoundSettings != null)
+                        BoundSettings.SensitivityValue = e.Progress;
                     Galrolia.Core.Business.LoggedUser.Instance.Preferences.AutoSnapSensitivity = e.Progress / 100f;
                 };
                 // Preferences are written only when the finger lifts, not on every progress tick
@@ -314,10 +316,12 @@ namespace com.evvonex.spendcatcher.Sources.Adapters.Settings
             private TextView Value { get; set; }
             private ImageView LeftIcon { get; set; }
             private SeekBar SeekBar { get; set; }
+            private Galrolia.Core.Business.Settings BoundSettings { get; set; }
 
             public override void BindView(Galrolia.Core.Business.Settings settings)
             {
-                // This binds the value snapshotted when the list was built.
+                // This binds the item's value, which the slider keeps current as it moves.
+                BoundSettings = settings;
                 SeekBar.Progress = settings.SensitivityValue;
                 Value.Text = settings.SensitivityValue.ToString() + "%";
                 StyleHelper.Instance.SetVisual(Value, FontTypeEnum.Regular, 16, StyleHelper.Instance.Colors.Tertiary, 1f, 20f, -0.034f);
