@@ -26,8 +26,8 @@ namespace com.evvonex.spendcatcher
         {
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.spendcatcher_pdf_view_activity);
-            // The extra URL is appended unencoded after "url=", so any query characters in it
-            // become part of the viewer's own query string.
+            // The extra URL is percent-encoded before being appended after "url=", so any query
+            // characters in it stay part of the PDF address.
             string url = Intent.GetStringExtra(EXTRA_EXPENSE_PDF_URL);
             mWebView = FindViewById<WebView>(Resource.Id.wv_pdf_loader);
             mWebView.SetWebChromeClient(new WebChromeClient());
@@ -35,7 +35,7 @@ namespace com.evvonex.spendcatcher
             // JavaScript is enabled because the embedded Google Docs viewer needs scripts to
             // render the PDF.
             mWebView.Settings.JavaScriptEnabled = true;
-            mWebView.LoadUrl("https://docs.google.com/gview?embedded=true&url=" + url);
+            mWebView.LoadUrl("https://docs.google.com/gview?embedded=true&url=" + Android.Net.Uri.Encode(url));
         }
     }
 }
