@@ -17,6 +17,8 @@ namespace com.evvonex.spendcatcher
     {
         public TotalDistanceFieldHolder(BaseAdapter<WrappedObject> parentAdapter, Activity activity) : base(parentAdapter, activity) { }
 
+        private View mHolderView;
+
         public override View GetView(int position, View convertView, ViewGroup parent, Field field)
         {
             Field = field;
@@ -24,8 +26,8 @@ namespace com.evvonex.spendcatcher
             TotalDistanceViewHolder holder = null;
 
             // A row is inflated only when there is no view to recycle or this holder has no cached
-            // ViewHolder. Otherwise the cached ViewHolder is reused and only rebound.
-            if (convertView == null || this.Tag == null)
+            // ViewHolder built on that view. Otherwise the cached ViewHolder is reused and only rebound.
+            if (convertView == null || this.Tag == null || convertView != mHolderView)
             {
                 convertView = mActivity.LayoutInflater.Inflate(Resource.Layout.NoDataShareListItemLayout, parent, false);
                 holder = new TotalDistanceViewHolder(convertView, this);
@@ -34,6 +36,7 @@ namespace com.evvonex.spendcatcher
                 // the ViewHolder, so each side can find the other.
                 convertView.Tag = new JavaObjectHolder<AbstractFieldHolder>(this);
                 this.Tag = holder;
+                mHolderView = convertView;
             }
             else
             {
