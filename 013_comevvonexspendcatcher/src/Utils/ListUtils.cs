@@ -29,7 +29,7 @@ namespace com.evvonex.spendcatcher.Utils
                 }
 
                 // Three rows of 48 with a 2-pixel divider give 144 + 4 = 148.
-                var totalDividersHeight = listView.DividerHeight * (count - 1);
+                var totalDividersHeight = count > 0 ? listView.DividerHeight * (count - 1) : 0;
                 var parms = listView.LayoutParameters;
                 parms.Height = totalItemHeight + totalDividersHeight;
                 listView.LayoutParameters = parms;
