@@ -908,6 +908,12 @@ namespace com.evvonex.spendcatcher
                 }
                 else
                 {
+                    // The adapter is detached before the list is rebuilt off the UI
+                    // thread; the Finally block then creates a fresh adapter, so the
+                    // pager never renders a list that is changing underneath it.
+                    mViewPager.Adapter = null;
+                    mReceiptsPagerAdapter = null;
+
                     TaskConfigurator.Create(this)
                           .SetWithProgress(true)
                           .Finally(() => RunOnUiThread(() =>
@@ -946,12 +952,6 @@ namespace com.evvonex.spendcatcher
                           {
                               try
                               {
-                                  // The adapter is detached before the list is rebuilt off the UI
-                                  // thread; the Finally block then creates a fresh adapter, so the
-                                  // pager never renders a list that is changing underneath it.
-                                  mViewPager.Adapter = null;
-                                  mReceiptsPagerAdapter = null;
-
                                   // When a retake returns with CurrentReceiptIndex below zero but
                                   // receipts already loaded, the list is cleared first so the
                                   // reload below does not add the same pages a second time.
@@ -1000,7 +1000,7 @@ namespace com.evvonex.spendcatcher
                               }
                               catch (Exception ex)
                               {
-                                  this.ShowErrorDialog(ex);
+                                  RunOnUiThread(() => this.ShowErrorDialog(ex));
                               }
                           }));
                 }
