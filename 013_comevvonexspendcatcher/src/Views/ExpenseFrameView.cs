@@ -31,7 +31,8 @@ namespace com.evvonex.spendcatcher.Views
         private void Initialize()
         {
             paint = new Paint();
-            paint.Color = Color.ParseColor(this.colorHex);
+            if (!string.IsNullOrEmpty(this.colorHex))
+                paint.Color = Color.ParseColor(this.colorHex);
             strokeWidth = (int)Math.Round(TypedValue.ApplyDimension(ComplexUnitType.Dip, 2, Context.Resources.DisplayMetrics));
             paint.StrokeWidth = strokeWidth;
         }
