@@ -79,7 +79,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 		{
 			// DoNotTransfer: Java still owns this reference, so the peer lookup must not take
 			// ownership of it or delete it.
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnActivateCameraPermission ();
 		}
 #pragma warning restore 0169
@@ -105,7 +105,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 
 		static void n_CameraPermissionGranted (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			__this.CameraPermissionGranted ();
 		}
 #pragma warning restore 0169
@@ -129,7 +129,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 
 		static void n_CameraPermissionDenied (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			__this.CameraPermissionDenied ();
 		}
 #pragma warning restore 0169
@@ -157,7 +157,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 
 		static void n_MrzCodeScanned (IntPtr jnienv, IntPtr native__this, IntPtr native_result)
 		{
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			// The result is wrapped without taking ownership of the caller's reference, matching
 			// the handling of native__this.
 			IO.Lorvovo.Sdk.Camera.FrameHandlerResult result = global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.Camera.FrameHandlerResult> (native_result, JniHandleOwnership.DoNotTransfer);
@@ -188,7 +188,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 
 		static void n_OnCameraOpened (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCameraOpened ();
 		}
 #pragma warning restore 0169
@@ -212,7 +212,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 
 		static void n_OnCancelClicked (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCancelClicked ();
 		}
 #pragma warning restore 0169
@@ -236,7 +236,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Mrz
 
 		static void n_OnFlashClicked (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListenerInvoker> (native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<IMRZCameraViewListener> (native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnFlashClicked ();
 		}
 #pragma warning restore 0169
