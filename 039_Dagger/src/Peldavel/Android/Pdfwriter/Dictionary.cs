@@ -32,7 +32,7 @@ namespace Peldavel.Android.Pdfwriter {
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Android.Runtime.XAPeerMembers ("peldavel/android/pdfwriter/Dictionary", typeof (Dictionary));
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public unsafe Dictionary () : base ((IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTakeOwnership)
+		public unsafe Dictionary () : base ((IntPtr) 0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or an existing Java peer may already have set the handle; returning early
 			// avoids creating a second Java object.
