@@ -27,7 +27,7 @@ namespace com.evvonex.spendcatcher
             base.OnCreate(savedInstanceState);
             SetContentView(Resource.Layout.AccountBlock);
 
-            Toolbar toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            var toolbar = FindViewById<AndroidX.AppCompat.Widget.Toolbar>(Resource.Id.toolbar);
             SetSupportActionBar(toolbar);
             toolbar.SetBackgroundColor(Color.White);
 
