@@ -70,9 +70,8 @@ namespace com.evvonex.spendcatcher
             int expenseItemId = Intent.GetIntExtra(EXTRA_EXPENSE_ITEM_ID, -1);
             Galrolia.Core.Business.Expenses.ExpensesTypeEnum expensesTypeEnum = (Galrolia.Core.Business.Expenses.ExpensesTypeEnum)Intent.GetIntExtra(SplitExpensesActivity.EXTRA_EXPENSES_TYPE, 0);
 
-            // Report extras take priority. If the report is given without an expense id, mExpense
-            // stays null and the line lookup below throws. Single also throws when no item, or
-            // more than one, matches.
+            // Report extras take priority. If the report is given without an expense id, the
+            // report's new expense is used. Single throws when no item, or more than one, matches.
             if (reportId != -1 && reportType != -1)
             {
                 Galrolia.Core.Business.Report report = Galrolia.Core.Business.LoggedUser.Instance.GetReport((Galrolia.Core.Business.Reports.ReportTypeEnum)reportType, reportId);
@@ -80,6 +79,10 @@ namespace com.evvonex.spendcatcher
                 if (expenseId != -1)
                 {
                     mExpense = report.Expenses.Single(expense => expense.Id == expenseId);
+                }
+                else
+                {
+                    mExpense = report.Expenses.Single(expense => expense.IsNew);
                 }
             }
             else if (expenseId != -1)
