@@ -332,8 +332,9 @@ namespace com.evvonex.spendcatcher
                     else
                     {
                         // A local resource is reloaded using the extension taken from the original
-                        // file name, including the dot. For example, "bill.pdf" gives ".pdf".
-                        mWebViewClient.ReloadLocalResource(CurrentReceipt.AttachmentOriginalName.Substring(CurrentReceipt.AttachmentOriginalName.LastIndexOf(".")));
+                        // file name, including the dot. For example, "bill.pdf" gives ".pdf"; a name
+                        // without a dot gives an empty extension.
+                        mWebViewClient.ReloadLocalResource(System.IO.Path.GetExtension(CurrentReceipt.AttachmentOriginalName));
                     }
                 }
                 else
@@ -749,11 +750,12 @@ namespace com.evvonex.spendcatcher
         {
             try
             {
-                // GetChildAt uses the visible row index. The stored position matches it only while
-                // the list has not scrolled, and the bounds check prevents an out-of-range lookup.
-                if (mListView.ChildCount > 0 && lastSelectedPosition < mListView.ChildCount)
+                // GetChildAt uses the visible row index, so the stored position is offset by the
+                // first visible position, and the bounds check prevents an out-of-range lookup.
+                int childIndex = lastSelectedPosition - mListView.FirstVisiblePosition;
+                if (mListView.ChildCount > 0 && childIndex >= 0 && childIndex < mListView.ChildCount)
                 {
-                    var viewItem = mListView.GetChildAt(lastSelectedPosition);
+                    var viewItem = mListView.GetChildAt(childIndex);
                     if (viewItem != null && viewItem.Tag != null && viewItem.Tag is JavaObjectHolder<AbstractFieldHolder>)
                     {
                         if (((JavaObjectHolder<AbstractFieldHolder>)viewItem.Tag).Instance.FieldType == FieldTypeEnum.FieldPickerList ||
