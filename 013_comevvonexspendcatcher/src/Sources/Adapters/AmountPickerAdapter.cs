@@ -438,7 +438,7 @@ namespace com.evvonex.spendcatcher.Sources.Adapters
                     quantityEditText.AddTextChangedListener(watcher);
                 }
                 // An empty quantity counts as 1.
-                adapter.quantityEditText = string.IsNullOrEmpty(quantityEditText.Text) ? 1 : int.Parse(quantityEditText.Text);
+                adapter.quantityEditText = string.IsNullOrEmpty(quantityEditText.Text) ? 1 : int.TryParse(quantityEditText.Text, out int quantity) ? quantity : adapter.quantityEditText;
 
                 // Update Quantity title's color
                 FieldHolderFactory.FieldTitleStyle(quantityTitle);
@@ -575,15 +575,15 @@ namespace com.evvonex.spendcatcher.Sources.Adapters
                 else
                 {
                     adapter.isAmountFieldHasFocus = false;
-                    // An empty quantity counts as 1. Other text is parsed as an int, so text that
-                    // is not an int throws.
+                    // An empty quantity counts as 1. Text that is not an int, such as a number past
+                    // the int range, keeps the last quantity.
                     if (string.IsNullOrEmpty(s.ToString()))
                     {
                         adapter.quantityEditText = 1;
                     }
                     else
                     {
-                        adapter.quantityEditText = int.Parse(s.ToString());
+                        adapter.quantityEditText = int.TryParse(s.ToString(), out int quantity) ? quantity : adapter.quantityEditText;
                     }
                     // With a fixed rate, each change to the quantity recomputes the amount text.
                     if (adapter.fixedRate != null)
