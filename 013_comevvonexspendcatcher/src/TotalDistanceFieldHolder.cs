@@ -138,20 +138,16 @@ namespace com.evvonex.spendcatcher
                 // never keeps the error state of the field it showed before.
                 resetViewHolder();
                 
-                // Odometer mileage shows a date range in the title in place of the map icon. The
-                // vehicle's last valid mileage date is overwritten with the odometer date before
-                // it is shown.
+                // Odometer mileage shows a date range in the title in place of the map icon, from
+                // the previous reading's date (the odometer date).
                 if (this.totalDistanceC != null && this.totalDistanceC.GetModel<Mileage>().IsOdometerMileage)
                 {
-                    //last odometer date
-                    this.totalDistanceC.GetModel<Mileage>().Vehicle.DateLastValidMileage = this.totalDistanceC.GetModel<Mileage>().OdometerDate;
-                    
                     mapIcon.Visibility = ViewStates.Gone;
                     totalDistance.SetMaxLines(3);
                     // The title is split by a newline, and the "to" date is formatted dd/MM/yyyy.
                     // Date must have a value here or .Value throws.
                     totalDistanceTitle.Text = this.totalDistanceC.Title + " " + Labels.GetLoggedUserLabel(Labels.LabelEnum.ReportTotalMileFromToLabel) +
-                        " from" +  System.Environment.NewLine + this.totalDistanceC.GetModel<Mileage>().Vehicle.DateLastValidMileage +
+                        " from" +  System.Environment.NewLine + this.totalDistanceC.GetModel<Mileage>().OdometerDate +
                         " to " + this.totalDistanceC.GetModel<Mileage>().Date.Value.ToString("dd/MM/yyyy");
                 }
                 else
