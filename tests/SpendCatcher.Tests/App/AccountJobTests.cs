@@ -107,8 +107,12 @@ namespace SpendCatcher.Tests.App
             Assert.Equal("No account is known for \"nobody.here\".", Text("message"));
 
             Run("dialog OK", "type forgotPassword_login_edittext anna.berg", "tap next_button");
-            Assert.Null(Device.TopDialog);
+            Assert.NotNull(Device.TopDialog);
             Assert.Contains("anna.berg", server.Store.PasswordResets);
+
+            // the sent reset is told, and its OK closes the screen
+            Run("dialog OK");
+            Assert.IsType<NewLoginActivity>(Device.TopActivity);
         }
 
         [Fact]

@@ -104,6 +104,16 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void ParkingQuantityPastTheWholeNumberRangeKeepsTheLastQuantity()
+        {
+            SignIn();
+            // Parking's amount is its fixed rate (5.00) times the quantity
+            Run("tap tabCenterButtonImage", "tap leftUpperButton", "item list_view 3", "item countryRecyclerView 5", "tap next_button",
+                "tap FragmentButton", "type etQuantity 3", "type etQuantity 99999999999");
+            Assert.Equal("15", Text("etAmount"));
+        }
+
+        [Fact]
         public void SplitScreenAddsAnItemTakenOffTheRemainingOne()
         {
             SignIn();
@@ -200,6 +210,18 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void EmailedPdfWhoseNameHasNoDotOpens()
+        {
+            // a PDF e-mailed under a name without an extension
+            var pdf = server.Store.EmailInbox.Single(r => r.AttachmentId == 7101).Base64;
+            var receipt = server.Store.ReceiveEmailReceipt(1001, "Invoice", "application/pdf", pdf, "anna.berg@fjordline.example");
+            SignIn();
+            Run("menu home", "item left_drawer 0", "item gridview 0");
+            Assert.IsType<ManageEmailReceiptActivity>(Device.TopActivity);
+            Assert.Equal(receipt.AttachmentId, Device.TopActivity.Intent.GetIntExtra("extra_receipt_id", 0));
+        }
+
+        [Fact]
         public void PrivateExpensesScreenListsThePrivateExpenses()
         {
             SignIn();
@@ -211,6 +233,30 @@ namespace SpendCatcher.Tests.App
             Run("wait 300");
             Assert.IsType<PrivateExpensesActivity>(Device.TopActivity);
             Assert.Equal(new[] { "City Taxi Hamburg", "Chez Marcel" }, Texts("txt_expenses_list_item_name"));
+        }
+
+        [Fact]
+        public void WizardOfACategoryWithoutMandatoryFieldsGoesFromTheAmountToTheDetails()
+        {
+            // Taxi with an optional merchant: after the amount no mandatory field is left to ask
+            server.Store.GetProduct(3).MerchantPermission = "Optional";
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap leftUpperButton", "item list_view 1", "item countryRecyclerView 5", "tap next_button",
+                "tap FragmentButton", "type etAmount 18.40", "tap amount_next_button");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Run("tap button_next");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+            Assert.Contains(server.Store.Expenses.SelectMany(e => e.ExpenseItems), i => i.ProductId == 3 && i.AmountLC == 18.40m);
+        }
+
+        [Fact]
+        public void CancelInTheDiscardDialogOfAnEmailedReceiptExpenseKeepsIt()
+        {
+            SignIn();
+            Run("menu home", "item left_drawer 0", "item gridview 0", "tap edit_button", "item list 0", "menu home", "dialog Cancel");
+            Assert.IsType<CreateEmailReceiptExpenseActivity>(Device.TopActivity);
+            Run("menu home", "dialog Discard");
+            Assert.IsType<ManageEmailReceiptActivity>(Device.TopActivity);
         }
 
         public void Dispose()

@@ -123,6 +123,24 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void AllowanceAddSegmentRowTappedBesideItsButtonKeepsTheDetails()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap rightUpperButton", "tap FragmentButton");
+            var end = DateTime.Today.AddDays(1);
+            if (end.Month != DateTime.Today.Month)
+                Run("tap next_month");
+            Run("item calendar_grid " + DayPosition(end.Day), "tap FragmentButton");
+            Run("item countryRecyclerView " + CountryPosition("France"), "tap segmentDetailsSaveBottomBtnLayout");
+            Assert.Contains("Add a segment", Texts("label"));
+
+            // the row under the (closed) country is the add-a-segment row
+            Run("item listView 1");
+            Assert.IsType<ExpenseDetailsActivity>(Device.TopActivity);
+            Assert.Equal("France", Text("countryTextView"));
+        }
+
+        [Fact]
         public void AttendeesFromTheRecentlyUsedAndANewFormAreSavedWithTheExpense()
         {
             SignIn();
@@ -177,6 +195,17 @@ namespace SpendCatcher.Tests.App
             Run("dialog OK");
             Assert.Null(Device.Find("next_button_layout"));
             Assert.DoesNotContain(server.Store.OdometerReadings(server.Store.Vehicles.Single(v => v.LicensePlateNumber == "HH-FL 1234").Id), r => r.OdometerDistance == 42000);
+        }
+
+        [Fact]
+        public void OdometerReadingPastTheWholeNumberRangeIsRefused()
+        {
+            SignIn();
+            Run("tap tabCenterButtonImage", "tap rightLowerButton", "item listview 1", "item listview 0",
+                "tap endodometer_value", "type editcurrency 99999999999", "dialog ok");
+            Assert.Equal("The odometer reading is not valid.", Text("message"));
+            Run("dialog OK");
+            Assert.IsType<RecordOdometerActivity>(Device.TopActivity);
         }
 
         [Fact]
