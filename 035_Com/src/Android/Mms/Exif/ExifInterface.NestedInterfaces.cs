@@ -4,7 +4,8 @@ using Java.Interop;
 
 namespace Com.Android.Mms.Exif {
 	// The piece of ExifInterface that the other pieces use but none declares: the shared member table,
-	// WriteExif (called by n_WriteExif_…), and the Java nested interfaces whose invokers are in .5/.6.
+	// WriteExif (called by n_WriteExif_…), and the Java nested interfaces whose invokers are in ExifInterface.ContrastToGpsLatitudeRef.cs and
+	// ExifInterface.SensingMethodToYCbCrPositioning.cs.
 	public partial class ExifInterface : global::Java.Lang.Object {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/android/mms/exif/ExifInterface", typeof (ExifInterface));
