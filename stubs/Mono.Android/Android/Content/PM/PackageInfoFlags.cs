@@ -8,7 +8,6 @@ namespace Android.Content.PM
 	{
 		None = 0,
 		Activities = 1,
-		GidsAndReceivers = 256,
 		MetaData = 128,
 		Permissions = 4096,
 		Signatures = 64,
