@@ -72,7 +72,7 @@ namespace IO.Lorvovo.Sdk.Bundle
 		{
 			// Skips creating a Java instance when the runtime has already attached one.
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				// The handle may already be set when marshaling from JNI to managed. See Bug #2679
+				// The handle may already be set when marshaling from JNI to managed.
 				return;
 
 			// Creates the Java instance before running its constructor, so the peer is registered

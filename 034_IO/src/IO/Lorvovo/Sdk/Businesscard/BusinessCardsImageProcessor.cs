@@ -196,7 +196,7 @@ namespace IO.Lorvovo.Sdk.Businesscard
 			// The handle is already set when Java created this object and the runtime is building
 			// its managed peer; creating a second Java instance would orphan the first.
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				// The handle may already be set when marshaling from JNI to managed. See Bug #2679
+				// The handle may already be set when marshaling from JNI to managed.
 				return;
 
 			// StartCreateInstance builds the Java object and FinishCreateInstance runs its
