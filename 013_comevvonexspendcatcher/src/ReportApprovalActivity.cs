@@ -157,7 +157,7 @@ namespace com.evvonex.spendcatcher
                     this?.RunOnUiThread(() =>
                     {
                         // The result is set before Finish so the calling screen receives Ok.
-                        SetResult((Result)Result.Ok);
+                        SetResult(Result.Ok);
                         Finish();
 
                         GalroliaToast.Instance.ShowSnack(Galrolia.Core.Helpers.SnackToastType.Success, Labels.GetLoggedUserLabel(wasApproved ? LabelEnum.ReportApproved : LabelEnum.ReportRejected));
