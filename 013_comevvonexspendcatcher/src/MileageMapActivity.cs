@@ -214,7 +214,7 @@ namespace com.evvonex.spendcatcher
         {
             // Request code 1000 returns a chosen favourite journey; its result is applied only
             // with Ok and a loaded favourites list.
-            if (requestCode == 1000 && resultCode == Result.Ok && LoggedUser.Instance.FavouriteJourneys != null)
+            if (requestCode == MileageMapFragment.REQUEST_FAVOURITE_ITINERARY && resultCode == Result.Ok && LoggedUser.Instance.FavouriteJourneys != null)
             {
                 if (data.HasExtra("SelectedJourneyPosition"))
                 {
