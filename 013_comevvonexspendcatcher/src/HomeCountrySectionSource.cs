@@ -108,7 +108,7 @@ namespace com.evvonex.spendcatcher {
                 StyleHelper.Instance.SetVisual(this.Text, FontTypeEnum.Light, 15, StyleHelper.Instance.Colors.Tertiary.ColorWithAlpha(80), 1f, 20f, -0.034f);
                 Android.Widget.LinearLayout.LayoutParams layoutParams = (Android.Widget.LinearLayout.LayoutParams)this.Text.LayoutParameters;
                 // Only the top margin changes, to 15 raw pixels, not scaled by density.
-                layoutParams.SetMargins(layoutParams.LeftMargin, 15, layoutParams.RightMargin, layoutParams.BottomMargin);
+                layoutParams.SetMargins(layoutParams.LeftMargin, TOP_MARGIN, layoutParams.RightMargin, layoutParams.BottomMargin);
                 this.Text.LayoutParameters = layoutParams;
             }
         }
