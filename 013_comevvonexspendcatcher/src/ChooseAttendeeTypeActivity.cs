@@ -134,7 +134,7 @@ namespace com.evvonex.spendcatcher
         /// </summary>
         protected override void OnActivityResult(int requestCode, [Android.Runtime.GeneratedEnum] Result resultCode, Intent data)
         {
-            if (requestCode == 10 && resultCode == Result.Ok)
+            if (requestCode == AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE && resultCode == Result.Ok)
             {
                 SetResult(Result.Ok);
                 Finish();
@@ -189,7 +189,7 @@ namespace com.evvonex.spendcatcher
                     // Tells the picker to show recently used attendees.
                     recentIntent.PutExtra(AttendeePickerActivity.EXTRA_IS_FROM_RECENTLY_USED, true);
                     recentIntent.PutExtra(AttendeePickerActivity.EXTRA_IS_FORCE, true);
-                    StartActivityForResult(recentIntent, 10);
+                    StartActivityForResult(recentIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 case Galrolia.Core.Business.ChooseAttendeeTypeEnum.Add:
@@ -216,7 +216,7 @@ namespace com.evvonex.spendcatcher
                     // Manual and merchant entries pass false for EXTRA_IS_FORCE, while supplier,
                     // customer and other pass true.
                     addIntent.PutExtra(AttendeeFormActivity.EXTRA_IS_FORCE, false);
-                    StartActivityForResult(addIntent, 10);
+                    StartActivityForResult(addIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 case Galrolia.Core.Business.ChooseAttendeeTypeEnum.Search:
@@ -238,7 +238,7 @@ namespace com.evvonex.spendcatcher
                     {
                         searchIntent.PutExtra(AttendeePickerActivity.EXTRA_EXPENSE_ITEM_ID, mExpenseItem.Id.Value);
                     }
-                    StartActivityForResult(searchIntent, 10);
+                    StartActivityForResult(searchIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 case Galrolia.Core.Business.ChooseAttendeeTypeEnum.Merchant:
@@ -262,7 +262,7 @@ namespace com.evvonex.spendcatcher
                     mechantIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_FORM_TITLE, Galrolia.Core.Business.Labels.GetLoggedUserLabel(Galrolia.Core.Business.Labels.LabelEnum.MerchantName));
                     mechantIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_TYPE, 4);
                     mechantIntent.PutExtra(AttendeeFormActivity.EXTRA_IS_FORCE, false);
-                    StartActivityForResult(mechantIntent, 10);
+                    StartActivityForResult(mechantIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 case Galrolia.Core.Business.ChooseAttendeeTypeEnum.Supplier:
@@ -284,7 +284,7 @@ namespace com.evvonex.spendcatcher
                     supplierIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_FORM_TITLE, Galrolia.Core.Business.Labels.GetLoggedUserLabel(Galrolia.Core.Business.Labels.LabelEnum.SupplierName));
                     supplierIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_TYPE, 6);
                     supplierIntent.PutExtra(AttendeeFormActivity.EXTRA_IS_FORCE, true);
-                    StartActivityForResult(supplierIntent, 10);
+                    StartActivityForResult(supplierIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 case Galrolia.Core.Business.ChooseAttendeeTypeEnum.Customer:
@@ -306,7 +306,7 @@ namespace com.evvonex.spendcatcher
                     customerIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_FORM_TITLE, Galrolia.Core.Business.Labels.GetLoggedUserLabel(Galrolia.Core.Business.Labels.LabelEnum.CustomerName));
                     customerIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_TYPE, 5);
                     customerIntent.PutExtra(AttendeeFormActivity.EXTRA_IS_FORCE, true);
-                    StartActivityForResult(customerIntent, 10);
+                    StartActivityForResult(customerIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 case Galrolia.Core.Business.ChooseAttendeeTypeEnum.Other:
@@ -328,7 +328,7 @@ namespace com.evvonex.spendcatcher
                     otherIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_FORM_TITLE, Galrolia.Core.Business.Labels.GetLoggedUserLabel(Galrolia.Core.Business.Labels.LabelEnum.OtherName));
                     otherIntent.PutExtra(AttendeeFormActivity.EXTRA_ATTENDEE_TYPE, 7);
                     otherIntent.PutExtra(AttendeeFormActivity.EXTRA_IS_FORCE, true);
-                    StartActivityForResult(otherIntent, 10);
+                    StartActivityForResult(otherIntent, AttendeePickerActivity.ATTENDEE_ADDED_REQUEST_CODE);
                     break;
 
                 default:
