@@ -278,7 +278,7 @@ namespace com.evvonex.spendcatcher
 				if (tab != null)
 				{
 					tab.SetSelected(true);               
-                    var vge = (AppCompatTextView)((ViewGroup)tab).GetChildAt(1);
+                    var vge = (AppCompatTextView)tab.GetChildAt(1);
                     vge?.SetTextColor(StyleHelper.Instance.Colors.Primary);
                     vge?.SetTypeface(Typeface.SansSerif, TypefaceStyle.Bold);
                     vge?.SetTextSize(Android.Util.ComplexUnitType.Sp, 10);
@@ -317,7 +317,7 @@ namespace com.evvonex.spendcatcher
 				if (tab != null)
 				{
 					tab.SetSelected(false);
-                    var vg = (AppCompatTextView)((ViewGroup)tab).GetChildAt(1);
+                    var vg = (AppCompatTextView)tab.GetChildAt(1);
                     vg?.SetTextColor(StyleHelper.Instance.Colors.Tertiary);
 					vg?.SetTypeface(Typeface.SansSerif, TypefaceStyle.Bold);
                     vg?.SetTextSize(Android.Util.ComplexUnitType.Sp, 10);
@@ -342,7 +342,7 @@ namespace com.evvonex.spendcatcher
                 paramx.SetMargins(0, 0, 120, 0);
                 selectedTab.RequestLayout();
                 selectedTab.Selected = true;
-                var vgu = (AppCompatTextView)((ViewGroup) selectedTab).GetChildAt(1);
+                var vgu = (AppCompatTextView)selectedTab.GetChildAt(1);
 				vgu?.SetTextColor(StyleHelper.Instance.Colors.Primary);
                 vgu?.SetTypeface(Typeface.SansSerif, TypefaceStyle.Bold);
                 vgu?.SetTextSize(Android.Util.ComplexUnitType.Sp, 10);
@@ -357,18 +357,18 @@ namespace com.evvonex.spendcatcher
 				var param = (ViewGroup.MarginLayoutParams)selectedTab.LayoutParameters;
 				param.SetMargins(0, 0, 120, 0);
 				selectedTab1.RequestLayout(); 
-                var vgt = (AppCompatTextView)((ViewGroup) selectedTab1).GetChildAt(1);
+                var vgt = (AppCompatTextView)selectedTab1.GetChildAt(1);
 				vgt?.SetTypeface(Typeface.SansSerif, TypefaceStyle.Bold); 
                 vgt?.SetTextSize(Android.Util.ComplexUnitType.Sp, 10);
                 if (!Galrolia.Core.Business.Reports.IsTabEnabled)
                 {
                     selectedTab1.Enabled = false;
-                    var vgr = (AppCompatTextView)((ViewGroup)selectedTab1).GetChildAt(1);
+                    var vgr = (AppCompatTextView)selectedTab1.GetChildAt(1);
                     vgr?.SetTextColor(Color.LightGray);
                     vgr?.SetCompoundDrawablesWithIntrinsicBounds(null, whiteReportIcon, null, null);
                 }
                 else { 
-                    var vgW = (AppCompatTextView)((ViewGroup)selectedTab1).GetChildAt(1);
+                    var vgW = (AppCompatTextView)selectedTab1.GetChildAt(1);
                     vgW?.SetTextColor(StyleHelper.Instance.Colors.Tertiary);
                     vgW?.SetCompoundDrawablesWithIntrinsicBounds(null, reportIcon, null, null);
                 }
@@ -1017,8 +1017,8 @@ namespace com.evvonex.spendcatcher
 			// The reveal radius is the view's diagonal, so the circle covers the whole view from
 			// its centre. For example, 300×400 gives 500.
 			int endRadius = (int)Hypotenuse(w, h);			
-			var cx = (int) (mAnimationView.Width / 2);			
-			var cy = (int) (mParentView.Height / 2);
+			var cx = mAnimationView.Width / 2;			
+			var cy = mParentView.Height / 2;
             // The drawer is locked while the overlay is open so a swipe cannot open it over the
             // menu.
             mDrawerLayout?.SetDrawerLockMode(showAnimation ? DrawerLayout.LockModeLockedClosed : DrawerLayout.LockModeUnlocked);
