@@ -617,7 +617,7 @@ namespace com.evvonex.spendcatcher
         {
             
             Rect r = new Rect();
-            View mainView = (View)mRootView.DecorView;
+            View mainView = mRootView.DecorView;
             mainView.GetWindowVisibleDisplayFrame(r);
             int screenHight = mainView.RootView.Height;
             // The hidden height is the root view height minus the visible frame. It also includes
