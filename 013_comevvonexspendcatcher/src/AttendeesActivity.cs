@@ -117,7 +117,7 @@ namespace com.evvonex.spendcatcher
             // After a configuration change the fragment manager restores the existing fragment, so
             // a new one is added only on first creation. A restored fragment gets the expense line
             // and the delete handler again below.
-            Fragment attendeesFragment = (Fragment)SupportFragmentManager.FindFragmentById(Resource.Id.AttendeeListLayout);
+            Fragment attendeesFragment = SupportFragmentManager.FindFragmentById(Resource.Id.AttendeeListLayout);
 
             if (attendeesFragment == null)
             {
