@@ -44,7 +44,7 @@ namespace com.evvonex.spendcatcher.Fragments
         {
             base.OnCreate(savedInstanceState);
 
-            mView = ((Activity)Activity).LayoutInflater.Inflate(mViewResourceId, null);
+            mView = Activity.LayoutInflater.Inflate(mViewResourceId, null);
             mEditText = mView.FindViewById<EditText>(mTextResourceId);
             mEditText.SetFilters(new IInputFilter[] { new EmojiFilter(false) });
             mEditText.BackgroundTintList = ColorStateList.ValueOf(StyleHelper.Instance.Colors.Primary);
@@ -57,7 +57,7 @@ namespace com.evvonex.spendcatcher.Fragments
 
                 if (Field.IsHCPAttendeeAndTUCANIAEnabled)
                 {
-                    rootViewGroup = ((Activity)Activity).FindViewById<ViewGroup>(Android.Resource.Id.Content);
+                    rootViewGroup = Activity.FindViewById<ViewGroup>(Android.Resource.Id.Content);
                     actionsViewGroup = (ViewGroup)LayoutInflater.From(Activity).Inflate(Resource.Layout.custom_decimal_keyboard, null);
                     // Any touch on the switch bar dismisses the dialog, and returning true
                     // consumes the touch.
