@@ -233,7 +233,7 @@ namespace com.evvonex.spendcatcher.Adapters
 					// new view is inflated, so the wrong holder type is never cast.
 					if (convertView == null || convertView.Tag == null || !(convertView.Tag is CategoryHeaderViewHolder))
 					{
-						convertView = ((Activity)activity).LayoutInflater.Inflate(Resource.Layout.list_item_category_dialog_header, parent, false);
+						convertView = activity.LayoutInflater.Inflate(Resource.Layout.list_item_category_dialog_header, parent, false);
 						holder = new CategoryHeaderViewHolder(convertView, activity.Resources.DisplayMetrics);
 						convertView.Tag = holder;
 					}
@@ -253,7 +253,7 @@ namespace com.evvonex.spendcatcher.Adapters
 					CategoryDialogAdapter.CategoryViewHolder categoryHolder = null;
 					if (convertView == null || convertView.Tag == null)
 					{
-						convertView = ((Activity)activity).LayoutInflater.Inflate(Resource.Layout.list_item_category_dialog, parent, false);
+						convertView = activity.LayoutInflater.Inflate(Resource.Layout.list_item_category_dialog, parent, false);
 						categoryHolder = new CategoryDialogAdapter.CategoryViewHolder(convertView, activity);
 						convertView.Tag = categoryHolder;
 					}
@@ -268,7 +268,7 @@ namespace com.evvonex.spendcatcher.Adapters
 					ViewHolder<string> seperatorHolder = null;
 					if (convertView == null || convertView.Tag == null || !(convertView.Tag is SeperatorViewHolder))
 					{
-						convertView = ((Activity)activity).LayoutInflater.Inflate(Resource.Layout.list_item_category_seperator, parent, false);
+						convertView = activity.LayoutInflater.Inflate(Resource.Layout.list_item_category_seperator, parent, false);
 						seperatorHolder = new SeperatorViewHolder(convertView);
 						convertView.Tag = seperatorHolder;
 					}
