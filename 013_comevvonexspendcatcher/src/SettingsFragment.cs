@@ -137,7 +137,7 @@ namespace com.evvonex.spendcatcher {
         /// </summary>
         public override void OnActivityCreated(Bundle savedInstanceState) {
             if (this.ListView != null) {
-                this.ListView.Divider = new ColorDrawable((Android.Graphics.Color)Android.Graphics.Color.Argb(10, (int)StyleHelper.Instance.Colors.Tertiary.R, (int)StyleHelper.Instance.Colors.Tertiary.G, (int)StyleHelper.Instance.Colors.Tertiary.B));
+                this.ListView.Divider = new ColorDrawable(Android.Graphics.Color.Argb(10, (int)StyleHelper.Instance.Colors.Tertiary.R, (int)StyleHelper.Instance.Colors.Tertiary.G, (int)StyleHelper.Instance.Colors.Tertiary.B));
                 this.ListView.DividerHeight = (int)(1f * this.Resources.DisplayMetrics.Density);
             }
             base.OnActivityCreated(savedInstanceState);
