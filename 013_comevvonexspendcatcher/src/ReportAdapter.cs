@@ -196,7 +196,7 @@ namespace com.evvonex.spendcatcher
                     OnDeputyWarningDeleteClicked?.Invoke(this, null);
                 };
 
-                convertView.Tag = (Java.Lang.Object)holder;
+                convertView.Tag = holder;
             } else {
                 holder = convertView.Tag as DeputyWarningViewHolder;
             }
@@ -223,15 +223,15 @@ namespace com.evvonex.spendcatcher
                     {
                         convertView = mActivity.LayoutInflater.Inflate(Resource.Layout.empty_list_item_layout, parent, false);
                         holder = new EmptyListViewHolder(convertView, mActivity);
-                        convertView.Tag = (Java.Lang.Object)holder;
+                        convertView.Tag = holder;
                     }
                     else
                     {
                         holder = convertView.Tag as EmptyListViewHolder;
                     }
 
-                    (holder as EmptyListViewHolder).ListType = EmptyCellType.TYPE_REPORT;
-                    (holder as EmptyListViewHolder).IsItemAttachmentEnabled = false;
+                    holder.ListType = EmptyCellType.TYPE_REPORT;
+                    holder.IsItemAttachmentEnabled = false;
                     holder.BindView(string.Empty);
 
                     return convertView;
@@ -260,7 +260,7 @@ namespace com.evvonex.spendcatcher
                     ? mActivity.LayoutInflater.Inflate(Resource.Layout.report_list_item_selectable, parent, false)
                     : mActivity.LayoutInflater.Inflate(Resource.Layout.report_list_item, parent, false);
                 reportViewHolder = new ReportViewHolder(this, convertView);
-                convertView.Tag = (Java.Lang.Object)reportViewHolder;
+                convertView.Tag = reportViewHolder;
             } else {
                 reportViewHolder = convertView.Tag as ReportViewHolder;
             }
@@ -359,12 +359,12 @@ namespace com.evvonex.spendcatcher
                 // A settled header is never flagged as the first header. The flag is set again on
                 // reuse because the recycled holder may have been built for another list.
                 holder = new ExpenseAdapter.HeaderViewHolder(convertView, reports.ReportType != Reports.ReportTypeEnum.SETTLED);
-                convertView.Tag = (Java.Lang.Object)holder;
+                convertView.Tag = holder;
             }
             else
             {
                 holder = convertView.Tag as ExpenseAdapter.HeaderViewHolder;
-                (holder as ExpenseAdapter.HeaderViewHolder).IsfirstHeader = reports.ReportType != Reports.ReportTypeEnum.SETTLED;
+                holder.IsfirstHeader = reports.ReportType != Reports.ReportTypeEnum.SETTLED;
             }
 
             holder.BindView(Title);
@@ -378,7 +378,7 @@ namespace com.evvonex.spendcatcher
             {
                 convertView = mActivity.LayoutInflater.Inflate(Resource.Layout.load_more_item, parent, false);
                 holder = new FooterViewHolder(this, convertView);
-                convertView.Tag = (Java.Lang.Object)holder;
+                convertView.Tag = holder;
             }
             else
             {
