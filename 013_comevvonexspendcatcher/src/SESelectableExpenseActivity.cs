@@ -190,7 +190,7 @@ namespace com.evvonex.spendcatcher
                                       Intent intent = null;
                                       // Odometer mileage has its own screen, which reads the
                                       // expense from a static field rather than from the intent.
-                                      if (mSelectedExpense is Galrolia.Core.Business.Mileage && ((Galrolia.Core.Business.Mileage)(mSelectedExpense as Galrolia.Core.Business.Mileage)).IsOdometerMileage)
+                                      if (mSelectedExpense is Galrolia.Core.Business.Mileage && (mSelectedExpense as Galrolia.Core.Business.Mileage).IsOdometerMileage)
                                       {
                                           Activities.RecordOdometerActivity.OdometerMileage = (object)model as Galrolia.Core.Business.Mileage;
                                           // This activity has already finished here, so the new
@@ -228,7 +228,6 @@ namespace com.evvonex.spendcatcher
 
         private void resetDetails()
         {
-            var model = businessExpenses;
         }
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
