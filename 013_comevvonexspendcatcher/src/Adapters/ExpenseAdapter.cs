@@ -1441,7 +1441,7 @@ namespace com.evvonex.spendcatcher.Adapters
 				}
 				else
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+					fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 					this.expenseIcon.SetScaleType(ImageView.ScaleType.Center);
 					if (gradientDrawable != null)
 					{
@@ -1480,22 +1480,22 @@ namespace com.evvonex.spendcatcher.Adapters
 				FontIconDrawable fid = null;
 				if (currentExpense is Mileage)
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, MILLEAGE_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+					fid = new FontIconDrawable(this.expenseIcon.Context, MILLEAGE_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 				}
 				else if (currentExpense is Allowance)
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, ALLOWNCE_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+					fid = new FontIconDrawable(this.expenseIcon.Context, ALLOWNCE_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 				}
 				else if (currentExpense.IsSplit)
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, SPLIT_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, MATERIAL_ICON_FILE_NAME);
+					fid = new FontIconDrawable(this.expenseIcon.Context, SPLIT_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, MATERIAL_ICON_FILE_NAME);
 				}
 				else if (LoggedUser.Instance.Preferences.ITEEnableItemAttachment == VisibilityEnum.HIDE || (!currentExpense.IsEditable && string.IsNullOrEmpty(currentExpense.VThumbnailPath)))
 				{
 					// The numeric category master ID is mapped straight to ExpenseCategoryEnum; an
 					// ID outside the enum gives an unnamed value.
 					Galrolia.Core.Helpers.ExpenseCategoryEnum expCategoryEnum = (Galrolia.Core.Helpers.ExpenseCategoryEnum)Enum.ToObject(typeof(Galrolia.Core.Helpers.ExpenseCategoryEnum), currentExpense.Product.ExpenseCategoryMasterID);
-					fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
+					fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
 				}
 				else
 				{
@@ -1503,17 +1503,17 @@ namespace com.evvonex.spendcatcher.Adapters
 					{
 						if (currentExpense.NumberReceipts > 0)
 						{
-							fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+							fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 						}
 						else if (LoggedUser.Instance.Preferences.ITEEnableItemAttachment == VisibilityEnum.SHOW)
 						{
-							fid = new FontIconDrawable(this.expenseIcon.Context, ADD_NEW_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+							fid = new FontIconDrawable(this.expenseIcon.Context, ADD_NEW_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 							addExpenseIcon.Visibility = ViewStates.Visible;
 						}
 						else
 						{
 							Galrolia.Core.Helpers.ExpenseCategoryEnum expCategoryEnum = (Galrolia.Core.Helpers.ExpenseCategoryEnum)Enum.ToObject(typeof(Galrolia.Core.Helpers.ExpenseCategoryEnum), currentExpense.Product.ExpenseCategoryMasterID);
-							fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
+							fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
 						}
 					}
 					else
@@ -1555,7 +1555,7 @@ namespace com.evvonex.spendcatcher.Adapters
 							LayerDrawable layerDrawable = (LayerDrawable)this.holder.expenseIcon.Background;
 							GradientDrawable bgDrawable = (GradientDrawable)layerDrawable.FindDrawableByLayerId(Resource.Id.frameBackground);
 							bgDrawable.SetColor(Android.Graphics.Color.White);
-							bgDrawable.SetStroke(2, (Color)StyleHelper.Instance.Colors.Secondary);
+							bgDrawable.SetStroke(2, StyleHelper.Instance.Colors.Secondary);
 						}
 
 					}
@@ -2172,7 +2172,7 @@ namespace com.evvonex.spendcatcher.Adapters
 				}
 				else
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+					fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 					this.expenseIcon.SetScaleType(ImageView.ScaleType.Center);
 					if (gradientDrawable != null)
 					{
@@ -2204,20 +2204,20 @@ namespace com.evvonex.spendcatcher.Adapters
 				FontIconDrawable fid = null;
 				if (currentExpense is Mileage)
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, MILLEAGE_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+					fid = new FontIconDrawable(this.expenseIcon.Context, MILLEAGE_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 				}
 				else if (currentExpense is Allowance)
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, ALLOWNCE_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+					fid = new FontIconDrawable(this.expenseIcon.Context, ALLOWNCE_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 				}
 				else if (currentExpense.IsSplit)
 				{
-					fid = new FontIconDrawable(this.expenseIcon.Context, SPLIT_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, MATERIAL_ICON_FILE_NAME);
+					fid = new FontIconDrawable(this.expenseIcon.Context, SPLIT_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, MATERIAL_ICON_FILE_NAME);
 				}
 				else if (LoggedUser.Instance.Preferences.ITEEnableItemAttachment == VisibilityEnum.HIDE || (!currentExpense.IsEditable && string.IsNullOrEmpty(currentExpense.VThumbnailPath)))
 				{
 					Galrolia.Core.Helpers.ExpenseCategoryEnum expCategoryEnum = (Galrolia.Core.Helpers.ExpenseCategoryEnum)Enum.ToObject(typeof(Galrolia.Core.Helpers.ExpenseCategoryEnum), currentExpense.Product.ExpenseCategoryMasterID);
-					fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
+					fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
 				}
 				else
 				{
@@ -2225,18 +2225,18 @@ namespace com.evvonex.spendcatcher.Adapters
 					{
 						if (currentExpense.NumberReceipts > 0)
 						{
-							fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+							fid = new FontIconDrawable(this.expenseIcon.Context, DOC_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 						}
 						else if (LoggedUser.Instance.Preferences.ITEEnableItemAttachment == VisibilityEnum.SHOW)
 						{
-							fid = new FontIconDrawable(this.expenseIcon.Context, ADD_NEW_FONT_ICON, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
+							fid = new FontIconDrawable(this.expenseIcon.Context, ADD_NEW_FONT_ICON, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE, "IonIcons.ttf");
 							addExpenseIcon.Visibility = ViewStates.Visible;
 							expenseIconButton.Visibility = ViewStates.Visible;
 						}
 						else
 						{
 							Galrolia.Core.Helpers.ExpenseCategoryEnum expCategoryEnum = (Galrolia.Core.Helpers.ExpenseCategoryEnum)Enum.ToObject(typeof(Galrolia.Core.Helpers.ExpenseCategoryEnum), currentExpense.Product.ExpenseCategoryMasterID);
-							fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, (Color)StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
+							fid = new FontIconDrawable(this.expenseIcon.Context, expCategoryEnum, StyleHelper.Instance.Colors.Secondary, DEFAULT_FONT_ICON_SIZE, DEFAULT_FONT_ICON_SIZE);
 						}
 					}
 					else
@@ -2261,7 +2261,7 @@ namespace com.evvonex.spendcatcher.Adapters
 				{
 					frameColor = FRAME_DISABLE_COLOR;
 					frameBgColor = FRAME_DISABLE_BG_COLOR;
-					FontIconDrawable scWaitingIconDrawable = new FontIconDrawable(scStatusIcon.Context, SC_WAITING_ICON, (Color)StyleHelper.Instance.Colors.Secondary, 15, 15, "IonIcons.ttf");
+					FontIconDrawable scWaitingIconDrawable = new FontIconDrawable(scStatusIcon.Context, SC_WAITING_ICON, StyleHelper.Instance.Colors.Secondary, 15, 15, "IonIcons.ttf");
 					scStatusIcon.SetImageDrawable(scWaitingIconDrawable);
 					scStatusIcon.SetScaleType(ImageView.ScaleType.Center);
 					scStatusIcon.Visibility = ViewStates.Visible;
@@ -2382,11 +2382,11 @@ namespace com.evvonex.spendcatcher.Adapters
 				FontIconDrawable creditCardIcon = null;
 				if ((expense != null && expense.IsSplit))
 				{
-					creditCardIcon = new FontIconDrawable(this.creditCardIcon.Context, SPLIT_FONT_ICON, (Color)StyleHelper.Instance.Colors.Tertiary, 13, 12, MATERIAL_ICON_FILE_NAME);
+					creditCardIcon = new FontIconDrawable(this.creditCardIcon.Context, SPLIT_FONT_ICON, StyleHelper.Instance.Colors.Tertiary, 13, 12, MATERIAL_ICON_FILE_NAME);
 				}
 				else if (expense.IsTransactionByCard || (Preferences.Instance.OCREnabled && expense.IsTempTransaction))
 				{
-					Color color = expense.IsTempTransaction ? Color.Orange : (Color)StyleHelper.Instance.Colors.Tertiary;
+					Color color = expense.IsTempTransaction ? Color.Orange : StyleHelper.Instance.Colors.Tertiary;
 					creditCardIcon = new FontIconDrawable(this.creditCardIcon.Context, "\uF2B3", color, 13, 12, "IonIcons.ttf");
 				}
 
@@ -2718,7 +2718,7 @@ namespace com.evvonex.spendcatcher.Adapters
 							LayerDrawable layerDrawable = (LayerDrawable)this.holder.expenseIcon.Background;
 							GradientDrawable bgDrawable = (GradientDrawable)layerDrawable.FindDrawableByLayerId(Resource.Id.frameBackground);
 							bgDrawable.SetColor(Android.Graphics.Color.White);
-							bgDrawable.SetStroke(2, (Color)StyleHelper.Instance.Colors.Secondary);
+							bgDrawable.SetStroke(2, StyleHelper.Instance.Colors.Secondary);
 						}
 
 					}
@@ -2952,7 +2952,7 @@ namespace com.evvonex.spendcatcher.Adapters
 				if (expenseItem.IsTransactionByCard || expenseItem.IsTempTransaction)
 				{
 					creditCardIcon.Visibility = ViewStates.Visible;
-					Color color = expenseItem.IsTempTransaction ? Color.Orange : (Color)StyleHelper.Instance.Colors.Tertiary;
+					Color color = expenseItem.IsTempTransaction ? Color.Orange : StyleHelper.Instance.Colors.Tertiary;
 					FontIconDrawable creditCardIconDrawable = new FontIconDrawable(creditCardIcon.Context, "\uF119", color, 13, 12, "IonIcons.ttf");
 					creditCardIcon.SetImageDrawable(creditCardIconDrawable);
 					creditCardIcon.SetScaleType(ImageView.ScaleType.FitXy);
