@@ -75,7 +75,7 @@ namespace com.evvonex.spendcatcher.ViewHolders
             StyleHelper.Instance.SetVisual(topLabel, FontTypeEnum.Regular, 18, StyleHelper.Instance.Colors.Tertiary, charSpacing: StyleHelper.DEFAULT_CHAR_SPACING);
             StyleHelper.Instance.SetVisual(titleLabel, FontTypeEnum.Regular, 25, StyleHelper.Instance.Colors.Tertiary, charSpacing: StyleHelper.DEFAULT_CHAR_SPACING);
             // The info text uses Tertiary with alpha 70, so it shows fainter than the title.
-            StyleHelper.Instance.SetVisual(infoLabel, FontTypeEnum.Regular, 16, StyleHelper.Instance.Colors.Tertiary.ColorWithAlpha((int)EmptyListViewHolder.LAYOUT_DEFAULT_BOTTOM), charSpacing: StyleHelper.DEFAULT_CHAR_SPACING);
+            StyleHelper.Instance.SetVisual(infoLabel, FontTypeEnum.Regular, 16, StyleHelper.Instance.Colors.Tertiary.ColorWithAlpha(EmptyListViewHolder.LAYOUT_DEFAULT_BOTTOM), charSpacing: StyleHelper.DEFAULT_CHAR_SPACING);
             StyleHelper.Instance.SetVisual(firstBottomLabel, FontTypeEnum.Regular, 16, StyleHelper.Instance.Colors.Tertiary, charSpacing: StyleHelper.DEFAULT_CHAR_SPACING);
             StyleHelper.Instance.SetVisual(secondBottomLabel, FontTypeEnum.Regular, 16, StyleHelper.Instance.Colors.Primary, charSpacing: StyleHelper.DEFAULT_CHAR_SPACING);
         }
@@ -157,7 +157,7 @@ namespace com.evvonex.spendcatcher.ViewHolders
 					secondBottomLabel.Text = string.Empty;
 					FontIconDrawable emptyIconBackground = new FontIconDrawable(emptyImageView.Context, EmptyListViewHolder.Empty_REPORT_ICON, StyleHelper.Instance.Colors.Tertiary, 10, 20);
 					// Alpha 70 out of 255 dims the icon so it matches the faded info text.
-					emptyIconBackground.SetAlpha((int)EmptyListViewHolder.LAYOUT_DEFAULT_BOTTOM);
+					emptyIconBackground.SetAlpha(EmptyListViewHolder.LAYOUT_DEFAULT_BOTTOM);
 					emptyImageView.SetImageDrawable(emptyIconBackground);
 					this.emptyImageView.SetScaleType(ImageView.ScaleType.FitXy);
 					// Capitalises only the first character of the label. An empty label throws,
