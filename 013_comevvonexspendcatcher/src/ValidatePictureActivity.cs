@@ -1267,12 +1267,10 @@ namespace com.evvonex.spendcatcher
             }
             else
             {
-                var rotatedBitmap = await BitmapHelper.ResizeAndRotateBitmapAsync(filepath);
-                bitmaptmp = rotatedBitmap;
+                bitmaptmp = await BitmapHelper.ResizeAndRotateBitmapAsync(filepath);
             }
 
-            var b64 = await BitmapHelper.EncodeToBase64(bitmaptmp);
-            return b64;
+            return await BitmapHelper.EncodeToBase64(bitmaptmp);
         }
 
         private Task<Bitmap> RotateImageAsync(Bitmap imageBitmap, float degrees)
