@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using ComEvvonexSpendcatcherAdapters = com.evvonex.spendcatcher.Adapters;
+using com.evvonex.spendcatcher.Adapters;
 using AndroidX.Fragment.App;
 using Galrolia.Core.Business;
 using Android.Text.Format;
@@ -15,7 +15,7 @@ namespace com.evvonex.spendcatcher.Fragments
         private static readonly string TAG = typeof(ReportDetailsListFragment).Name;
 
         private Report mReport;
-        private ComEvvonexSpendcatcherAdapters.ReportDetailsAdapter mReportDetailsAdapter;
+        private ReportDetailsAdapter mReportDetailsAdapter;
         private ListView mListView;
 
         public static ReportDetailsListFragment NewInstance()
@@ -33,7 +33,7 @@ namespace com.evvonex.spendcatcher.Fragments
             mReport = ((IReportListener)Activity).GetReport();
 
             // The adapter is built once per fragment here and is only replaced in OnResume.
-            mReportDetailsAdapter = new ComEvvonexSpendcatcherAdapters.ReportDetailsAdapter(ChildFragmentManager, Activity, mReport);
+            mReportDetailsAdapter = new ReportDetailsAdapter(ChildFragmentManager, Activity, mReport);
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -95,7 +95,7 @@ namespace com.evvonex.spendcatcher.Fragments
             {
                 // For a non-approval draft whose adapter shows two sections, a fresh adapter is
                 // built and attached so the sections are recomputed.
-                mReportDetailsAdapter = new ComEvvonexSpendcatcherAdapters.ReportDetailsAdapter(ChildFragmentManager, Activity, mReport);
+                mReportDetailsAdapter = new ReportDetailsAdapter(ChildFragmentManager, Activity, mReport);
                 mListView.Adapter = mReportDetailsAdapter;
             }
         }
