@@ -222,7 +222,7 @@ namespace com.evvonex.spendcatcher
             if (TitleLabel != null)
                 StyleHelper.Instance.SetVisual(TitleLabel, VisualInfoCategoryEnum.Header);
             // With something chosen, OK is shown and the title carries the count, e.g. "Projects
-            // (3)". With nothing chosen, OK is hidden only for optional fields, so a required
+            // (3)". With nothing chosen, OK is hidden only for mandatory fields, so an optional
             // field can still be confirmed with an empty selection.
             if (SelectedLookupItems.Count > 0)
             {
@@ -231,7 +231,7 @@ namespace com.evvonex.spendcatcher
             }
             else
             {
-                if (CommonActivity.Field.Permission == FieldPermissionEnum.Optional)
+                if (CommonActivity.Field.Permission == FieldPermissionEnum.Mandatory)
                     ToggleOkButton(false);
                 else
                     ToggleOkButton(true);
