@@ -340,7 +340,7 @@ namespace com.evvonex.spendcatcher
                             AndroidXUtils.GetDefaultSharedPreferences().Edit().PutString(AppExtensionSharedKeys.USER_PASSCODE_KEY, EnteredPin).Commit();
                             intent = new Intent(this, typeof(PasscodeActivity));
                             intent.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
-                            intent.PutExtra(CurrentLoginStateKey, (int)LoginState.Welcome);
+                            intent.PutExtra(CurrentLoginStateKey, (int)LoginState.EnterPin);
                             StartActivity(intent);
                         }
                         break;
@@ -375,6 +375,8 @@ namespace com.evvonex.spendcatcher
                         else
                         {
                             setDotImageStyle(HoloDotImage);
+                            StartActivity(new Intent(this, typeof(MainActivity)));
+                            Finish();
                         }
                         break;
                 }

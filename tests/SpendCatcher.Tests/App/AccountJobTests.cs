@@ -143,6 +143,17 @@ namespace SpendCatcher.Tests.App
         }
 
         [Fact]
+        public void TheStoredPinTypedAtTheStartOpensTheMainScreen()
+        {
+            SignIn("anna.berg", "Spring-2026");
+            AndroidXUtils.GetDefaultSharedPreferences().Edit().PutString(AppExtensionSharedKeys.USER_PASSCODE_KEY, "1234").Commit();
+
+            Start();
+            Run("tap button1", "tap button2", "tap button3", "tap button4");
+            Assert.IsType<MainActivity>(Device.TopActivity);
+        }
+
+        [Fact]
         public void ADeputyActsForAnotherEmployeeAndGoesBackToTheOwnAccount()
         {
             SignIn("jonas.keller", "Harbour-77");
