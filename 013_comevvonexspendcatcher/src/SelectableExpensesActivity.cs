@@ -255,8 +255,8 @@ namespace com.evvonex.spendcatcher
         }
         /// <summary>
         /// Select all is checked only when every listed item is selected. The all-selected flag is
-        /// cleared only when nothing is selected. This lets HandleSelectAll tell a fresh select all
-        /// from a partial state.
+        /// cleared as soon as one item is not, so that select all works again over a partial
+        /// selection.
         /// </summary>
         private void UpdateSelectAllCheckbox()
         {
@@ -271,10 +271,7 @@ namespace com.evvonex.spendcatcher
             else if (mCountOfSelectedExpense < getTotalCount())
             {
                 selectAllcheckbox.Checked = false;
-                if (mCountOfSelectedExpense == 0)
-                {
-                    mAllExpenseSelected = false;
-                }
+                mAllExpenseSelected = false;
                 SetCheckBoxDrawable(selectAllcheckbox.Checked, selectAllcheckbox);
             }
         }
