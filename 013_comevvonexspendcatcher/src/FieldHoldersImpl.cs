@@ -104,14 +104,12 @@ namespace com.evvonex.spendcatcher
                 // Gone rather than Invisible, so a hidden column takes no space in the row.
                 businessLayout.Visibility = businessAndPrivate.CanShowBusinessDistance ? ViewStates.Visible : ViewStates.Gone;
 
-                // The handler is only attached, never removed, when the value is not editable, so
-                // a recycled row whose earlier field was editable keeps its click handler.
+                // Unsubscribing on every bind keeps at most one handler attached when a recycled
+                // row is bound again, and none once its field is no longer editable; without it
+                // each rebind would add another handler and one tap would open several dialogs.
+                businessDistance.Click -= BusinessDistance_Click;
                 if (businessAndPrivate.BusinessDistance.IsEditable)
                 {
-                    // Unsubscribing first keeps exactly one handler attached when a recycled row
-                    // is bound again; without it each rebind would add another handler and one tap
-                    // would open several dialogs.
-                    businessDistance.Click -= BusinessDistance_Click;
                     businessDistance.Click += BusinessDistance_Click;
                 }
 
@@ -119,9 +117,9 @@ namespace com.evvonex.spendcatcher
                 privateDistance.Text = businessAndPrivate.PrivateDistance.VValue;
                 privateLayout.Visibility = businessAndPrivate.CanShowPrivateDistance ? ViewStates.Visible : ViewStates.Gone;
 
+                privateDistance.Click -= PrivateDistance_Click;
                 if (businessAndPrivate.PrivateDistance.IsEditable)
                 {
-                    privateDistance.Click -= PrivateDistance_Click;
                     privateDistance.Click += PrivateDistance_Click;
                 }
 
@@ -295,9 +293,9 @@ namespace com.evvonex.spendcatcher
                 commutingDistance.Text = commutingAndPassenger.CommutingDistance.VValue;
                 commutingLayout.Visibility = commutingAndPassenger.CanShowCommutingDistance ? ViewStates.Visible : ViewStates.Gone;
 
+                commutingDistance.Click -= CommutingDistance_Click;
                 if (commutingAndPassenger.CommutingDistance.IsEditable)
                 {
-                    commutingDistance.Click -= CommutingDistance_Click;
                     commutingDistance.Click += CommutingDistance_Click;
                 }
 
@@ -305,9 +303,9 @@ namespace com.evvonex.spendcatcher
                 passengerDistance.Text = commutingAndPassenger.Passengers.VValue;
                 passengerLayout.Visibility = commutingAndPassenger.CanShowPassengers ? ViewStates.Visible : ViewStates.Gone;
 
+                passengerDistance.Click -= PassengerDistance_Click;
                 if (commutingAndPassenger.Passengers.IsEditable)
                 {
-                    passengerDistance.Click -= PassengerDistance_Click;
                     passengerDistance.Click += PassengerDistance_Click;
                 }
 
@@ -418,9 +416,9 @@ namespace com.evvonex.spendcatcher
                 commutingDistance.Text = passengerAndConsumption.Passengers.VValue;
                 commutingLayout.Visibility = passengerAndConsumption.CanShowPassengers ? ViewStates.Visible : ViewStates.Gone;
 
+                commutingDistance.Click -= PassengerDistance_Click;
                 if (passengerAndConsumption.Passengers.IsEditable)
                 {
-                    commutingDistance.Click -= PassengerDistance_Click;
                     commutingDistance.Click += PassengerDistance_Click;
                 }
 
@@ -429,9 +427,9 @@ namespace com.evvonex.spendcatcher
                 passengerDistance.Text = passengerAndConsumption.Consumption.VValue;
                 passengerLayout.Visibility = passengerAndConsumption.CanShowConsumption ? ViewStates.Visible : ViewStates.Gone;
 
+                passengerDistance.Click -= Consumption_Click;
                 if (passengerAndConsumption.Consumption.IsEditable)
                 {
-                    passengerDistance.Click -= Consumption_Click;
                     passengerDistance.Click += Consumption_Click;
                 }
 

@@ -52,11 +52,11 @@ namespace com.evvonex.spendcatcher
                 // stay wired.
                 startOdometerLayout.Visibility = startAndEndOdometer.CanShowOdometerFrom ? ViewStates.Visible : ViewStates.Gone;
 
-                // Handlers are added only when editable and never removed when a field becomes
-                // read-only. A recycled row may therefore keep a click from an earlier bind.
+                // Handlers are removed on every bind and added back only when editable, so a
+                // recycled row keeps no click from an earlier bind.
+                startOdometer.Click -= StartOdometer_Click;
                 if (startAndEndOdometer.OdometerFrom.IsEditable)
                 {
-                    startOdometer.Click -= StartOdometer_Click;
                     startOdometer.Click += StartOdometer_Click;
                 }
 
@@ -64,9 +64,9 @@ namespace com.evvonex.spendcatcher
                 endOdometer.Text = startAndEndOdometer.OdometerTo.VValue;
                 endOdometerLayout.Visibility = startAndEndOdometer.CanShowOdometerTo ? ViewStates.Visible : ViewStates.Gone;
 
+                endOdometer.Click -= EndOdometer_Click;
                 if (startAndEndOdometer.OdometerTo.IsEditable)
                 {
-                    endOdometer.Click -= EndOdometer_Click;
                     endOdometer.Click += EndOdometer_Click;
                 }
 
